@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace npselriliavideosdkLib
+{
+    /// <summary>
+    /// Signature must match objectNameChanged, including BStr marshalling.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void ISelriliaScreenShareUIEvents_objectNameChangedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string p_objectName);
+}

@@ -1,0 +1,11 @@
+namespace npselriliavideosdkLib
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Takes no arguments; it pairs with the screen-mark stopped handler.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void ISelriliaVideoSDKEvents_notifyScreenMarkStartedEventHandler();
+}
