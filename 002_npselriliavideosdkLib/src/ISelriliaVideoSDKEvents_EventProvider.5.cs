@@ -12,6 +12,33 @@ namespace npselriliavideosdkLib
     {
         
         /// <summary>
+        /// Subscribes one handler to meetingDropped, in the same steps as add_netStateChanged.
+        /// </summary>
+        public void add_meetingDropped(ISelriliaVideoSDKEvents_meetingDroppedEventHandler a)
+        {
+            ISelriliaVideoSDKEvents_SinkHelper s;
+            int cookie;
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                s = new ISelriliaVideoSDKEvents_SinkHelper();
+                cookie = 0;
+                m_ConnectionPoint.Advise(s, out cookie);
+                s.m_dwCookie = cookie;
+                s.m_meetingDroppedDelegate = a;
+                m_aEventSinkHelpers.Add(s);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
         /// Undoes one earlier add_meetingDropped call for this handler. Only the first sink helper
         /// whose meetingDropped delegate equals the handler is removed, so a handler added twice
         /// needs two removes. Removing a handler that was never added, or removing after every

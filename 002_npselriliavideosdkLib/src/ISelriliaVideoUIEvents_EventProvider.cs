@@ -558,7 +558,7 @@ namespace npselriliavideosdkLib
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

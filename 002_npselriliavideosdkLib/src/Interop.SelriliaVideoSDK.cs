@@ -5,6 +5,13 @@ namespace npselriliavideosdkLib
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ISelriliaScreenShareUIEvents_SinkHelper : ISelriliaScreenShareUIEvents
     {
+        public int m_dwCookie;
+        public ISelriliaScreenShareUIEvents_destroyed_1EventHandler m_destroyed_1Delegate;
+        public ISelriliaScreenShareUIEvents_objectNameChangedEventHandler m_objectNameChangedDelegate;
+        public ISelriliaScreenShareUIEvents_windowTitleChangedEventHandler m_windowTitleChangedDelegate;
+        public ISelriliaScreenShareUIEvents_windowIconTextChangedEventHandler m_windowIconTextChangedDelegate;
+        public ISelriliaScreenShareUIEvents_customContextMenuRequestedEventHandler m_customContextMenuRequestedDelegate;
+
         public void destroyed_1()
         {
             // Each event is forwarded only when a handler is attached; with none, the COM call

@@ -850,5 +850,38 @@ namespace npselriliavideosdkLib
 				m_aEventSinkHelpers.Add(oSink);
 			}
 		}
+
+		/// <summary>
+		/// Removes one cancelInviteSuccess subscription; same pattern as remove_callMorePartyRslt.
+		/// </summary>
+		public void remove_cancelInviteSuccess(ISelriliaVideoSDKEvents_cancelInviteSuccessEventHandler a)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers == null) return;
+				int nCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < nCount; i++)
+				{
+					ISelriliaVideoSDKEvents_SinkHelper oSink =
+						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (oSink.m_cancelInviteSuccessDelegate != null
+							&& oSink.m_cancelInviteSuccessDelegate.Equals(a))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+
+						if (nCount <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+
+						break;
+					}
+				}
+			}
+		}
 	}
 }

@@ -6,6 +6,13 @@ namespace npselriliavideosdkLib
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ISelriliaMediaUIEvents_SinkHelper : npselriliavideosdkLib.ISelriliaMediaUIEvents
     {
+        public int m_dwCookie;
+        public ISelriliaMediaUIEvents_destroyed_1EventHandler m_destroyed_1Delegate;
+        public ISelriliaMediaUIEvents_objectNameChangedEventHandler m_objectNameChangedDelegate;
+        public ISelriliaMediaUIEvents_windowTitleChangedEventHandler m_windowTitleChangedDelegate;
+        public ISelriliaMediaUIEvents_windowIconTextChangedEventHandler m_windowIconTextChangedDelegate;
+        public ISelriliaMediaUIEvents_customContextMenuRequestedEventHandler m_customContextMenuRequestedDelegate;
+
         /// <summary>
         /// Called by the native control through the event interface. With no handler registered the
         /// call is a no-op, so an event nobody listens to never raises a NullReferenceException
@@ -94,8 +101,17 @@ namespace npselriliavideosdkLib
 
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public sealed partial class ISelriliaBoardUIEvents_SinkHelper
+    public sealed partial class ISelriliaBoardUIEvents_SinkHelper : npselriliavideosdkLib.ISelriliaBoardUIEvents
     {
+        public int m_dwCookie;
+        public ISelriliaBoardUIEvents_destroyed_1EventHandler m_destroyed_1Delegate;
+        public ISelriliaBoardUIEvents_objectNameChangedEventHandler m_objectNameChangedDelegate;
+        public ISelriliaBoardUIEvents_windowTitleChangedEventHandler m_windowTitleChangedDelegate;
+        public ISelriliaBoardUIEvents_windowIconTextChangedEventHandler m_windowIconTextChangedDelegate;
+        public ISelriliaBoardUIEvents_customContextMenuRequestedEventHandler m_customContextMenuRequestedDelegate;
+        public ISelriliaBoardUIEvents_undoEnableChangeEventHandler m_undoEnableChangeDelegate;
+        public ISelriliaBoardUIEvents_redoEnableChangeEventHandler m_redoEnableChangeDelegate;
+
         /// <summary>
         /// Follows the same forwarding rule as the media sink. An unregistered event is silently
         /// dropped.

@@ -332,6 +332,18 @@ namespace npselriliavideosdkLib
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ISelriliaVideoUIEvents_SinkHelper : ISelriliaVideoUIEvents
     {
+        public int m_dwCookie;
+        public ISelriliaVideoUIEvents_destroyed_1EventHandler m_destroyed_1Delegate;
+        public ISelriliaVideoUIEvents_objectNameChangedEventHandler m_objectNameChangedDelegate;
+        public ISelriliaVideoUIEvents_windowTitleChangedEventHandler m_windowTitleChangedDelegate;
+        public ISelriliaVideoUIEvents_windowIconTextChangedEventHandler m_windowIconTextChangedDelegate;
+        public ISelriliaVideoUIEvents_customContextMenuRequestedEventHandler m_customContextMenuRequestedDelegate;
+        public ISelriliaVideoUIEvents_mousePressedEventHandler m_mousePressedDelegate;
+        public ISelriliaVideoUIEvents_mouseReleasedEventHandler m_mouseReleasedDelegate;
+        public ISelriliaVideoUIEvents_mouseDoubleClickedEventHandler m_mouseDoubleClickedDelegate;
+        public ISelriliaVideoUIEvents_toolButtonClickedEventHandler m_toolButtonClickedDelegate;
+        public ISelriliaVideoUIEvents_notifyFullScreenChangeEventHandler m_notifyFullScreenChangeDelegate;
+
         /// <summary>
         /// Each handler copies nothing and checks the delegate field for null before calling, so an
         /// event with no subscriber is dropped silently.

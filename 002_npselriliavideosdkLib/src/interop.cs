@@ -575,11 +575,11 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     }
     
     /// <summary>
-    /// Finalize is called directly, so disposal and finalization share one cleanup path.
+    /// Cleanup is called directly, so disposal and finalization share one cleanup path.
     /// SuppressFinalize then keeps the garbage collector from running it a second time.
     /// </summary>
     public void Dispose() {
-        Finalize();
+        Cleanup();
         GC.SuppressFinalize(this);
     }
 }
@@ -969,7 +969,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// calling it again.
     /// </summary>
     public void Dispose() {
-        Finalize();
+        Cleanup();
         GC.SuppressFinalize(this);
     }
 }

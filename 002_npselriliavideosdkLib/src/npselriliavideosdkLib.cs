@@ -147,6 +147,16 @@ namespace npselriliavideosdkLib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(65)]
         public virtual extern void setScaleType([In()] int p_type);
+        
+        public virtual extern event ISelriliaMediaUIEvents_destroyed_1EventHandler destroyed_1;
+        
+        public virtual extern event ISelriliaMediaUIEvents_objectNameChangedEventHandler objectNameChanged;
+        
+        public virtual extern event ISelriliaMediaUIEvents_windowTitleChangedEventHandler windowTitleChanged;
+        
+        public virtual extern event ISelriliaMediaUIEvents_windowIconTextChangedEventHandler windowIconTextChanged;
+        
+        public virtual extern event ISelriliaMediaUIEvents_customContextMenuRequestedEventHandler customContextMenuRequested;
     }
 
     /// <summary>
@@ -307,5 +317,15 @@ namespace npselriliavideosdkLib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(74)]
         public virtual extern void setPenProperty([In()] [MarshalAs(UnmanagedType.BStr)] string p_penFormat);
+        
+        public virtual extern event ISelriliaScreenShareUIEvents_destroyed_1EventHandler destroyed_1;
+        
+        public virtual extern event ISelriliaScreenShareUIEvents_objectNameChangedEventHandler objectNameChanged;
+        
+        public virtual extern event ISelriliaScreenShareUIEvents_windowTitleChangedEventHandler windowTitleChanged;
+        
+        public virtual extern event ISelriliaScreenShareUIEvents_windowIconTextChangedEventHandler windowIconTextChanged;
+        
+        public virtual extern event ISelriliaScreenShareUIEvents_customContextMenuRequestedEventHandler customContextMenuRequested;
     }
 }
