@@ -2,7 +2,7 @@ namespace AxnpselriliavideosdkLib
 {
     using System;
     using AxHost = System.Windows.Forms.AxHost;
-    using CursorConverter = System.Windows.Forms.AxHost.CursorConverter;
+    using CursorConverter = System.Windows.Forms.CursorConverter;
 
     public partial class AxSelriliaVideoSDK : System.Windows.Forms.AxHost
     {
@@ -11,40 +11,40 @@ namespace AxnpselriliavideosdkLib
         /// raise the event themselves. Adding the same handler twice makes it run twice and needs
         /// two removals. Removing a handler that was never added leaves the delegate unchanged.
         /// </summary>
-        public event npselriliavideosdkLib.ISelriliaVideoSDKEvents_uploadRecordFileErrEventHandler uploadRecordFileErr
+        public event ISelriliaVideoSDKEvents_uploadRecordFileErrEventHandler uploadRecordFileErr
         {
-            add { this.fp += value; }
-            remove { this.fp -= value; }
+            add { this.onuploadRecordFileErrEvent += value; }
+            remove { this.onuploadRecordFileErrEvent -= value; }
         }
 
-        public event npselriliavideosdkLib.ISelriliaVideoSDKEvents_notifyRecordFileStateChangedEventHandler notifyRecordFileStateChanged
+        public event ISelriliaVideoSDKEvents_notifyRecordFileStateChangedEventHandler notifyRecordFileStateChanged
         {
-            add { this.fq += value; }
-            remove { this.fq -= value; }
+            add { this.onnotifyRecordFileStateChangedEvent += value; }
+            remove { this.onnotifyRecordFileStateChangedEvent -= value; }
         }
 
-        public event npselriliavideosdkLib.ISelriliaVideoSDKEvents_notifyRecordFileUploadProgressEventHandler notifyRecordFileUploadProgress
+        public event ISelriliaVideoSDKEvents_notifyRecordFileUploadProgressEventHandler notifyRecordFileUploadProgress
         {
-            add { this.fr += value; }
-            remove { this.fr -= value; }
+            add { this.onnotifyRecordFileUploadProgressEvent += value; }
+            remove { this.onnotifyRecordFileUploadProgressEvent -= value; }
         }
 
-        public event npselriliavideosdkLib.ISelriliaVideoSDKEvents_startScreenShareRsltEventHandler startScreenShareRslt
+        public event ISelriliaVideoSDKEvents_startScreenShareRsltEventHandler startScreenShareRslt
         {
-            add { this.fs += value; }
-            remove { this.fs -= value; }
+            add { this.onstartScreenShareRsltEvent += value; }
+            remove { this.onstartScreenShareRsltEvent -= value; }
         }
 
-        public event npselriliavideosdkLib.ISelriliaVideoSDKEvents_stopScreenShareRsltEventHandler stopScreenShareRslt
+        public event ISelriliaVideoSDKEvents_stopScreenShareRsltEventHandler stopScreenShareRslt
         {
-            add { this.ft += value; }
-            remove { this.ft -= value; }
+            add { this.onstopScreenShareRsltEvent += value; }
+            remove { this.onstopScreenShareRsltEvent -= value; }
         }
 
-        public event npselriliavideosdkLib.ISelriliaVideoSDKEvents_notifyScreenShareStartedEventHandler notifyScreenShareStarted
+        public event ISelriliaVideoSDKEvents_notifyScreenShareStartedEventHandler notifyScreenShareStarted
         {
-            add { this.fu += value; }
-            remove { this.fu -= value; }
+            add { this.onnotifyScreenShareStartedEvent += value; }
+            remove { this.onnotifyScreenShareStartedEvent -= value; }
         }
 
         /// <summary>
@@ -53,20 +53,98 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         public event System.EventHandler notifyScreenShareStopped
         {
-            add { this.fv += value; }
-            remove { this.fv -= value; }
+            add { this.onnotifyScreenShareStoppedEvent += value; }
+            remove { this.onnotifyScreenShareStoppedEvent -= value; }
         }
 
-        public event npselriliavideosdkLib.ISelriliaVideoSDKEvents_notifyScreenShareDataEventHandler notifyScreenShareData
+        public event ISelriliaVideoSDKEvents_notifyScreenShareDataEventHandler notifyScreenShareData
         {
-            add { this.fw += value; }
-            remove { this.fw -= value; }
+            add { this.onnotifyScreenShareDataEvent += value; }
+            remove { this.onnotifyScreenShareDataEvent -= value; }
         }
 
-        public event npselriliavideosdkLib.ISelriliaVideoSDKEvents_notifyGiveCtrlRightEventHandler notifyGiveCtrlRight
+        public event ISelriliaVideoSDKEvents_notifyGiveCtrlRightEventHandler notifyGiveCtrlRight
         {
-            add { this.fx += value; }
-            remove { this.fx -= value; }
+            add { this.onnotifyGiveCtrlRightEvent += value; }
+            remove { this.onnotifyGiveCtrlRightEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_fileHttpRspContentEventHandler fileHttpRspContent
+        {
+            add { this.onfileHttpRspContentEvent += value; }
+            remove { this.onfileHttpRspContentEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_userEnterEventHandler userEnter
+        {
+            add { this.onuserEnterEvent += value; }
+            remove { this.onuserEnterEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_userLeaveEventHandler userLeave
+        {
+            add { this.onuserLeaveEvent += value; }
+            remove { this.onuserLeaveEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_kickoutRsltEventHandler kickoutRslt
+        {
+            add { this.onkickoutRsltEvent += value; }
+            remove { this.onkickoutRsltEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_notifyReleaseCtrlRightEventHandler notifyReleaseCtrlRight
+        {
+            add { this.onnotifyReleaseCtrlRightEvent += value; }
+            remove { this.onnotifyReleaseCtrlRightEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_notifyShareRectChangedEventHandler notifyShareRectChanged
+        {
+            add { this.onnotifyShareRectChangedEvent += value; }
+            remove { this.onnotifyShareRectChangedEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_startScreenMarkRsltEventHandler startScreenMarkRslt
+        {
+            add { this.onstartScreenMarkRsltEvent += value; }
+            remove { this.onstartScreenMarkRsltEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_stopScreenMarkRsltEventHandler stopScreenMarkRslt
+        {
+            add { this.onstopScreenMarkRsltEvent += value; }
+            remove { this.onstopScreenMarkRsltEvent -= value; }
+        }
+
+        public event System.EventHandler notifyScreenMarkStarted
+        {
+            add { this.onnotifyScreenMarkStartedEvent += value; }
+            remove { this.onnotifyScreenMarkStartedEvent -= value; }
+        }
+
+        public event System.EventHandler notifyScreenMarkStopped
+        {
+            add { this.onnotifyScreenMarkStoppedEvent += value; }
+            remove { this.onnotifyScreenMarkStoppedEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_sendIMmsgRlstEventHandler sendIMmsgRlst
+        {
+            add { this.onsendIMmsgRlstEvent += value; }
+            remove { this.onsendIMmsgRlstEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_notifyIMmsgEventHandler notifyIMmsg
+        {
+            add { this.onnotifyIMmsgEvent += value; }
+            remove { this.onnotifyIMmsgEvent -= value; }
+        }
+
+        public event ISelriliaVideoSDKEvents_notifySwitchToPageEventHandler notifySwitchToPage
+        {
+            add { this.onnotifySwitchToPageEvent += value; }
+            remove { this.onnotifySwitchToPageEvent -= value; }
         }
 
         /// <summary>

@@ -3,8 +3,6 @@
 namespace AxnpselriliavideosdkLib {
     
     
-    [System.ComponentModel.DesignTimeVisible(true)]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{07efd662-a1bb-4d8d-9bee-f7e43e5febf5}")]
     public partial class AxSelriliaVideoSDK : System.Windows.Forms.AxHost {
         /// <summary>
         ///获取成员信息
@@ -488,11 +486,11 @@ namespace AxnpselriliavideosdkLib {
         {
             // The null check skips the call when no handler is attached, so the notification is
             // dropped silently rather than throwing.
-            if ((this.AevfileHttpRspContentEvent != null)) 
+            if ((this.onfileHttpRspContentEvent != null)) 
             {
                 // Handlers run on whatever thread the control uses for its callback. An exception
                 // thrown by a handler goes back into the callback path.
-                this.AevfileHttpRspContentEvent(sender, e);
+                this.onfileHttpRspContentEvent(sender, e);
             }
         }
         
@@ -502,9 +500,9 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnuserEnter(object sender, ISelriliaVideoSDKEvents_userEnterEvent e)
         {
-            if ((this.AevuserEnterEvent != null)) 
+            if ((this.onuserEnterEvent != null)) 
             {
-                this.AevuserEnterEvent(sender, e);
+                this.onuserEnterEvent(sender, e);
             }
         }
         
@@ -513,49 +511,49 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnuserLeave(object sender, ISelriliaVideoSDKEvents_userLeaveEvent e)
         {
-            if ((this.AevuserLeaveEvent != null)) 
+            if ((this.onuserLeaveEvent != null)) 
             {
-                this.AevuserLeaveEvent(sender, e);
+                this.onuserLeaveEvent(sender, e);
             }
         }
         
         internal void RaiseOnkickoutRslt(object sender, ISelriliaVideoSDKEvents_kickoutRsltEvent e)
         {
-            if ((this.AevkickoutRsltEvent != null)) 
+            if ((this.onkickoutRsltEvent != null)) 
             {
-                this.AevkickoutRsltEvent(sender, e);
+                this.onkickoutRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyReleaseCtrlRight(object sender, ISelriliaVideoSDKEvents_notifyReleaseCtrlRightEvent e)
         {
-            if ((this.AevnotifyReleaseCtrlRightEvent != null)) 
+            if ((this.onnotifyReleaseCtrlRightEvent != null)) 
             {
-                this.AevnotifyReleaseCtrlRightEvent(sender, e);
+                this.onnotifyReleaseCtrlRightEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyShareRectChanged(object sender, ISelriliaVideoSDKEvents_notifyShareRectChangedEvent e)
         {
-            if ((this.AevnotifyShareRectChangedEvent != null)) 
+            if ((this.onnotifyShareRectChangedEvent != null)) 
             {
-                this.AevnotifyShareRectChangedEvent(sender, e);
+                this.onnotifyShareRectChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnstartScreenMarkRslt(object sender, ISelriliaVideoSDKEvents_startScreenMarkRsltEvent e)
         {
-            if ((this.AevstartScreenMarkRsltEvent != null)) 
+            if ((this.onstartScreenMarkRsltEvent != null)) 
             {
-                this.AevstartScreenMarkRsltEvent(sender, e);
+                this.onstartScreenMarkRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnstopScreenMarkRslt(object sender, ISelriliaVideoSDKEvents_stopScreenMarkRsltEvent e)
         {
-            if ((this.AevstopScreenMarkRsltEvent != null)) 
+            if ((this.onstopScreenMarkRsltEvent != null)) 
             {
-                this.AevstopScreenMarkRsltEvent(sender, e);
+                this.onstopScreenMarkRsltEvent(sender, e);
             }
         }
         
@@ -564,9 +562,9 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnnotifyScreenMarkStarted(object sender, System.EventArgs e)
         {
-            if ((this.AevnotifyScreenMarkStartedEvent != null)) 
+            if ((this.onnotifyScreenMarkStartedEvent != null)) 
             {
-                this.AevnotifyScreenMarkStartedEvent(sender, e);
+                this.onnotifyScreenMarkStartedEvent(sender, e);
             }
         }
         
@@ -575,41 +573,41 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnnotifyScreenMarkStopped(object sender, System.EventArgs e)
         {
-            if ((this.AevnotifyScreenMarkStoppedEvent != null)) 
+            if ((this.onnotifyScreenMarkStoppedEvent != null)) 
             {
-                this.AevnotifyScreenMarkStoppedEvent(sender, e);
+                this.onnotifyScreenMarkStoppedEvent(sender, e);
             }
         }
         
         internal void RaiseOnsendIMmsgRlst(object sender, ISelriliaVideoSDKEvents_sendIMmsgRlstEvent e)
         {
-            if ((this.AevsendIMmsgRlstEvent != null)) 
+            if ((this.onsendIMmsgRlstEvent != null)) 
             {
-                this.AevsendIMmsgRlstEvent(sender, e);
+                this.onsendIMmsgRlstEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyIMmsg(object sender, ISelriliaVideoSDKEvents_notifyIMmsgEvent e)
         {
-            if ((this.AevnotifyIMmsgEvent != null)) 
+            if ((this.onnotifyIMmsgEvent != null)) 
             {
-                this.AevnotifyIMmsgEvent(sender, e);
+                this.onnotifyIMmsgEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifySwitchToPage(object sender, ISelriliaVideoSDKEvents_notifySwitchToPageEvent e)
         {
-            if ((this.AevnotifySwitchToPageEvent != null)) 
+            if ((this.onnotifySwitchToPageEvent != null)) 
             {
-                this.AevnotifySwitchToPageEvent(sender, e);
+                this.onnotifySwitchToPageEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyVideoWallMode(object sender, ISelriliaVideoSDKEvents_notifyVideoWallModeEvent e)
         {
-            if ((this.AevnotifyVideoWallModeEvent != null)) 
+            if ((this.onnotifyVideoWallModeEvent != null)) 
             {
-                this.AevnotifyVideoWallModeEvent(sender, e);
+                this.onnotifyVideoWallModeEvent(sender, e);
             }
         }
         
@@ -619,265 +617,265 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnnotifyMainVideoChanged(object sender, System.EventArgs e)
         {
-            if ((this.AevnotifyMainVideoChangedEvent != null)) 
+            if ((this.onnotifyMainVideoChangedEvent != null)) 
             {
-                this.AevnotifyMainVideoChangedEvent(sender, e);
+                this.onnotifyMainVideoChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyInitBoards(object sender, ISelriliaVideoSDKEvents_notifyInitBoardsEvent e)
         {
-            if ((this.AevnotifyInitBoardsEvent != null)) 
+            if ((this.onnotifyInitBoardsEvent != null)) 
             {
-                this.AevnotifyInitBoardsEvent(sender, e);
+                this.onnotifyInitBoardsEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyInitBoardPageDat(object sender, ISelriliaVideoSDKEvents_notifyInitBoardPageDatEvent e)
         {
-            if ((this.AevnotifyInitBoardPageDatEvent != null)) 
+            if ((this.onnotifyInitBoardPageDatEvent != null)) 
             {
-                this.AevnotifyInitBoardPageDatEvent(sender, e);
+                this.onnotifyInitBoardPageDatEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCreateBoard(object sender, ISelriliaVideoSDKEvents_notifyCreateBoardEvent e)
         {
-            if ((this.AevnotifyCreateBoardEvent != null)) 
+            if ((this.onnotifyCreateBoardEvent != null)) 
             {
-                this.AevnotifyCreateBoardEvent(sender, e);
+                this.onnotifyCreateBoardEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCloseBoard(object sender, ISelriliaVideoSDKEvents_notifyCloseBoardEvent e)
         {
-            if ((this.AevnotifyCloseBoardEvent != null)) 
+            if ((this.onnotifyCloseBoardEvent != null)) 
             {
-                this.AevnotifyCloseBoardEvent(sender, e);
+                this.onnotifyCloseBoardEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyAddBoardElement(object sender, ISelriliaVideoSDKEvents_notifyAddBoardElementEvent e)
         {
-            if ((this.AevnotifyAddBoardElementEvent != null)) 
+            if ((this.onnotifyAddBoardElementEvent != null)) 
             {
-                this.AevnotifyAddBoardElementEvent(sender, e);
+                this.onnotifyAddBoardElementEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyModifyBoardElement(object sender, ISelriliaVideoSDKEvents_notifyModifyBoardElementEvent e)
         {
-            if ((this.AevnotifyModifyBoardElementEvent != null)) 
+            if ((this.onnotifyModifyBoardElementEvent != null)) 
             {
-                this.AevnotifyModifyBoardElementEvent(sender, e);
+                this.onnotifyModifyBoardElementEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyDelBoardElement(object sender, ISelriliaVideoSDKEvents_notifyDelBoardElementEvent e)
         {
-            if ((this.AevnotifyDelBoardElementEvent != null)) 
+            if ((this.onnotifyDelBoardElementEvent != null)) 
             {
-                this.AevnotifyDelBoardElementEvent(sender, e);
+                this.onnotifyDelBoardElementEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyMouseHotSpot(object sender, ISelriliaVideoSDKEvents_notifyMouseHotSpotEvent e)
         {
-            if ((this.AevnotifyMouseHotSpotEvent != null)) 
+            if ((this.onnotifyMouseHotSpotEvent != null)) 
             {
-                this.AevnotifyMouseHotSpotEvent(sender, e);
+                this.onnotifyMouseHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOngetNetDiskSummaryRslt(object sender, ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEvent e)
         {
-            if ((this.AevgetNetDiskSummaryRsltEvent != null)) 
+            if ((this.ongetNetDiskSummaryRsltEvent != null)) 
             {
-                this.AevgetNetDiskSummaryRsltEvent(sender, e);
+                this.ongetNetDiskSummaryRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOngetNetDiskFileListRslt(object sender, ISelriliaVideoSDKEvents_getNetDiskFileListRsltEvent e)
         {
-            if ((this.AevgetNetDiskFileListRsltEvent != null)) 
+            if ((this.ongetNetDiskFileListRsltEvent != null)) 
             {
-                this.AevgetNetDiskFileListRsltEvent(sender, e);
+                this.ongetNetDiskFileListRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyNetDiskFileDeleteRslt(object sender, ISelriliaVideoSDKEvents_notifyNetDiskFileDeleteRsltEvent e)
         {
-            if ((this.AevnotifyNetDiskFileDeleteRsltEvent != null)) 
+            if ((this.onnotifyNetDiskFileDeleteRsltEvent != null)) 
             {
-                this.AevnotifyNetDiskFileDeleteRsltEvent(sender, e);
+                this.onnotifyNetDiskFileDeleteRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyNetDiskTransforProgress(object sender, ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEvent e)
         {
-            if ((this.AevnotifyNetDiskTransforProgressEvent != null)) 
+            if ((this.onnotifyNetDiskTransforProgressEvent != null)) 
             {
-                this.AevnotifyNetDiskTransforProgressEvent(sender, e);
+                this.onnotifyNetDiskTransforProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyMediaOpened(object sender, ISelriliaVideoSDKEvents_notifyMediaOpenedEvent e)
         {
-            if ((this.AevnotifyMediaOpenedEvent != null)) 
+            if ((this.onnotifyMediaOpenedEvent != null)) 
             {
-                this.AevnotifyMediaOpenedEvent(sender, e);
+                this.onnotifyMediaOpenedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyMediaStart(object sender, ISelriliaVideoSDKEvents_notifyMediaStartEvent e)
         {
-            if ((this.AevnotifyMediaStartEvent != null)) 
+            if ((this.onnotifyMediaStartEvent != null)) 
             {
-                this.AevnotifyMediaStartEvent(sender, e);
+                this.onnotifyMediaStartEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyMediaStop(object sender, ISelriliaVideoSDKEvents_notifyMediaStopEvent e)
         {
-            if ((this.AevnotifyMediaStopEvent != null)) 
+            if ((this.onnotifyMediaStopEvent != null)) 
             {
-                this.AevnotifyMediaStopEvent(sender, e);
+                this.onnotifyMediaStopEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyMediaPause(object sender, ISelriliaVideoSDKEvents_notifyMediaPauseEvent e)
         {
-            if ((this.AevnotifyMediaPauseEvent != null)) 
+            if ((this.onnotifyMediaPauseEvent != null)) 
             {
-                this.AevnotifyMediaPauseEvent(sender, e);
+                this.onnotifyMediaPauseEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyPlayPosSetted(object sender, ISelriliaVideoSDKEvents_notifyPlayPosSettedEvent e)
         {
-            if ((this.AevnotifyPlayPosSettedEvent != null)) 
+            if ((this.onnotifyPlayPosSettedEvent != null)) 
             {
-                this.AevnotifyPlayPosSettedEvent(sender, e);
+                this.onnotifyPlayPosSettedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyMemberMediaData(object sender, ISelriliaVideoSDKEvents_notifyMemberMediaDataEvent e)
         {
-            if ((this.AevnotifyMemberMediaDataEvent != null)) 
+            if ((this.onnotifyMemberMediaDataEvent != null)) 
             {
-                this.AevnotifyMemberMediaDataEvent(sender, e);
+                this.onnotifyMemberMediaDataEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCoverStateChange(object sender, ISelriliaVideoSDKEvents_notifyCoverStateChangeEvent e)
         {
-            if ((this.AevnotifyCoverStateChangeEvent != null)) 
+            if ((this.onnotifyCoverStateChangeEvent != null)) 
             {
-                this.AevnotifyCoverStateChangeEvent(sender, e);
+                this.onnotifyCoverStateChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCoverFailed(object sender, ISelriliaVideoSDKEvents_notifyCoverFailedEvent e)
         {
-            if ((this.AevnotifyCoverFailedEvent != null)) 
+            if ((this.onnotifyCoverFailedEvent != null)) 
             {
-                this.AevnotifyCoverFailedEvent(sender, e);
+                this.onnotifyCoverFailedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCoverSuccess(object sender, ISelriliaVideoSDKEvents_notifyCoverSuccessEvent e)
         {
-            if ((this.AevnotifyCoverSuccessEvent != null)) 
+            if ((this.onnotifyCoverSuccessEvent != null)) 
             {
-                this.AevnotifyCoverSuccessEvent(sender, e);
+                this.onnotifyCoverSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyBoardCurPageNo(object sender, ISelriliaVideoSDKEvents_notifyBoardCurPageNoEvent e)
         {
-            if ((this.AevnotifyBoardCurPageNoEvent != null)) 
+            if ((this.onnotifyBoardCurPageNoEvent != null)) 
             {
-                this.AevnotifyBoardCurPageNoEvent(sender, e);
+                this.onnotifyBoardCurPageNoEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyRequestShare(object sender, ISelriliaVideoSDKEvents_notifyRequestShareEvent e)
         {
-            if ((this.AevnotifyRequestShareEvent != null)) 
+            if ((this.onnotifyRequestShareEvent != null)) 
             {
-                this.AevnotifyRequestShareEvent(sender, e);
+                this.onnotifyRequestShareEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCancelShareRequestion(object sender, ISelriliaVideoSDKEvents_notifyCancelShareRequestionEvent e)
         {
-            if ((this.AevnotifyCancelShareRequestionEvent != null)) 
+            if ((this.onnotifyCancelShareRequestionEvent != null)) 
             {
-                this.AevnotifyCancelShareRequestionEvent(sender, e);
+                this.onnotifyCancelShareRequestionEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyRejectShareRequestion(object sender, ISelriliaVideoSDKEvents_notifyRejectShareRequestionEvent e)
         {
-            if ((this.AevnotifyRejectShareRequestionEvent != null)) 
+            if ((this.onnotifyRejectShareRequestionEvent != null)) 
             {
-                this.AevnotifyRejectShareRequestionEvent(sender, e);
+                this.onnotifyRejectShareRequestionEvent(sender, e);
             }
         }
         
         internal void RaiseOnlistNetDiskDocFileRslt(object sender, ISelriliaVideoSDKEvents_listNetDiskDocFileRsltEvent e)
         {
-            if ((this.AevlistNetDiskDocFileRsltEvent != null)) 
+            if ((this.onlistNetDiskDocFileRsltEvent != null)) 
             {
-                this.AevlistNetDiskDocFileRsltEvent(sender, e);
+                this.onlistNetDiskDocFileRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOngetNetDiskDocFilePageInfoRslt(object sender, ISelriliaVideoSDKEvents_getNetDiskDocFilePageInfoRsltEvent e)
         {
-            if ((this.AevgetNetDiskDocFilePageInfoRsltEvent != null)) 
+            if ((this.ongetNetDiskDocFilePageInfoRsltEvent != null)) 
             {
-                this.AevgetNetDiskDocFilePageInfoRsltEvent(sender, e);
+                this.ongetNetDiskDocFilePageInfoRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOndeleteNetDiskDocFileRslt(object sender, ISelriliaVideoSDKEvents_deleteNetDiskDocFileRsltEvent e)
         {
-            if ((this.AevdeleteNetDiskDocFileRsltEvent != null)) 
+            if ((this.ondeleteNetDiskDocFileRsltEvent != null)) 
             {
-                this.AevdeleteNetDiskDocFileRsltEvent(sender, e);
+                this.ondeleteNetDiskDocFileRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyNetDiskDocFileTrsfProgress(object sender, ISelriliaVideoSDKEvents_notifyNetDiskDocFileTrsfProgressEvent e)
         {
-            if ((this.AevnotifyNetDiskDocFileTrsfProgressEvent != null)) 
+            if ((this.onnotifyNetDiskDocFileTrsfProgressEvent != null)) 
             {
-                this.AevnotifyNetDiskDocFileTrsfProgressEvent(sender, e);
+                this.onnotifyNetDiskDocFileTrsfProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnlocMixerStateChanged(object sender, ISelriliaVideoSDKEvents_locMixerStateChangedEvent e)
         {
-            if ((this.AevlocMixerStateChangedEvent != null)) 
+            if ((this.onlocMixerStateChangedEvent != null)) 
             {
-                this.AevlocMixerStateChangedEvent(sender, e);
+                this.onlocMixerStateChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnlocMixerOutputInfo(object sender, ISelriliaVideoSDKEvents_locMixerOutputInfoEvent e)
         {
-            if ((this.AevlocMixerOutputInfoEvent != null)) 
+            if ((this.onlocMixerOutputInfoEvent != null)) 
             {
-                this.AevlocMixerOutputInfoEvent(sender, e);
+                this.onlocMixerOutputInfoEvent(sender, e);
             }
         }
         
         internal void RaiseOnsvrMixerStateChanged(object sender, ISelriliaVideoSDKEvents_svrMixerStateChangedEvent e)
         {
-            if ((this.AevsvrMixerStateChangedEvent != null)) 
+            if ((this.onsvrMixerStateChangedEvent != null)) 
             {
-                this.AevsvrMixerStateChangedEvent(sender, e);
+                this.onsvrMixerStateChangedEvent(sender, e);
             }
         }
         
@@ -886,49 +884,49 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnsvrMixerCfgChanged(object sender, System.EventArgs e)
         {
-            if ((this.AevsvrMixerCfgChangedEvent != null)) 
+            if ((this.onsvrMixerCfgChangedEvent != null)) 
             {
-                this.AevsvrMixerCfgChangedEvent(sender, e);
+                this.onsvrMixerCfgChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnsvrMixerOutputInfo(object sender, ISelriliaVideoSDKEvents_svrMixerOutputInfoEvent e)
         {
-            if ((this.AevsvrMixerOutputInfoEvent != null)) 
+            if ((this.onsvrMixerOutputInfoEvent != null)) 
             {
-                this.AevsvrMixerOutputInfoEvent(sender, e);
+                this.onsvrMixerOutputInfoEvent(sender, e);
             }
         }
         
         internal void RaiseOnsetNickNameRsp(object sender, ISelriliaVideoSDKEvents_setNickNameRspEvent e)
         {
-            if ((this.AevsetNickNameRspEvent != null)) 
+            if ((this.onsetNickNameRspEvent != null)) 
             {
-                this.AevsetNickNameRspEvent(sender, e);
+                this.onsetNickNameRspEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyNickNameChanged(object sender, ISelriliaVideoSDKEvents_notifyNickNameChangedEvent e)
         {
-            if ((this.AevnotifyNickNameChangedEvent != null)) 
+            if ((this.onnotifyNickNameChangedEvent != null)) 
             {
-                this.AevnotifyNickNameChangedEvent(sender, e);
+                this.onnotifyNickNameChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnaudioErr(object sender, ISelriliaVideoSDKEvents_audioErrEvent e)
         {
-            if ((this.AevaudioErrEvent != null)) 
+            if ((this.onaudioErrEvent != null)) 
             {
-                this.AevaudioErrEvent(sender, e);
+                this.onaudioErrEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyVideoWallMode2(object sender, ISelriliaVideoSDKEvents_notifyVideoWallMode2Event e)
         {
-            if ((this.AevnotifyVideoWallMode2Event != null)) 
+            if ((this.onnotifyVideoWallMode2Event != null)) 
             {
-                this.AevnotifyVideoWallMode2Event(sender, e);
+                this.onnotifyVideoWallMode2Event(sender, e);
             }
         }
         
@@ -937,9 +935,9 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnnetDiskConnected(object sender, System.EventArgs e)
         {
-            if ((this.AevnetDiskConnectedEvent != null)) 
+            if ((this.onnetDiskConnectedEvent != null)) 
             {
-                this.AevnetDiskConnectedEvent(sender, e);
+                this.onnetDiskConnectedEvent(sender, e);
             }
         }
         
@@ -949,9 +947,9 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOngetMeetingAllAttrsSuccess(object sender, ISelriliaVideoSDKEvents_getMeetingAllAttrsSuccessEvent e)
         {
-            if ((this.AevgetMeetingAllAttrsSuccessEvent != null)) 
+            if ((this.ongetMeetingAllAttrsSuccessEvent != null)) 
             {
-                this.AevgetMeetingAllAttrsSuccessEvent(sender, e);
+                this.ongetMeetingAllAttrsSuccessEvent(sender, e);
             }
         }
         
@@ -960,57 +958,57 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOngetMeetingAllAttrsFail(object sender, ISelriliaVideoSDKEvents_getMeetingAllAttrsFailEvent e)
         {
-            if ((this.AevgetMeetingAllAttrsFailEvent != null)) 
+            if ((this.ongetMeetingAllAttrsFailEvent != null)) 
             {
-                this.AevgetMeetingAllAttrsFailEvent(sender, e);
+                this.ongetMeetingAllAttrsFailEvent(sender, e);
             }
         }
         
         internal void RaiseOngetMeetingAttrsSuccess(object sender, ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEvent e)
         {
-            if ((this.AevgetMeetingAttrsSuccessEvent != null)) 
+            if ((this.ongetMeetingAttrsSuccessEvent != null)) 
             {
-                this.AevgetMeetingAttrsSuccessEvent(sender, e);
+                this.ongetMeetingAttrsSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOngetMeetingAttrsFail(object sender, ISelriliaVideoSDKEvents_getMeetingAttrsFailEvent e)
         {
-            if ((this.AevgetMeetingAttrsFailEvent != null)) 
+            if ((this.ongetMeetingAttrsFailEvent != null)) 
             {
-                this.AevgetMeetingAttrsFailEvent(sender, e);
+                this.ongetMeetingAttrsFailEvent(sender, e);
             }
         }
         
         internal void RaiseOnsetMeetingAttrsRslt(object sender, ISelriliaVideoSDKEvents_setMeetingAttrsRsltEvent e)
         {
-            if ((this.AevsetMeetingAttrsRsltEvent != null)) 
+            if ((this.onsetMeetingAttrsRsltEvent != null)) 
             {
-                this.AevsetMeetingAttrsRsltEvent(sender, e);
+                this.onsetMeetingAttrsRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnaddOrUpdateMeetingAttrsRslt(object sender, ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEvent e)
         {
-            if ((this.AevaddOrUpdateMeetingAttrsRsltEvent != null)) 
+            if ((this.onaddOrUpdateMeetingAttrsRsltEvent != null)) 
             {
-                this.AevaddOrUpdateMeetingAttrsRsltEvent(sender, e);
+                this.onaddOrUpdateMeetingAttrsRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOndelMeetingAttrsRslt(object sender, ISelriliaVideoSDKEvents_delMeetingAttrsRsltEvent e)
         {
-            if ((this.AevdelMeetingAttrsRsltEvent != null)) 
+            if ((this.ondelMeetingAttrsRsltEvent != null)) 
             {
-                this.AevdelMeetingAttrsRsltEvent(sender, e);
+                this.ondelMeetingAttrsRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnclearMeetingAttrsRslt(object sender, ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEvent e)
         {
-            if ((this.AevclearMeetingAttrsRsltEvent != null)) 
+            if ((this.onclearMeetingAttrsRsltEvent != null)) 
             {
-                this.AevclearMeetingAttrsRsltEvent(sender, e);
+                this.onclearMeetingAttrsRsltEvent(sender, e);
             }
         }
         
@@ -1020,217 +1018,217 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOngetUserAttrsSuccess(object sender, ISelriliaVideoSDKEvents_getUserAttrsSuccessEvent e)
         {
-            if ((this.AevgetUserAttrsSuccessEvent != null)) 
+            if ((this.ongetUserAttrsSuccessEvent != null)) 
             {
-                this.AevgetUserAttrsSuccessEvent(sender, e);
+                this.ongetUserAttrsSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOngetUserAttrsFail(object sender, ISelriliaVideoSDKEvents_getUserAttrsFailEvent e)
         {
-            if ((this.AevgetUserAttrsFailEvent != null)) 
+            if ((this.ongetUserAttrsFailEvent != null)) 
             {
-                this.AevgetUserAttrsFailEvent(sender, e);
+                this.ongetUserAttrsFailEvent(sender, e);
             }
         }
         
         internal void RaiseOnsetUserAttrsRslt(object sender, ISelriliaVideoSDKEvents_setUserAttrsRsltEvent e)
         {
-            if ((this.AevsetUserAttrsRsltEvent != null)) 
+            if ((this.onsetUserAttrsRsltEvent != null)) 
             {
-                this.AevsetUserAttrsRsltEvent(sender, e);
+                this.onsetUserAttrsRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnaddOrUpdateUserAttrsRslt(object sender, ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEvent e)
         {
-            if ((this.AevaddOrUpdateUserAttrsRsltEvent != null)) 
+            if ((this.onaddOrUpdateUserAttrsRsltEvent != null)) 
             {
-                this.AevaddOrUpdateUserAttrsRsltEvent(sender, e);
+                this.onaddOrUpdateUserAttrsRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOndelUserAttrsRslt(object sender, ISelriliaVideoSDKEvents_delUserAttrsRsltEvent e)
         {
-            if ((this.AevdelUserAttrsRsltEvent != null)) 
+            if ((this.ondelUserAttrsRsltEvent != null)) 
             {
-                this.AevdelUserAttrsRsltEvent(sender, e);
+                this.ondelUserAttrsRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnclearAllUserAttrsRslt(object sender, ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEvent e)
         {
-            if ((this.AevclearAllUserAttrsRsltEvent != null)) 
+            if ((this.onclearAllUserAttrsRsltEvent != null)) 
             {
-                this.AevclearAllUserAttrsRsltEvent(sender, e);
+                this.onclearAllUserAttrsRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnclearUserAttrsRslt(object sender, ISelriliaVideoSDKEvents_clearUserAttrsRsltEvent e)
         {
-            if ((this.AevclearUserAttrsRsltEvent != null)) 
+            if ((this.onclearUserAttrsRsltEvent != null)) 
             {
-                this.AevclearUserAttrsRsltEvent(sender, e);
+                this.onclearUserAttrsRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyMeetingAttrsChanged(object sender, ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEvent e)
         {
-            if ((this.AevnotifyMeetingAttrsChangedEvent != null)) 
+            if ((this.onnotifyMeetingAttrsChangedEvent != null)) 
             {
-                this.AevnotifyMeetingAttrsChangedEvent(sender, e);
+                this.onnotifyMeetingAttrsChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyUserAttrsChanged(object sender, ISelriliaVideoSDKEvents_notifyUserAttrsChangedEvent e)
         {
-            if ((this.AevnotifyUserAttrsChangedEvent != null)) 
+            if ((this.onnotifyUserAttrsChangedEvent != null)) 
             {
-                this.AevnotifyUserAttrsChangedEvent(sender, e);
+                this.onnotifyUserAttrsChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnsendMeetingCustomMsgRslt(object sender, ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEvent e)
         {
-            if ((this.AevsendMeetingCustomMsgRsltEvent != null)) 
+            if ((this.onsendMeetingCustomMsgRsltEvent != null)) 
             {
-                this.AevsendMeetingCustomMsgRsltEvent(sender, e);
+                this.onsendMeetingCustomMsgRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyMeetingCustomMsg(object sender, ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEvent e)
         {
-            if ((this.AevnotifyMeetingCustomMsgEvent != null)) 
+            if ((this.onnotifyMeetingCustomMsgEvent != null)) 
             {
-                this.AevnotifyMeetingCustomMsgEvent(sender, e);
+                this.onnotifyMeetingCustomMsgEvent(sender, e);
             }
         }
         
         internal void RaiseOnstartSvrMixerFailed(object sender, ISelriliaVideoSDKEvents_startSvrMixerFailedEvent e)
         {
-            if ((this.AevstartSvrMixerFailedEvent != null)) 
+            if ((this.onstartSvrMixerFailedEvent != null)) 
             {
-                this.AevstartSvrMixerFailedEvent(sender, e);
+                this.onstartSvrMixerFailedEvent(sender, e);
             }
         }
         
         internal void RaiseOninitQueueDatRslt(object sender, ISelriliaVideoSDKEvents_initQueueDatRsltEvent e)
         {
-            if ((this.AevinitQueueDatRsltEvent != null)) 
+            if ((this.oninitQueueDatRsltEvent != null)) 
             {
-                this.AevinitQueueDatRsltEvent(sender, e);
+                this.oninitQueueDatRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnqueueStatusChanged(object sender, ISelriliaVideoSDKEvents_queueStatusChangedEvent e)
         {
-            if ((this.AevqueueStatusChangedEvent != null)) 
+            if ((this.onqueueStatusChangedEvent != null)) 
             {
-                this.AevqueueStatusChangedEvent(sender, e);
+                this.onqueueStatusChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnqueuingInfoChanged(object sender, ISelriliaVideoSDKEvents_queuingInfoChangedEvent e)
         {
-            if ((this.AevqueuingInfoChangedEvent != null)) 
+            if ((this.queuingInfoChanged != null)) 
             {
-                this.AevqueuingInfoChangedEvent(sender, e);
+                this.queuingInfoChanged(sender, e);
             }
         }
         
         internal void RaiseOnstartQueuingRslt(object sender, ISelriliaVideoSDKEvents_startQueuingRsltEvent e)
         {
-            if ((this.AevstartQueuingRsltEvent != null)) 
+            if ((this.startQueuingRslt != null)) 
             {
-                this.AevstartQueuingRsltEvent(sender, e);
+                this.startQueuingRslt(sender, e);
             }
         }
         
         internal void RaiseOnstopQueuingRslt(object sender, ISelriliaVideoSDKEvents_stopQueuingRsltEvent e)
         {
-            if ((this.AevstopQueuingRsltEvent != null)) 
+            if ((this.stopQueuingRslt != null)) 
             {
-                this.AevstopQueuingRsltEvent(sender, e);
+                this.stopQueuingRslt(sender, e);
             }
         }
         
         internal void RaiseOnstartServiceRslt(object sender, ISelriliaVideoSDKEvents_startServiceRsltEvent e)
         {
-            if ((this.AevstartServiceRsltEvent != null)) 
+            if ((this.startServiceRslt != null)) 
             {
-                this.AevstartServiceRsltEvent(sender, e);
+                this.startServiceRslt(sender, e);
             }
         }
         
         internal void RaiseOnstopServiceRslt(object sender, ISelriliaVideoSDKEvents_stopServiceRsltEvent e)
         {
-            if ((this.AevstopServiceRsltEvent != null)) 
+            if ((this.stopServiceRslt != null)) 
             {
-                this.AevstopServiceRsltEvent(sender, e);
+                this.stopServiceRslt(sender, e);
             }
         }
         
         internal void RaiseOnresponseAssignUserRslt(object sender, ISelriliaVideoSDKEvents_responseAssignUserRsltEvent e)
         {
-            if ((this.AevresponseAssignUserRsltEvent != null)) 
+            if ((this.responseAssignUserRslt != null)) 
             {
-                this.AevresponseAssignUserRsltEvent(sender, e);
+                this.responseAssignUserRslt(sender, e);
             }
         }
         
         internal void RaiseOnautoAssignUser(object sender, ISelriliaVideoSDKEvents_autoAssignUserEvent e)
         {
-            if ((this.AevautoAssignUserEvent != null)) 
+            if ((this.autoAssignUser != null)) 
             {
-                this.AevautoAssignUserEvent(sender, e);
+                this.autoAssignUser(sender, e);
             }
         }
         
         internal void RaiseOnreqAssignUserRslt(object sender, ISelriliaVideoSDKEvents_reqAssignUserRsltEvent e)
         {
-            if ((this.AevreqAssignUserRsltEvent != null)) 
+            if ((this.reqAssignUserRslt != null)) 
             {
-                this.AevreqAssignUserRsltEvent(sender, e);
+                this.reqAssignUserRslt(sender, e);
             }
         }
         
         internal void RaiseOncancelAssignUser(object sender, ISelriliaVideoSDKEvents_cancelAssignUserEvent e)
         {
-            if ((this.AevcancelAssignUserEvent != null)) 
+            if ((this.cancelAssignUser != null)) 
             {
-                this.AevcancelAssignUserEvent(sender, e);
+                this.cancelAssignUser(sender, e);
             }
         }
         
         internal void RaiseOnfileStateChanged(object sender, ISelriliaVideoSDKEvents_fileStateChangedEvent e)
         {
-            if ((this.AevfileStateChangedEvent != null)) 
+            if ((this.fileStateChanged != null)) 
             {
-                this.AevfileStateChangedEvent(sender, e);
+                this.fileStateChanged(sender, e);
             }
         }
         
         internal void RaiseOnfileHttpRspHeader(object sender, ISelriliaVideoSDKEvents_fileHttpRspHeaderEvent e)
         {
-            if ((this.AevfileHttpRspHeaderEvent != null)) 
+            if ((this.fileHttpRspHeader != null)) 
             {
-                this.AevfileHttpRspHeaderEvent(sender, e);
+                this.fileHttpRspHeader(sender, e);
             }
         }
         
         internal void RaiseOnfileProgress(object sender, ISelriliaVideoSDKEvents_fileProgressEvent e)
         {
-            if ((this.AevfileProgressEvent != null)) 
+            if ((this.fileProgress != null)) 
             {
-                this.AevfileProgressEvent(sender, e);
+                this.fileProgress(sender, e);
             }
         }
         
         internal void RaiseOnfileFinished(object sender, ISelriliaVideoSDKEvents_fileFinishedEvent e)
         {
-            if ((this.AevfileFinishedEvent != null)) 
+            if ((this.fileFinished != null)) 
             {
-                this.AevfileFinishedEvent(sender, e);
+                this.fileFinished(sender, e);
             }
         }
         
@@ -1239,41 +1237,41 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOndestroyed_1(object sender, System.EventArgs e)
         {
-            if ((this.Aevdestroyed_1Event != null)) 
+            if ((this.destroyed_1 != null)) 
             {
-                this.Aevdestroyed_1Event(sender, e);
+                this.destroyed_1(sender, e);
             }
         }
         
         internal void RaiseOnobjectNameChanged(object sender, ISelriliaVideoSDKEvents_objectNameChangedEvent e)
         {
-            if ((this.AevobjectNameChangedEvent != null)) 
+            if ((this.objectNameChanged != null)) 
             {
-                this.AevobjectNameChangedEvent(sender, e);
+                this.objectNameChanged(sender, e);
             }
         }
         
         internal void RaiseOnwindowTitleChanged(object sender, ISelriliaVideoSDKEvents_windowTitleChangedEvent e)
         {
-            if ((this.AevwindowTitleChangedEvent != null)) 
+            if ((this.windowTitleChanged != null)) 
             {
-                this.AevwindowTitleChangedEvent(sender, e);
+                this.windowTitleChanged(sender, e);
             }
         }
         
         internal void RaiseOnwindowIconTextChanged(object sender, ISelriliaVideoSDKEvents_windowIconTextChangedEvent e)
         {
-            if ((this.AevwindowIconTextChangedEvent != null)) 
+            if ((this.windowIconTextChanged != null)) 
             {
-                this.AevwindowIconTextChangedEvent(sender, e);
+                this.windowIconTextChanged(sender, e);
             }
         }
         
         internal void RaiseOncustomContextMenuRequested(object sender, ISelriliaVideoSDKEvents_customContextMenuRequestedEvent e)
         {
-            if ((this.AevcustomContextMenuRequestedEvent != null)) 
+            if ((this.customContextMenuRequested != null)) 
             {
-                this.AevcustomContextMenuRequestedEvent(sender, e);
+                this.customContextMenuRequested(sender, e);
             }
         }
         
@@ -1283,17 +1281,17 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnloginSuccess(object sender, ISelriliaVideoSDKEvents_loginSuccessEvent e)
         {
-            if ((this.AevloginSuccessEvent != null)) 
+            if ((this.loginSuccess != null)) 
             {
-                this.AevloginSuccessEvent(sender, e);
+                this.loginSuccess(sender, e);
             }
         }
         
         internal void RaiseOnloginFail(object sender, ISelriliaVideoSDKEvents_loginFailEvent e)
         {
-            if ((this.AevloginFailEvent != null)) 
+            if ((this.loginFail != null)) 
             {
-                this.AevloginFailEvent(sender, e);
+                this.loginFail(sender, e);
             }
         }
         
@@ -1303,9 +1301,9 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnlineOff(object sender, ISelriliaVideoSDKEvents_lineOffEvent e)
         {
-            if ((this.AevlineOffEvent != null)) 
+            if ((this.lineOff != null)) 
             {
-                this.AevlineOffEvent(sender, e);
+                this.lineOff(sender, e);
             }
         }
         
@@ -1314,17 +1312,17 @@ namespace AxnpselriliavideosdkLib {
         /// </summary>
         internal void RaiseOnsetDNDStatusSuccess(object sender, ISelriliaVideoSDKEvents_setDNDStatusSuccessEvent e)
         {
-            if ((this.AevsetDNDStatusSuccessEvent != null)) 
+            if ((this.setDNDStatusSuccess != null)) 
             {
-                this.AevsetDNDStatusSuccessEvent(sender, e);
+                this.setDNDStatusSuccess(sender, e);
             }
         }
         
         internal void RaiseOnsetDNDStatusFail(object sender, ISelriliaVideoSDKEvents_setDNDStatusFailEvent e)
         {
-            if ((this.AevsetDNDStatusFailEvent != null)) 
+            if ((this.setDNDStatusFail != null)) 
             {
-                this.AevsetDNDStatusFailEvent(sender, e);
+                this.setDNDStatusFail(sender, e);
             }
         }
     }

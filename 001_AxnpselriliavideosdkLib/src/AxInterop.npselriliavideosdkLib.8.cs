@@ -168,8 +168,6 @@ namespace AxnpselriliavideosdkLib
     /// delegates rather than one result delegate. A host must subscribe to both to learn how an
     /// operation ended.
     /// </summary>
-    public delegate void ISelriliaVideoSDKEvents_acceptCallFailEventHandler(object sender, ISelriliaVideoSDKEvents_acceptCallFailEvent e);
-    public delegate void ISelriliaVideoSDKEvents_acceptCallSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_acceptCallSuccessEvent e);
     public delegate void ISelriliaVideoSDKEvents_acceptInviteFailEventHandler(object sender, ISelriliaVideoSDKEvents_acceptInviteFailEvent e);
     public delegate void ISelriliaVideoSDKEvents_acceptInviteSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_acceptInviteSuccessEvent e);
     public delegate void ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler(object sender, ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEvent e);
@@ -177,9 +175,7 @@ namespace AxnpselriliavideosdkLib
     public delegate void ISelriliaVideoSDKEvents_audioErrEventHandler(object sender, ISelriliaVideoSDKEvents_audioErrEvent e);
     public delegate void ISelriliaVideoSDKEvents_audioStatusChangedEventHandler(object sender, ISelriliaVideoSDKEvents_audioStatusChangedEvent e);
     public delegate void ISelriliaVideoSDKEvents_autoAssignUserEventHandler(object sender, ISelriliaVideoSDKEvents_autoAssignUserEvent e);
-    public delegate void ISelriliaVideoSDKEvents_callFailEventHandler(object sender, ISelriliaVideoSDKEvents_callFailEvent e);
     public delegate void ISelriliaVideoSDKEvents_callMorePartyRsltEventHandler(object sender, ISelriliaVideoSDKEvents_callMorePartyRsltEvent e);
-    public delegate void ISelriliaVideoSDKEvents_callSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_callSuccessEvent e);
     public delegate void ISelriliaVideoSDKEvents_cancelAssignUserEventHandler(object sender, ISelriliaVideoSDKEvents_cancelAssignUserEvent e);
     public delegate void ISelriliaVideoSDKEvents_cancelCallMorePartyRsltEventHandler(object sender, ISelriliaVideoSDKEvents_cancelCallMorePartyRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_cancelInviteFailEventHandler(object sender, ISelriliaVideoSDKEvents_cancelInviteFailEvent e);
@@ -192,8 +188,6 @@ namespace AxnpselriliavideosdkLib
     public delegate void ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler(object sender, ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler(object sender, ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler(object sender, ISelriliaVideoSDKEvents_clearUserAttrsRsltEvent e);
-    public delegate void ISelriliaVideoSDKEvents_createMeetingFailEventHandler(object sender, ISelriliaVideoSDKEvents_createMeetingFailEvent e);
-    public delegate void ISelriliaVideoSDKEvents_createMeetingSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_createMeetingSuccessEvent e);
     /// <summary>
     /// The main SDK interface also raises window-level notifications, such as context menu and
     /// object name, alongside its meeting events.
@@ -203,7 +197,6 @@ namespace AxnpselriliavideosdkLib
     public delegate void ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler(object sender, ISelriliaVideoSDKEvents_delMeetingAttrsRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler(object sender, ISelriliaVideoSDKEvents_delUserAttrsRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_deleteNetDiskDocFileRsltEventHandler(object sender, ISelriliaVideoSDKEvents_deleteNetDiskDocFileRsltEvent e);
-    public delegate void ISelriliaVideoSDKEvents_destroyMeetingRsltEventHandler(object sender, ISelriliaVideoSDKEvents_destroyMeetingRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_enterMeetingRsltEventHandler(object sender, ISelriliaVideoSDKEvents_enterMeetingRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_fileFinishedEventHandler(object sender, ISelriliaVideoSDKEvents_fileFinishedEvent e);
     public delegate void ISelriliaVideoSDKEvents_fileHttpRspContentEventHandler(object sender, ISelriliaVideoSDKEvents_fileHttpRspContentEvent e);
@@ -214,17 +207,11 @@ namespace AxnpselriliavideosdkLib
     public delegate void ISelriliaVideoSDKEvents_getMeetingAllAttrsSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_getMeetingAllAttrsSuccessEvent e);
     public delegate void ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler(object sender, ISelriliaVideoSDKEvents_getMeetingAttrsFailEvent e);
     public delegate void ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEvent e);
-    public delegate void ISelriliaVideoSDKEvents_getMeetingsFailEventHandler(object sender, ISelriliaVideoSDKEvents_getMeetingsFailEvent e);
-    public delegate void ISelriliaVideoSDKEvents_getMeetingsSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_getMeetingsSuccessEvent e);
     public delegate void ISelriliaVideoSDKEvents_getNetDiskDocFilePageInfoRsltEventHandler(object sender, ISelriliaVideoSDKEvents_getNetDiskDocFilePageInfoRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_getNetDiskFileListRsltEventHandler(object sender, ISelriliaVideoSDKEvents_getNetDiskFileListRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEventHandler(object sender, ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler(object sender, ISelriliaVideoSDKEvents_getUserAttrsFailEvent e);
     public delegate void ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_getUserAttrsSuccessEvent e);
-    public delegate void ISelriliaVideoSDKEvents_getUserStatusFailEventHandler(object sender, ISelriliaVideoSDKEvents_getUserStatusFailEvent e);
-    public delegate void ISelriliaVideoSDKEvents_getUserStatusSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_getUserStatusSuccessEvent e);
-    public delegate void ISelriliaVideoSDKEvents_hangupCallFailEventHandler(object sender, ISelriliaVideoSDKEvents_hangupCallFailEvent e);
-    public delegate void ISelriliaVideoSDKEvents_hangupCallSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_hangupCallSuccessEvent e);
     public delegate void ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler(object sender, ISelriliaVideoSDKEvents_initQueueDatRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_inviteFailEventHandler(object sender, ISelriliaVideoSDKEvents_inviteFailEvent e);
     public delegate void ISelriliaVideoSDKEvents_inviteSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_inviteSuccessEvent e);
@@ -247,11 +234,7 @@ namespace AxnpselriliavideosdkLib
     public delegate void ISelriliaVideoSDKEvents_notifyAudioPCMDatEventHandler(object sender, ISelriliaVideoSDKEvents_notifyAudioPCMDatEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifyBoardCurPageNoEventHandler(object sender, ISelriliaVideoSDKEvents_notifyBoardCurPageNoEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifyBufferDataEventHandler(object sender, ISelriliaVideoSDKEvents_notifyBufferDataEvent e);
-    public delegate void ISelriliaVideoSDKEvents_notifyCallAcceptedEventHandler(object sender, ISelriliaVideoSDKEvents_notifyCallAcceptedEvent e);
-    public delegate void ISelriliaVideoSDKEvents_notifyCallHungupEventHandler(object sender, ISelriliaVideoSDKEvents_notifyCallHungupEvent e);
-    public delegate void ISelriliaVideoSDKEvents_notifyCallInEventHandler(object sender, ISelriliaVideoSDKEvents_notifyCallInEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifyCallMorePartyStatusEventHandler(object sender, ISelriliaVideoSDKEvents_notifyCallMorePartyStatusEvent e);
-    public delegate void ISelriliaVideoSDKEvents_notifyCallRejectedEventHandler(object sender, ISelriliaVideoSDKEvents_notifyCallRejectedEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifyCancelSendEventHandler(object sender, ISelriliaVideoSDKEvents_notifyCancelSendEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifyCancelShareRequestionEventHandler(object sender, ISelriliaVideoSDKEvents_notifyCancelShareRequestionEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifyCloseBoardEventHandler(object sender, ISelriliaVideoSDKEvents_notifyCloseBoardEvent e);
@@ -300,7 +283,6 @@ namespace AxnpselriliavideosdkLib
     public delegate void ISelriliaVideoSDKEvents_notifyShareRectChangedEventHandler(object sender, ISelriliaVideoSDKEvents_notifyShareRectChangedEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifySwitchToPageEventHandler(object sender, ISelriliaVideoSDKEvents_notifySwitchToPageEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler(object sender, ISelriliaVideoSDKEvents_notifyUserAttrsChangedEvent e);
-    public delegate void ISelriliaVideoSDKEvents_notifyUserStatusEventHandler(object sender, ISelriliaVideoSDKEvents_notifyUserStatusEvent e);
     public delegate void ISelriliaVideoSDKEvents_notifyVideoDataEventHandler(object sender, ISelriliaVideoSDKEvents_notifyVideoDataEvent e);
     /// <summary>
     /// The numbered variant is a separate delegate with its own carrier type. Handlers written for
@@ -312,8 +294,6 @@ namespace AxnpselriliavideosdkLib
     public delegate void ISelriliaVideoSDKEvents_openVideoDevRsltEventHandler(object sender, ISelriliaVideoSDKEvents_openVideoDevRsltEvent e);
     public delegate void ISelriliaVideoSDKEvents_queueStatusChangedEventHandler(object sender, ISelriliaVideoSDKEvents_queueStatusChangedEvent e);
     public delegate void ISelriliaVideoSDKEvents_queuingInfoChangedEventHandler(object sender, ISelriliaVideoSDKEvents_queuingInfoChangedEvent e);
-    public delegate void ISelriliaVideoSDKEvents_rejectCallFailEventHandler(object sender, ISelriliaVideoSDKEvents_rejectCallFailEvent e);
-    public delegate void ISelriliaVideoSDKEvents_rejectCallSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_rejectCallSuccessEvent e);
     public delegate void ISelriliaVideoSDKEvents_rejectInviteFailEventHandler(object sender, ISelriliaVideoSDKEvents_rejectInviteFailEvent e);
     public delegate void ISelriliaVideoSDKEvents_rejectInviteSuccessEventHandler(object sender, ISelriliaVideoSDKEvents_rejectInviteSuccessEvent e);
     public delegate void ISelriliaVideoSDKEvents_reqAssignUserRsltEventHandler(object sender, ISelriliaVideoSDKEvents_reqAssignUserRsltEvent e);

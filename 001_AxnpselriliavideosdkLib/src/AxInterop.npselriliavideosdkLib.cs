@@ -409,6 +409,22 @@ namespace AxnpselriliavideosdkLib {
 
         private System.EventHandler ondestroyEvent;
 
+        private System.EventHandler onaudioDevChangedEvent;
+
+        private System.EventHandler onmeetingStoppedEvent;
+
+        private System.EventHandler onnetDiskConnectedEvent;
+
+        private System.EventHandler onnotifyMainVideoChangedEvent;
+
+        private System.EventHandler onnotifyScreenMarkStartedEvent;
+
+        private System.EventHandler onnotifyScreenMarkStoppedEvent;
+
+        private System.EventHandler onnotifyScreenShareStoppedEvent;
+
+        private System.EventHandler onsvrMixerCfgChangedEvent;
+
         private ISelriliaVideoSDKEvents_notifyScreenShareDataEventHandler onnotifyScreenShareDataEvent;
 
         private ISelriliaVideoSDKEvents_notifyGiveCtrlRightEventHandler onnotifyGiveCtrlRightEvent;

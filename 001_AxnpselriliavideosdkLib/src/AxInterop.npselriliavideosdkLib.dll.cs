@@ -21,9 +21,9 @@ namespace AxnpselriliavideosdkLib
             // The null check is needed because the field is null while nobody is subscribed, and
             // invoking it then would throw NullReferenceException. With no subscribers the
             // notification is simply dropped.
-            if ((this.getUserStatusSuccessEvent != null))
+            if ((this.ongetUserStatusSuccessEvent != null))
             {
-                this.getUserStatusSuccessEvent(sender, e);
+                this.ongetUserStatusSuccessEvent(sender, e);
             }
         }
         
@@ -33,9 +33,9 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOngetUserStatusFail(object sender, ISelriliaVideoSDKEvents_getUserStatusFailEvent e)
         {
-            if ((this.getUserStatusFailEvent != null))
+            if ((this.ongetUserStatusFailEvent != null))
             {
-                this.getUserStatusFailEvent(sender, e);
+                this.ongetUserStatusFailEvent(sender, e);
             }
         }
         
@@ -45,9 +45,9 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnotifyUserStatus(object sender, ISelriliaVideoSDKEvents_notifyUserStatusEvent e)
         {
-            if ((this.notifyUserStatusEvent != null))
+            if ((this.onnotifyUserStatusEvent != null))
             {
-                this.notifyUserStatusEvent(sender, e);
+                this.onnotifyUserStatusEvent(sender, e);
             }
         }
         
@@ -57,17 +57,17 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnstartUserStatusNotifyRslt(object sender, ISelriliaVideoSDKEvents_startUserStatusNotifyRsltEvent e)
         {
-            if ((this.startUserStatusNotifyRsltEvent != null))
+            if ((this.onstartUserStatusNotifyRsltEvent != null))
             {
-                this.startUserStatusNotifyRsltEvent(sender, e);
+                this.onstartUserStatusNotifyRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnstopUserStatusNotifyRslt(object sender, ISelriliaVideoSDKEvents_stopUserStatusNotifyRsltEvent e)
         {
-            if ((this.stopUserStatusNotifyRsltEvent != null))
+            if ((this.onstopUserStatusNotifyRsltEvent != null))
             {
-                this.stopUserStatusNotifyRsltEvent(sender, e);
+                this.onstopUserStatusNotifyRsltEvent(sender, e);
             }
         }
         
@@ -76,17 +76,17 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOncreateMeetingSuccess(object sender, ISelriliaVideoSDKEvents_createMeetingSuccessEvent e)
         {
-            if ((this.createMeetingSuccessEvent != null))
+            if ((this.oncreateMeetingSuccessEvent != null))
             {
-                this.createMeetingSuccessEvent(sender, e);
+                this.oncreateMeetingSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOncreateMeetingFail(object sender, ISelriliaVideoSDKEvents_createMeetingFailEvent e)
         {
-            if ((this.createMeetingFailEvent != null))
+            if ((this.oncreateMeetingFailEvent != null))
             {
-                this.createMeetingFailEvent(sender, e);
+                this.oncreateMeetingFailEvent(sender, e);
             }
         }
         
@@ -95,9 +95,9 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOndestroyMeetingRslt(object sender, ISelriliaVideoSDKEvents_destroyMeetingRsltEvent e)
         {
-            if ((this.destroyMeetingRsltEvent != null))
+            if ((this.ondestroyMeetingRsltEvent != null))
             {
-                this.destroyMeetingRsltEvent(sender, e);
+                this.ondestroyMeetingRsltEvent(sender, e);
             }
         }
         
@@ -106,17 +106,17 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOngetMeetingsSuccess(object sender, ISelriliaVideoSDKEvents_getMeetingsSuccessEvent e)
         {
-            if ((this.getMeetingsSuccessEvent != null))
+            if ((this.ongetMeetingsSuccessEvent != null))
             {
-                this.getMeetingsSuccessEvent(sender, e);
+                this.ongetMeetingsSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOngetMeetingsFail(object sender, ISelriliaVideoSDKEvents_getMeetingsFailEvent e)
         {
-            if ((this.getMeetingsFailEvent != null))
+            if ((this.ongetMeetingsFailEvent != null))
             {
-                this.getMeetingsFailEvent(sender, e);
+                this.ongetMeetingsFailEvent(sender, e);
             }
         }
         
@@ -126,65 +126,65 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOncallSuccess(object sender, ISelriliaVideoSDKEvents_callSuccessEvent e)
         {
-            if ((this.callSuccessEvent != null))
+            if ((this.oncallSuccessEvent != null))
             {
-                this.callSuccessEvent(sender, e);
+                this.oncallSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOncallFail(object sender, ISelriliaVideoSDKEvents_callFailEvent e)
         {
-            if ((this.callFailEvent != null))
+            if ((this.oncallFailEvent != null))
             {
-                this.callFailEvent(sender, e);
+                this.oncallFailEvent(sender, e);
             }
         }
         
         internal void RaiseOnacceptCallSuccess(object sender, ISelriliaVideoSDKEvents_acceptCallSuccessEvent e)
         {
-            if ((this.acceptCallSuccessEvent != null))
+            if ((this.onacceptCallSuccessEvent != null))
             {
-                this.acceptCallSuccessEvent(sender, e);
+                this.onacceptCallSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOnacceptCallFail(object sender, ISelriliaVideoSDKEvents_acceptCallFailEvent e)
         {
-            if ((this.acceptCallFailEvent != null))
+            if ((this.onacceptCallFailEvent != null))
             {
-                this.acceptCallFailEvent(sender, e);
+                this.onacceptCallFailEvent(sender, e);
             }
         }
         
         internal void RaiseOnrejectCallSuccess(object sender, ISelriliaVideoSDKEvents_rejectCallSuccessEvent e)
         {
-            if ((this.rejectCallSuccessEvent != null))
+            if ((this.onrejectCallSuccessEvent != null))
             {
-                this.rejectCallSuccessEvent(sender, e);
+                this.onrejectCallSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOnrejectCallFail(object sender, ISelriliaVideoSDKEvents_rejectCallFailEvent e)
         {
-            if ((this.rejectCallFailEvent != null))
+            if ((this.onrejectCallFailEvent != null))
             {
-                this.rejectCallFailEvent(sender, e);
+                this.onrejectCallFailEvent(sender, e);
             }
         }
         
         internal void RaiseOnhangupCallSuccess(object sender, ISelriliaVideoSDKEvents_hangupCallSuccessEvent e)
         {
-            if ((this.hangupCallSuccessEvent != null))
+            if ((this.onhangupCallSuccessEvent != null))
             {
-                this.hangupCallSuccessEvent(sender, e);
+                this.onhangupCallSuccessEvent(sender, e);
             }
         }
         
         internal void RaiseOnhangupCallFail(object sender, ISelriliaVideoSDKEvents_hangupCallFailEvent e)
         {
-            if ((this.hangupCallFailEvent != null))
+            if ((this.onhangupCallFailEvent != null))
             {
-                this.hangupCallFailEvent(sender, e);
+                this.onhangupCallFailEvent(sender, e);
             }
         }
         
@@ -194,33 +194,33 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnotifyCallIn(object sender, ISelriliaVideoSDKEvents_notifyCallInEvent e)
         {
-            if ((this.notifyCallInEvent != null))
+            if ((this.onnotifyCallInEvent != null))
             {
-                this.notifyCallInEvent(sender, e);
+                this.onnotifyCallInEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCallAccepted(object sender, ISelriliaVideoSDKEvents_notifyCallAcceptedEvent e)
         {
-            if ((this.notifyCallAcceptedEvent != null))
+            if ((this.onnotifyCallAcceptedEvent != null))
             {
-                this.notifyCallAcceptedEvent(sender, e);
+                this.onnotifyCallAcceptedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCallRejected(object sender, ISelriliaVideoSDKEvents_notifyCallRejectedEvent e)
         {
-            if ((this.notifyCallRejectedEvent != null))
+            if ((this.onnotifyCallRejectedEvent != null))
             {
-                this.notifyCallRejectedEvent(sender, e);
+                this.onnotifyCallRejectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCallHungup(object sender, ISelriliaVideoSDKEvents_notifyCallHungupEvent e)
         {
-            if ((this.notifyCallHungupEvent != null))
+            if ((this.onnotifyCallHungupEvent != null))
             {
-                this.notifyCallHungupEvent(sender, e);
+                this.onnotifyCallHungupEvent(sender, e);
             }
         }
         
@@ -229,25 +229,25 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOncallMorePartyRslt(object sender, ISelriliaVideoSDKEvents_callMorePartyRsltEvent e)
         {
-            if ((this.callMorePartyRsltEvent != null))
+            if ((this.callMorePartyRslt != null))
             {
-                this.callMorePartyRsltEvent(sender, e);
+                this.callMorePartyRslt(sender, e);
             }
         }
         
         internal void RaiseOncancelCallMorePartyRslt(object sender, ISelriliaVideoSDKEvents_cancelCallMorePartyRsltEvent e)
         {
-            if ((this.cancelCallMorePartyRsltEvent != null))
+            if ((this.cancelCallMorePartyRslt != null))
             {
-                this.cancelCallMorePartyRsltEvent(sender, e);
+                this.cancelCallMorePartyRslt(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCallMorePartyStatus(object sender, ISelriliaVideoSDKEvents_notifyCallMorePartyStatusEvent e)
         {
-            if ((this.notifyCallMorePartyStatusEvent != null))
+            if ((this.notifyCallMorePartyStatus != null))
             {
-                this.notifyCallMorePartyStatusEvent(sender, e);
+                this.notifyCallMorePartyStatus(sender, e);
             }
         }
         
@@ -257,25 +257,25 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnsendCmdRlst(object sender, ISelriliaVideoSDKEvents_sendCmdRlstEvent e)
         {
-            if ((this.sendCmdRlstEvent != null))
+            if ((this.sendCmdRlst != null))
             {
-                this.sendCmdRlstEvent(sender, e);
+                this.sendCmdRlst(sender, e);
             }
         }
         
         internal void RaiseOnsendBufferRlst(object sender, ISelriliaVideoSDKEvents_sendBufferRlstEvent e)
         {
-            if ((this.sendBufferRlstEvent != null))
+            if ((this.sendBufferRlst != null))
             {
-                this.sendBufferRlstEvent(sender, e);
+                this.sendBufferRlst(sender, e);
             }
         }
         
         internal void RaiseOnsendFileRlst(object sender, ISelriliaVideoSDKEvents_sendFileRlstEvent e)
         {
-            if ((this.sendFileRlstEvent != null))
+            if ((this.sendFileRlst != null))
             {
-                this.sendFileRlstEvent(sender, e);
+                this.sendFileRlst(sender, e);
             }
         }
         
@@ -285,17 +285,17 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnsendProgress(object sender, ISelriliaVideoSDKEvents_sendProgressEvent e)
         {
-            if ((this.sendProgressEvent != null))
+            if ((this.sendProgress != null))
             {
-                this.sendProgressEvent(sender, e);
+                this.sendProgress(sender, e);
             }
         }
         
         internal void RaiseOncancelSendRlst(object sender, ISelriliaVideoSDKEvents_cancelSendRlstEvent e)
         {
-            if ((this.cancelSendRlstEvent != null))
+            if ((this.cancelSendRlst != null))
             {
-                this.cancelSendRlstEvent(sender, e);
+                this.cancelSendRlst(sender, e);
             }
         }
         
@@ -305,33 +305,33 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnotifyCmdData(object sender, ISelriliaVideoSDKEvents_notifyCmdDataEvent e)
         {
-            if ((this.notifyCmdDataEvent != null))
+            if ((this.notifyCmdData != null))
             {
-                this.notifyCmdDataEvent(sender, e);
+                this.notifyCmdData(sender, e);
             }
         }
         
         internal void RaiseOnnotifyBufferData(object sender, ISelriliaVideoSDKEvents_notifyBufferDataEvent e)
         {
-            if ((this.notifyBufferDataEvent != null))
+            if ((this.notifyBufferData != null))
             {
-                this.notifyBufferDataEvent(sender, e);
+                this.notifyBufferData(sender, e);
             }
         }
         
         internal void RaiseOnnotifyFileData(object sender, ISelriliaVideoSDKEvents_notifyFileDataEvent e)
         {
-            if ((this.notifyFileDataEvent != null))
+            if ((this.notifyFileData != null))
             {
-                this.notifyFileDataEvent(sender, e);
+                this.notifyFileData(sender, e);
             }
         }
         
         internal void RaiseOnnotifyCancelSend(object sender, ISelriliaVideoSDKEvents_notifyCancelSendEvent e)
         {
-            if ((this.notifyCancelSendEvent != null))
+            if ((this.notifyCancelSend != null))
             {
-                this.notifyCancelSendEvent(sender, e);
+                this.notifyCancelSend(sender, e);
             }
         }
         
@@ -353,65 +353,65 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOninviteSuccess(object sender, ISelriliaVideoSDKEvents_inviteSuccessEvent e)
         {
-            if ((this.inviteSuccessEvent != null))
+            if ((this.inviteSuccess != null))
             {
-                this.inviteSuccessEvent(sender, e);
+                this.inviteSuccess(sender, e);
             }
         }
         
         internal void RaiseOninviteFail(object sender, ISelriliaVideoSDKEvents_inviteFailEvent e)
         {
-            if ((this.inviteFailEvent != null))
+            if ((this.inviteFail != null))
             {
-                this.inviteFailEvent(sender, e);
+                this.inviteFail(sender, e);
             }
         }
         
         internal void RaiseOncancelInviteSuccess(object sender, ISelriliaVideoSDKEvents_cancelInviteSuccessEvent e)
         {
-            if ((this.cancelInviteSuccessEvent != null))
+            if ((this.cancelInviteSuccess != null))
             {
-                this.cancelInviteSuccessEvent(sender, e);
+                this.cancelInviteSuccess(sender, e);
             }
         }
         
         internal void RaiseOncancelInviteFail(object sender, ISelriliaVideoSDKEvents_cancelInviteFailEvent e)
         {
-            if ((this.cancelInviteFailEvent != null))
+            if ((this.cancelInviteFail != null))
             {
-                this.cancelInviteFailEvent(sender, e);
+                this.cancelInviteFail(sender, e);
             }
         }
         
         internal void RaiseOnacceptInviteSuccess(object sender, ISelriliaVideoSDKEvents_acceptInviteSuccessEvent e)
         {
-            if ((this.acceptInviteSuccessEvent != null))
+            if ((this.acceptInviteSuccess != null))
             {
-                this.acceptInviteSuccessEvent(sender, e);
+                this.acceptInviteSuccess(sender, e);
             }
         }
         
         internal void RaiseOnacceptInviteFail(object sender, ISelriliaVideoSDKEvents_acceptInviteFailEvent e)
         {
-            if ((this.acceptInviteFailEvent != null))
+            if ((this.acceptInviteFail != null))
             {
-                this.acceptInviteFailEvent(sender, e);
+                this.acceptInviteFail(sender, e);
             }
         }
         
         internal void RaiseOnrejectInviteSuccess(object sender, ISelriliaVideoSDKEvents_rejectInviteSuccessEvent e)
         {
-            if ((this.rejectInviteSuccessEvent != null))
+            if ((this.rejectInviteSuccess != null))
             {
-                this.rejectInviteSuccessEvent(sender, e);
+                this.rejectInviteSuccess(sender, e);
             }
         }
         
         internal void RaiseOnrejectInviteFail(object sender, ISelriliaVideoSDKEvents_rejectInviteFailEvent e)
         {
-            if ((this.rejectInviteFailEvent != null))
+            if ((this.rejectInviteFail != null))
             {
-                this.rejectInviteFailEvent(sender, e);
+                this.rejectInviteFail(sender, e);
             }
         }
         
@@ -420,33 +420,33 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnotifyInviteIn(object sender, ISelriliaVideoSDKEvents_notifyInviteInEvent e)
         {
-            if ((this.notifyInviteInEvent != null))
+            if ((this.notifyInviteIn != null))
             {
-                this.notifyInviteInEvent(sender, e);
+                this.notifyInviteIn(sender, e);
             }
         }
         
         internal void RaiseOnnotifyInviteAccepted(object sender, ISelriliaVideoSDKEvents_notifyInviteAcceptedEvent e)
         {
-            if ((this.notifyInviteAcceptedEvent != null))
+            if ((this.onnotifyInviteAcceptedEvent != null))
             {
-                this.notifyInviteAcceptedEvent(sender, e);
+                this.onnotifyInviteAcceptedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyInviteRejected(object sender, ISelriliaVideoSDKEvents_notifyInviteRejectedEvent e)
         {
-            if ((this.notifyInviteRejectedEvent != null))
+            if ((this.onnotifyInviteRejectedEvent != null))
             {
-                this.notifyInviteRejectedEvent(sender, e);
+                this.onnotifyInviteRejectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyInviteCanceled(object sender, ISelriliaVideoSDKEvents_notifyInviteCanceledEvent e)
         {
-            if ((this.notifyInviteCanceledEvent != null))
+            if ((this.onnotifyInviteCanceledEvent != null))
             {
-                this.notifyInviteCanceledEvent(sender, e);
+                this.onnotifyInviteCanceledEvent(sender, e);
             }
         }
         
@@ -455,33 +455,33 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnenterMeetingRslt(object sender, ISelriliaVideoSDKEvents_enterMeetingRsltEvent e)
         {
-            if ((this.enterMeetingRsltEvent != null))
+            if ((this.onenterMeetingRsltEvent != null))
             {
-                this.enterMeetingRsltEvent(sender, e);
+                this.onenterMeetingRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnuserEnterMeeting(object sender, ISelriliaVideoSDKEvents_userEnterMeetingEvent e)
         {
-            if ((this.userEnterMeetingEvent != null))
+            if ((this.onuserEnterMeetingEvent != null))
             {
-                this.userEnterMeetingEvent(sender, e);
+                this.onuserEnterMeetingEvent(sender, e);
             }
         }
         
         internal void RaiseOnuserLeftMeeting(object sender, ISelriliaVideoSDKEvents_userLeftMeetingEvent e)
         {
-            if ((this.userLeftMeetingEvent != null))
+            if ((this.onuserLeftMeetingEvent != null))
             {
-                this.userLeftMeetingEvent(sender, e);
+                this.onuserLeftMeetingEvent(sender, e);
             }
         }
         
         internal void RaiseOnstopMeetingRslt(object sender, ISelriliaVideoSDKEvents_stopMeetingRsltEvent e)
         {
-            if ((this.stopMeetingRsltEvent != null))
+            if ((this.onstopMeetingRsltEvent != null))
             {
-                this.stopMeetingRsltEvent(sender, e);
+                this.onstopMeetingRsltEvent(sender, e);
             }
         }
         
@@ -491,17 +491,17 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnmeetingStopped(object sender, System.EventArgs e)
         {
-            if ((this.meetingStopped != null))
+            if ((this.onmeetingStoppedEvent != null))
             {
-                this.meetingStopped(sender, e);
+                this.onmeetingStoppedEvent(sender, e);
             }
         }
         
         internal void RaiseOnmeetingDropped(object sender, ISelriliaVideoSDKEvents_meetingDroppedEvent e)
         {
-            if ((this.meetingDropped != null))
+            if ((this.onmeetingDroppedEvent != null))
             {
-                this.meetingDropped(sender, e);
+                this.onmeetingDroppedEvent(sender, e);
             }
         }
         
@@ -510,25 +510,25 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnetStateChanged(object sender, ISelriliaVideoSDKEvents_netStateChangedEvent e)
         {
-            if ((this.netStateChangedEvent != null))
+            if ((this.onnetStateChangedEvent1 != null))
             {
-                this.netStateChangedEvent(sender, e);
+                this.onnetStateChangedEvent1(sender, e);
             }
         }
         
         internal void RaiseOnnotifyRoomStateChanged(object sender, ISelriliaVideoSDKEvents_notifyRoomStateChangedEvent e)
         {
-            if ((this.notifyRoomStateChangedEvent != null))
+            if ((this.onnotifyRoomStateChangedEvent != null))
             {
-                this.notifyRoomStateChangedEvent(sender, e);
+                this.onnotifyRoomStateChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyLockRoomFail(object sender, ISelriliaVideoSDKEvents_notifyLockRoomFailEvent e)
         {
-            if ((this.notifyLockRoomFailEvent != null))
+            if ((this.onnotifyLockRoomFailEvent != null))
             {
-                this.notifyLockRoomFailEvent(sender, e);
+                this.onnotifyLockRoomFailEvent(sender, e);
             }
         }
         
@@ -537,25 +537,25 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnaudioDevChanged(object sender, System.EventArgs e)
         {
-            if ((this.audioDevChanged != null))
+            if ((this.onaudioDevChangedEvent != null))
             {
-                this.audioDevChanged(sender, e);
+                this.onaudioDevChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnaudioStatusChanged(object sender, ISelriliaVideoSDKEvents_audioStatusChangedEvent e)
         {
-            if ((this.audioStatusChangedEvent != null))
+            if ((this.onaudioStatusChangedEvent != null))
             {
-                this.audioStatusChangedEvent(sender, e);
+                this.onaudioStatusChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyAllAudioClose(object sender, ISelriliaVideoSDKEvents_notifyAllAudioCloseEvent e)
         {
-            if ((this.notifyAllAudioCloseEvent != null))
+            if ((this.onnotifyAllAudioCloseEvent != null))
             {
-                this.notifyAllAudioCloseEvent(sender, e);
+                this.onnotifyAllAudioCloseEvent(sender, e);
             }
         }
         
@@ -564,25 +564,25 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnmicEnergyUpdate(object sender, ISelriliaVideoSDKEvents_micEnergyUpdateEvent e)
         {
-            if ((this.micEnergyUpdateEvent != null))
+            if ((this.onmicEnergyUpdateEvent != null))
             {
-                this.micEnergyUpdateEvent(sender, e);
+                this.onmicEnergyUpdateEvent(sender, e);
             }
         }
         
         internal void RaiseOnopenVideoDevRslt(object sender, ISelriliaVideoSDKEvents_openVideoDevRsltEvent e)
         {
-            if ((this.openVideoDevRsltEvent != null))
+            if ((this.onopenVideoDevRsltEvent != null))
             {
-                this.openVideoDevRsltEvent(sender, e);
+                this.onopenVideoDevRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnvideoStatusChanged(object sender, ISelriliaVideoSDKEvents_videoStatusChangedEvent e)
         {
-            if ((this.videoStatusChangedEvent != null))
+            if ((this.onvideoStatusChangedEvent != null))
             {
-                this.videoStatusChangedEvent(sender, e);
+                this.onvideoStatusChangedEvent(sender, e);
             }
         }
         
@@ -591,25 +591,25 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnotifyVideoData(object sender, ISelriliaVideoSDKEvents_notifyVideoDataEvent e)
         {
-            if ((this.notifyVideoDataEvent != null))
+            if ((this.onnotifyVideoDataEvent != null))
             {
-                this.notifyVideoDataEvent(sender, e);
+                this.onnotifyVideoDataEvent(sender, e);
             }
         }
         
         internal void RaiseOnvideoDevChanged(object sender, ISelriliaVideoSDKEvents_videoDevChangedEvent e)
         {
-            if ((this.videoDevChangedEvent != null))
+            if ((this.onvideoDevChangedEvent1 != null))
             {
-                this.videoDevChangedEvent(sender, e);
+                this.onvideoDevChangedEvent1(sender, e);
             }
         }
         
         internal void RaiseOndefVideoChanged(object sender, ISelriliaVideoSDKEvents_defVideoChangedEvent e)
         {
-            if ((this.defVideoChangedEvent != null))
+            if ((this.ondefVideoChangedEvent != null))
             {
-                this.defVideoChangedEvent(sender, e);
+                this.ondefVideoChangedEvent(sender, e);
             }
         }
         
@@ -618,9 +618,9 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnotifyAudioPCMDat(object sender, ISelriliaVideoSDKEvents_notifyAudioPCMDatEvent e)
         {
-            if ((this.notifyAudioPCMDatEvent != null))
+            if ((this.onnotifyAudioPCMDatEvent != null))
             {
-                this.notifyAudioPCMDatEvent(sender, e);
+                this.onnotifyAudioPCMDatEvent(sender, e);
             }
         }
         
@@ -630,25 +630,25 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnuploadRecordFileErr(object sender, ISelriliaVideoSDKEvents_uploadRecordFileErrEvent e)
         {
-            if ((this.uploadRecordFileErrEvent != null))
+            if ((this.onuploadRecordFileErrEvent != null))
             {
-                this.uploadRecordFileErrEvent(sender, e);
+                this.onuploadRecordFileErrEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyRecordFileStateChanged(object sender, ISelriliaVideoSDKEvents_notifyRecordFileStateChangedEvent e)
         {
-            if ((this.notifyRecordFileStateChangedEvent != null))
+            if ((this.onnotifyRecordFileStateChangedEvent != null))
             {
-                this.notifyRecordFileStateChangedEvent(sender, e);
+                this.onnotifyRecordFileStateChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyRecordFileUploadProgress(object sender, ISelriliaVideoSDKEvents_notifyRecordFileUploadProgressEvent e)
         {
-            if ((this.notifyRecordFileUploadProgressEvent != null))
+            if ((this.onnotifyRecordFileUploadProgressEvent != null))
             {
-                this.notifyRecordFileUploadProgressEvent(sender, e);
+                this.onnotifyRecordFileUploadProgressEvent(sender, e);
             }
         }
         
@@ -657,25 +657,25 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnstartScreenShareRslt(object sender, ISelriliaVideoSDKEvents_startScreenShareRsltEvent e)
         {
-            if ((this.startScreenShareRsltEvent != null))
+            if ((this.onstartScreenShareRsltEvent != null))
             {
-                this.startScreenShareRsltEvent(sender, e);
+                this.onstartScreenShareRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnstopScreenShareRslt(object sender, ISelriliaVideoSDKEvents_stopScreenShareRsltEvent e)
         {
-            if ((this.stopScreenShareRsltEvent != null))
+            if ((this.onstopScreenShareRsltEvent != null))
             {
-                this.stopScreenShareRsltEvent(sender, e);
+                this.onstopScreenShareRsltEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyScreenShareStarted(object sender, ISelriliaVideoSDKEvents_notifyScreenShareStartedEvent e)
         {
-            if ((this.notifyScreenShareStartedEvent != null))
+            if ((this.onnotifyScreenShareStartedEvent != null))
             {
-                this.notifyScreenShareStartedEvent(sender, e);
+                this.onnotifyScreenShareStartedEvent(sender, e);
             }
         }
         
@@ -684,17 +684,17 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnotifyScreenShareStopped(object sender, System.EventArgs e)
         {
-            if ((this.notifyScreenShareStopped != null))
+            if ((this.onnotifyScreenShareStoppedEvent != null))
             {
-                this.notifyScreenShareStopped(sender, e);
+                this.onnotifyScreenShareStoppedEvent(sender, e);
             }
         }
         
         internal void RaiseOnnotifyScreenShareData(object sender, ISelriliaVideoSDKEvents_notifyScreenShareDataEvent e)
         {
-            if ((this.notifyScreenShareDataEvent != null))
+            if ((this.onnotifyScreenShareDataEvent != null))
             {
-                this.notifyScreenShareDataEvent(sender, e);
+                this.onnotifyScreenShareDataEvent(sender, e);
             }
         }
         
@@ -704,9 +704,9 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         internal void RaiseOnnotifyGiveCtrlRight(object sender, ISelriliaVideoSDKEvents_notifyGiveCtrlRightEvent e)
         {
-            if ((this.notifyGiveCtrlRightEvent != null))
+            if ((this.onnotifyGiveCtrlRightEvent != null))
             {
-                this.notifyGiveCtrlRightEvent(sender, e);
+                this.onnotifyGiveCtrlRightEvent(sender, e);
             }
         }
     }

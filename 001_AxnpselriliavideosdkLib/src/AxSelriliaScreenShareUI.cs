@@ -282,7 +282,7 @@ namespace AxnpselriliavideosdkLib
                     throw new AxHost.InvalidActiveXStateException("Ctlfont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // Converts the control's `IFontDisp` into a managed `Font`.
-                return ((Font)(GetFontFromIFont(this.ocx.font)));
+                return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.font)));
             }
             set 
             {

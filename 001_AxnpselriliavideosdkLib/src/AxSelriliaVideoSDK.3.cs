@@ -20,7 +20,7 @@ namespace AxnpselriliavideosdkLib {
                 ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEventHandler r;
                 // Take one snapshot of the current list. The new list is built from this snapshot,
                 // never from a fresh read of the field partway through.
-                ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEventHandler thisEvent = this.bi;
+                ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEventHandler thisEvent = this.ongetMeetingAttrsSuccessEvent;
                 // The loop retries until no other thread has replaced the field between the
                 // snapshot and the swap. Without the retry, two racing subscribers could both
                 // build on the same old list, and the one that wrote second would silently drop
@@ -36,7 +36,7 @@ namespace AxnpselriliavideosdkLib {
                     // The field is set to cast only if it still holds r. The return value is
                     // whatever the field held just before, which tells the loop whether the swap
                     // happened.
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bi, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ongetMeetingAttrsSuccessEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -46,7 +46,7 @@ namespace AxnpselriliavideosdkLib {
                 ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEventHandler r;
                 // Same snapshot-and-retry scheme as in add, so an unsubscribe racing with a
                 // subscribe cannot undo the other thread's change.
-                ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEventHandler thisEvent = this.bi;
+                ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEventHandler thisEvent = this.ongetMeetingAttrsSuccessEvent;
                 do {
                     r = thisEvent;
                     // Remove takes out only the last occurrence of value's invocation list. For
@@ -56,7 +56,7 @@ namespace AxnpselriliavideosdkLib {
                     // Only the swap publishes the shortened list. If another thread changed the
                     // field first, the returned value differs from r and the removal is redone on
                     // that newer list.
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bi, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ongetMeetingAttrsSuccessEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -69,25 +69,25 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler getMeetingAttrsFail {
             add {
                 ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler r;
-                ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler thisEvent = this.bj;
+                ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler thisEvent = this.ongetMeetingAttrsFailEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler cast = ((ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler)(System.Delegate.Combine(r, value)));
                     // A swap that fails because another thread got in first does not add value.
                     // The next pass combines it into that thread's list instead.
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bj, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ongetMeetingAttrsFailEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler r;
-                ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler thisEvent = this.bj;
+                ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler thisEvent = this.ongetMeetingAttrsFailEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler cast = ((ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler)(System.Delegate.Remove(r, value)));
-                    // The removal is kept only if bj was not replaced meanwhile. Otherwise it is
+                    // The removal is kept only if ongetMeetingAttrsFailEvent was not replaced meanwhile. Otherwise it is
                     // redone on the newer list.
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bj, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ongetMeetingAttrsFailEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -100,21 +100,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler setMeetingAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler thisEvent = this.bk;
+                ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler thisEvent = this.onsetMeetingAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bk, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onsetMeetingAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler thisEvent = this.bk;
+                ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler thisEvent = this.onsetMeetingAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bk, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onsetMeetingAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -127,21 +127,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler addOrUpdateMeetingAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler thisEvent = this.bl;
+                ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler thisEvent = this.onaddOrUpdateMeetingAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bl, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onaddOrUpdateMeetingAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler thisEvent = this.bl;
+                ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler thisEvent = this.onaddOrUpdateMeetingAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bl, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onaddOrUpdateMeetingAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -154,21 +154,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler delMeetingAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler thisEvent = this.bm;
+                ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler thisEvent = this.ondelMeetingAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bm, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ondelMeetingAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler thisEvent = this.bm;
+                ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler thisEvent = this.ondelMeetingAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bm, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ondelMeetingAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -181,21 +181,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler clearMeetingAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler thisEvent = this.bn;
+                ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler thisEvent = this.onclearMeetingAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bn, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onclearMeetingAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler thisEvent = this.bn;
+                ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler thisEvent = this.onclearMeetingAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bn, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onclearMeetingAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -209,21 +209,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler getUserAttrsSuccess {
             add {
                 ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler r;
-                ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler thisEvent = this.bo;
+                ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler thisEvent = this.ongetUserAttrsSuccessEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler cast = ((ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bo, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ongetUserAttrsSuccessEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler r;
-                ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler thisEvent = this.bo;
+                ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler thisEvent = this.ongetUserAttrsSuccessEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler cast = ((ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bo, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ongetUserAttrsSuccessEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -236,21 +236,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler getUserAttrsFail {
             add {
                 ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler r;
-                ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler thisEvent = this.bp;
+                ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler thisEvent = this.ongetUserAttrsFailEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler cast = ((ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bp, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ongetUserAttrsFailEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler r;
-                ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler thisEvent = this.bp;
+                ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler thisEvent = this.ongetUserAttrsFailEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler cast = ((ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bp, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ongetUserAttrsFailEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -262,21 +262,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler setUserAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler thisEvent = this.bq;
+                ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler thisEvent = this.onsetUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bq, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onsetUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler thisEvent = this.bq;
+                ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler thisEvent = this.onsetUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bq, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onsetUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -288,21 +288,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler addOrUpdateUserAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler thisEvent = this.br;
+                ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler thisEvent = this.onaddOrUpdateUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.br, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onaddOrUpdateUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler thisEvent = this.br;
+                ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler thisEvent = this.onaddOrUpdateUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.br, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onaddOrUpdateUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -314,21 +314,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler delUserAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler thisEvent = this.bs;
+                ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler thisEvent = this.ondelUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bs, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ondelUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler thisEvent = this.bs;
+                ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler thisEvent = this.ondelUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bs, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ondelUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -342,21 +342,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler clearAllUserAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler thisEvent = this.bt;
+                ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler thisEvent = this.onclearAllUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bt, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onclearAllUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler thisEvent = this.bt;
+                ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler thisEvent = this.onclearAllUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bt, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onclearAllUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -368,21 +368,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler clearUserAttrsRslt {
             add {
                 ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler thisEvent = this.bu;
+                ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler thisEvent = this.onclearUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bu, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onclearUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler r;
-                ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler thisEvent = this.bu;
+                ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler thisEvent = this.onclearUserAttrsRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler cast = ((ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bu, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onclearUserAttrsRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -395,21 +395,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler notifyMeetingAttrsChanged {
             add {
                 ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler r;
-                ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler thisEvent = this.bv;
+                ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler thisEvent = this.onnotifyMeetingAttrsChangedEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler cast = ((ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bv, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onnotifyMeetingAttrsChangedEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler r;
-                ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler thisEvent = this.bv;
+                ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler thisEvent = this.onnotifyMeetingAttrsChangedEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler cast = ((ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bv, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onnotifyMeetingAttrsChangedEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -421,21 +421,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler notifyUserAttrsChanged {
             add {
                 ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler r;
-                ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler thisEvent = this.bw;
+                ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler thisEvent = this.onnotifyUserAttrsChangedEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler cast = ((ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bw, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onnotifyUserAttrsChangedEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler r;
-                ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler thisEvent = this.bw;
+                ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler thisEvent = this.onnotifyUserAttrsChangedEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler cast = ((ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bw, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onnotifyUserAttrsChangedEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -448,21 +448,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler sendMeetingCustomMsgRslt {
             add {
                 ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler r;
-                ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler thisEvent = this.bx;
+                ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler thisEvent = this.onsendMeetingCustomMsgRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler cast = ((ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bx, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onsendMeetingCustomMsgRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler r;
-                ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler thisEvent = this.bx;
+                ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler thisEvent = this.onsendMeetingCustomMsgRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler cast = ((ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bx, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onsendMeetingCustomMsgRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -475,21 +475,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler notifyMeetingCustomMsg {
             add {
                 ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler r;
-                ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler thisEvent = this.bz;
+                ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler thisEvent = this.onnotifyMeetingCustomMsgEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler cast = ((ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bz, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onnotifyMeetingCustomMsgEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler r;
-                ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler thisEvent = this.bz;
+                ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler thisEvent = this.onnotifyMeetingCustomMsgEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler cast = ((ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.bz, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onnotifyMeetingCustomMsgEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -501,21 +501,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler startSvrMixerFailed {
             add {
                 ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler r;
-                ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler thisEvent = this.ca;
+                ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler thisEvent = this.onstartSvrMixerFailedEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler cast = ((ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ca, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onstartSvrMixerFailedEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler r;
-                ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler thisEvent = this.ca;
+                ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler thisEvent = this.onstartSvrMixerFailedEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler cast = ((ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.ca, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onstartSvrMixerFailedEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -527,21 +527,21 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler initQueueDatRslt {
             add {
                 ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler r;
-                ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler thisEvent = this.cb;
+                ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler thisEvent = this.oninitQueueDatRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler cast = ((ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler)(System.Delegate.Combine(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.cb, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.oninitQueueDatRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler r;
-                ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler thisEvent = this.cb;
+                ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler thisEvent = this.oninitQueueDatRsltEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler cast = ((ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler)(System.Delegate.Remove(r, value)));
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.cb, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.oninitQueueDatRsltEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
@@ -553,26 +553,26 @@ namespace AxnpselriliavideosdkLib {
         public event ISelriliaVideoSDKEvents_queueStatusChangedEventHandler queueStatusChanged {
             add {
                 ISelriliaVideoSDKEvents_queueStatusChangedEventHandler r;
-                ISelriliaVideoSDKEvents_queueStatusChangedEventHandler thisEvent = this.cc;
+                ISelriliaVideoSDKEvents_queueStatusChangedEventHandler thisEvent = this.onqueueStatusChangedEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_queueStatusChangedEventHandler cast = ((ISelriliaVideoSDKEvents_queueStatusChangedEventHandler)(System.Delegate.Combine(r, value)));
-                    // The comparison is on the field cc, the field this event reads. Copying the
+                    // The comparison is on the field onqueueStatusChangedEvent, the field this event reads. Copying the
                     // block for another event needs the field changed in all four places, or
                     // handlers end up on the wrong event.
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.cc, cast, r);
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onqueueStatusChangedEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }
             remove {
                 ISelriliaVideoSDKEvents_queueStatusChangedEventHandler r;
-                ISelriliaVideoSDKEvents_queueStatusChangedEventHandler thisEvent = this.cc;
+                ISelriliaVideoSDKEvents_queueStatusChangedEventHandler thisEvent = this.onqueueStatusChangedEvent;
                 do {
                     r = thisEvent;
                     ISelriliaVideoSDKEvents_queueStatusChangedEventHandler cast = ((ISelriliaVideoSDKEvents_queueStatusChangedEventHandler)(System.Delegate.Remove(r, value)));
                     // A stale snapshot makes the swap fail, so the loop never writes a list based
-                    // on an outdated view of cc.
-                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.cc, cast, r);
+                    // on an outdated view of onqueueStatusChangedEvent.
+                    thisEvent = System.Threading.Interlocked.CompareExchange(ref this.onqueueStatusChangedEvent, cast, r);
                 }
                 while ((object)thisEvent != (object)r);
             }

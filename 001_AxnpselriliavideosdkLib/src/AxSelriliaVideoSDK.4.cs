@@ -1,8 +1,6 @@
 namespace AxnpselriliavideosdkLib
 {
 
-    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{07efd662-a1bb-4d8d-9bee-f7e43e5febf5}")]
     public partial class AxSelriliaVideoSDK : System.Windows.Forms.AxHost
     {
         /// <summary>

@@ -51,8 +51,8 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         public event ISelriliaVideoSDKEvents_notifyVideoWallModeEventHandler notifyVideoWallMode
         {
-            add { SubscribeHandler(ref o, value); }
-            remove { UnsubscribeHandler(ref o, value); }
+            add { SubscribeHandler(ref onnotifyVideoWallModeEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyVideoWallModeEvent, value); }
         }
 
         /// <summary>
@@ -61,122 +61,122 @@ namespace AxnpselriliavideosdkLib
         /// </summary>
         public event System.EventHandler notifyMainVideoChanged
         {
-            add { SubscribeHandler(ref p, value); }
-            remove { UnsubscribeHandler(ref p, value); }
+            add { SubscribeHandler(ref onnotifyMainVideoChangedEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyMainVideoChangedEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyInitBoardsEventHandler notifyInitBoards
         {
-            add { SubscribeHandler(ref q, value); }
-            remove { UnsubscribeHandler(ref q, value); }
+            add { SubscribeHandler(ref onnotifyInitBoardsEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyInitBoardsEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyInitBoardPageDatEventHandler notifyInitBoardPageDat
         {
-            add { SubscribeHandler(ref r, value); }
-            remove { UnsubscribeHandler(ref r, value); }
+            add { SubscribeHandler(ref onnotifyInitBoardPageDatEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyInitBoardPageDatEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyCreateBoardEventHandler notifyCreateBoard
         {
-            add { SubscribeHandler(ref s, value); }
-            remove { UnsubscribeHandler(ref s, value); }
+            add { SubscribeHandler(ref onnotifyCreateBoardEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyCreateBoardEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyCloseBoardEventHandler notifyCloseBoard
         {
-            add { SubscribeHandler(ref t, value); }
-            remove { UnsubscribeHandler(ref t, value); }
+            add { SubscribeHandler(ref onnotifyCloseBoardEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyCloseBoardEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyAddBoardElementEventHandler notifyAddBoardElement
         {
-            add { SubscribeHandler(ref u, value); }
-            remove { UnsubscribeHandler(ref u, value); }
+            add { SubscribeHandler(ref onnotifyAddBoardElementEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyAddBoardElementEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyModifyBoardElementEventHandler notifyModifyBoardElement
         {
-            add { SubscribeHandler(ref v, value); }
-            remove { UnsubscribeHandler(ref v, value); }
+            add { SubscribeHandler(ref onnotifyModifyBoardElementEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyModifyBoardElementEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyDelBoardElementEventHandler notifyDelBoardElement
         {
-            add { SubscribeHandler(ref w, value); }
-            remove { UnsubscribeHandler(ref w, value); }
+            add { SubscribeHandler(ref onnotifyDelBoardElementEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyDelBoardElementEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyMouseHotSpotEventHandler notifyMouseHotSpot
         {
-            add { SubscribeHandler(ref z, value); }
-            remove { UnsubscribeHandler(ref z, value); }
+            add { SubscribeHandler(ref onnotifyMouseHotSpotEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyMouseHotSpotEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEventHandler getNetDiskSummaryRslt
         {
-            add { SubscribeHandler(ref aa, value); }
-            remove { UnsubscribeHandler(ref aa, value); }
+            add { SubscribeHandler(ref ongetNetDiskSummaryRsltEvent, value); }
+            remove { UnsubscribeHandler(ref ongetNetDiskSummaryRsltEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_getNetDiskFileListRsltEventHandler getNetDiskFileListRslt
         {
-            add { SubscribeHandler(ref ab, value); }
-            remove { UnsubscribeHandler(ref ab, value); }
+            add { SubscribeHandler(ref ongetNetDiskFileListRsltEvent, value); }
+            remove { UnsubscribeHandler(ref ongetNetDiskFileListRsltEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyNetDiskFileDeleteRsltEventHandler notifyNetDiskFileDeleteRslt
         {
-            add { SubscribeHandler(ref ac, value); }
-            remove { UnsubscribeHandler(ref ac, value); }
+            add { SubscribeHandler(ref onnotifyNetDiskFileDeleteRsltEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyNetDiskFileDeleteRsltEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEventHandler notifyNetDiskTransforProgress
         {
-            add { SubscribeHandler(ref ad, value); }
-            remove { UnsubscribeHandler(ref ad, value); }
+            add { SubscribeHandler(ref onnotifyNetDiskTransforProgressEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyNetDiskTransforProgressEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyMediaOpenedEventHandler notifyMediaOpened
         {
-            add { SubscribeHandler(ref ae, value); }
-            remove { UnsubscribeHandler(ref ae, value); }
+            add { SubscribeHandler(ref onnotifyMediaOpenedEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyMediaOpenedEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyMediaStartEventHandler notifyMediaStart
         {
-            add { SubscribeHandler(ref af, value); }
-            remove { UnsubscribeHandler(ref af, value); }
+            add { SubscribeHandler(ref onnotifyMediaStartEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyMediaStartEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyMediaStopEventHandler notifyMediaStop
         {
-            add { SubscribeHandler(ref ag, value); }
-            remove { UnsubscribeHandler(ref ag, value); }
+            add { SubscribeHandler(ref onnotifyMediaStopEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyMediaStopEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyMediaPauseEventHandler notifyMediaPause
         {
-            add { SubscribeHandler(ref ah, value); }
-            remove { UnsubscribeHandler(ref ah, value); }
+            add { SubscribeHandler(ref onnotifyMediaPauseEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyMediaPauseEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyPlayPosSettedEventHandler notifyPlayPosSetted
         {
-            add { SubscribeHandler(ref ai, value); }
-            remove { UnsubscribeHandler(ref ai, value); }
+            add { SubscribeHandler(ref onnotifyPlayPosSettedEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyPlayPosSettedEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyMemberMediaDataEventHandler notifyMemberMediaData
         {
-            add { SubscribeHandler(ref aj, value); }
-            remove { UnsubscribeHandler(ref aj, value); }
+            add { SubscribeHandler(ref onnotifyMemberMediaDataEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyMemberMediaDataEvent, value); }
         }
 
         public event ISelriliaVideoSDKEvents_notifyCoverStateChangeEventHandler notifyCoverStateChange
         {
-            add { SubscribeHandler(ref ak, value); }
-            remove { UnsubscribeHandler(ref ak, value); }
+            add { SubscribeHandler(ref onnotifyCoverStateChangeEvent, value); }
+            remove { UnsubscribeHandler(ref onnotifyCoverStateChangeEvent, value); }
         }
     }
 }

@@ -46,11 +46,7 @@ namespace AxnpselriliavideosdkLib {
     /// </summary>
     public delegate void ISelriliaVideoSDKEvents_stopServiceRsltEventHandler(object sender, ISelriliaVideoSDKEvents_stopServiceRsltEvent e);
     
-    public delegate void ISelriliaVideoSDKEvents_stopUserStatusNotifyRsltEventHandler(object sender, ISelriliaVideoSDKEvents_stopUserStatusNotifyRsltEvent e);
-
     public delegate void ISelriliaVideoSDKEvents_stopQueuingRsltEventHandler(object sender, ISelriliaVideoSDKEvents_stopQueuingRsltEvent e);
-
-    public delegate void ISelriliaVideoSDKEvents_startUserStatusNotifyRsltEventHandler(object sender, ISelriliaVideoSDKEvents_startUserStatusNotifyRsltEvent e);
 
     public delegate void ISelriliaVideoSDKEvents_stopScreenMarkRsltEventHandler(object sender, ISelriliaVideoSDKEvents_stopScreenMarkRsltEvent e);
 

@@ -846,91 +846,91 @@ namespace AxnpselriliavideosdkLib
         /// <summary>
         /// 定义事件处理函数 getUserStatusSuccess
         /// </summary>
-        public event ISelriliaVideoSDKEvents_getUserStatusSuccessEventHandler getUserStatusSuccess { add { da += value; } remove { da -= value; } }
+        public event ISelriliaVideoSDKEvents_getUserStatusSuccessEventHandler getUserStatusSuccess { add { ongetUserStatusSuccessEvent += value; } remove { ongetUserStatusSuccessEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 getUserStatusFail
         /// </summary>
-        public event ISelriliaVideoSDKEvents_getUserStatusFailEventHandler getUserStatusFail { add { db += value; } remove { db -= value; } }
+        public event ISelriliaVideoSDKEvents_getUserStatusFailEventHandler getUserStatusFail { add { ongetUserStatusFailEvent += value; } remove { ongetUserStatusFailEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 notifyUserStatus
         /// </summary>
-        public event ISelriliaVideoSDKEvents_notifyUserStatusEventHandler notifyUserStatus { add { dc += value; } remove { dc -= value; } }
+        public event ISelriliaVideoSDKEvents_notifyUserStatusEventHandler notifyUserStatus { add { onnotifyUserStatusEvent += value; } remove { onnotifyUserStatusEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 startUserStatusNotifyRslt
         /// </summary>
-        public event ISelriliaVideoSDKEvents_startUserStatusNotifyRsltEventHandler startUserStatusNotifyRslt { add { dd += value; } remove { dd -= value; } }
+        public event ISelriliaVideoSDKEvents_startUserStatusNotifyRsltEventHandler startUserStatusNotifyRslt { add { onstartUserStatusNotifyRsltEvent += value; } remove { onstartUserStatusNotifyRsltEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 stopUserStatusNotifyRslt
         /// </summary>
-        public event ISelriliaVideoSDKEvents_stopUserStatusNotifyRsltEventHandler stopUserStatusNotifyRslt { add { de += value; } remove { de -= value; } }
+        public event ISelriliaVideoSDKEvents_stopUserStatusNotifyRsltEventHandler stopUserStatusNotifyRslt { add { onstopUserStatusNotifyRsltEvent += value; } remove { onstopUserStatusNotifyRsltEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 createMeetingSuccess
         /// </summary>
-        public event ISelriliaVideoSDKEvents_createMeetingSuccessEventHandler createMeetingSuccess { add { df += value; } remove { df -= value; } }
+        public event ISelriliaVideoSDKEvents_createMeetingSuccessEventHandler createMeetingSuccess { add { oncreateMeetingSuccessEvent += value; } remove { oncreateMeetingSuccessEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 createMeetingFail
         /// </summary>
-        public event ISelriliaVideoSDKEvents_createMeetingFailEventHandler createMeetingFail { add { dg += value; } remove { dg -= value; } }
+        public event ISelriliaVideoSDKEvents_createMeetingFailEventHandler createMeetingFail { add { oncreateMeetingFailEvent += value; } remove { oncreateMeetingFailEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 destroyMeetingRslt
         /// </summary>
-        public event ISelriliaVideoSDKEvents_destroyMeetingRsltEventHandler destroyMeetingRslt { add { dh += value; } remove { dh -= value; } }
+        public event ISelriliaVideoSDKEvents_destroyMeetingRsltEventHandler destroyMeetingRslt { add { ondestroyMeetingRsltEvent += value; } remove { ondestroyMeetingRsltEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 getMeetingsSuccess
         /// </summary>
-        public event ISelriliaVideoSDKEvents_getMeetingsSuccessEventHandler getMeetingsSuccess { add { di += value; } remove { di -= value; } }
+        public event ISelriliaVideoSDKEvents_getMeetingsSuccessEventHandler getMeetingsSuccess { add { ongetMeetingsSuccessEvent += value; } remove { ongetMeetingsSuccessEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 getMeetingsFail
         /// </summary>
-        public event ISelriliaVideoSDKEvents_getMeetingsFailEventHandler getMeetingsFail { add { dj += value; } remove { dj -= value; } }
+        public event ISelriliaVideoSDKEvents_getMeetingsFailEventHandler getMeetingsFail { add { ongetMeetingsFailEvent += value; } remove { ongetMeetingsFailEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 callSuccess
         /// </summary>
-        public event ISelriliaVideoSDKEvents_callSuccessEventHandler callSuccess { add { dk += value; } remove { dk -= value; } }
+        public event ISelriliaVideoSDKEvents_callSuccessEventHandler callSuccess { add { oncallSuccessEvent += value; } remove { oncallSuccessEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 callFail
         /// </summary>
-        public event ISelriliaVideoSDKEvents_callFailEventHandler callFail { add { dl += value; } remove { dl -= value; } }
+        public event ISelriliaVideoSDKEvents_callFailEventHandler callFail { add { oncallFailEvent += value; } remove { oncallFailEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 acceptCallSuccess
         /// </summary>
-        public event ISelriliaVideoSDKEvents_acceptCallSuccessEventHandler acceptCallSuccess { add { dm += value; } remove { dm -= value; } }
+        public event ISelriliaVideoSDKEvents_acceptCallSuccessEventHandler acceptCallSuccess { add { onacceptCallSuccessEvent += value; } remove { onacceptCallSuccessEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 acceptCallFail
         /// </summary>
-        public event ISelriliaVideoSDKEvents_acceptCallFailEventHandler acceptCallFail { add { dn += value; } remove { dn -= value; } }
+        public event ISelriliaVideoSDKEvents_acceptCallFailEventHandler acceptCallFail { add { onacceptCallFailEvent += value; } remove { onacceptCallFailEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 rejectCallSuccess
         /// </summary>
-        public event ISelriliaVideoSDKEvents_rejectCallSuccessEventHandler rejectCallSuccess { add { dp += value; } remove { dp -= value; } }
+        public event ISelriliaVideoSDKEvents_rejectCallSuccessEventHandler rejectCallSuccess { add { onrejectCallSuccessEvent += value; } remove { onrejectCallSuccessEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 rejectCallFail
         /// </summary>
-        public event ISelriliaVideoSDKEvents_rejectCallFailEventHandler rejectCallFail { add { dq += value; } remove { dq -= value; } }
+        public event ISelriliaVideoSDKEvents_rejectCallFailEventHandler rejectCallFail { add { onrejectCallFailEvent += value; } remove { onrejectCallFailEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 hangupCallSuccess
         /// </summary>
-        public event ISelriliaVideoSDKEvents_hangupCallSuccessEventHandler hangupCallSuccess { add { dr += value; } remove { dr -= value; } }
+        public event ISelriliaVideoSDKEvents_hangupCallSuccessEventHandler hangupCallSuccess { add { onhangupCallSuccessEvent += value; } remove { onhangupCallSuccessEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 hangupCallFail
         /// </summary>
-        public event ISelriliaVideoSDKEvents_hangupCallFailEventHandler hangupCallFail { add { ds += value; } remove { ds -= value; } }
+        public event ISelriliaVideoSDKEvents_hangupCallFailEventHandler hangupCallFail { add { onhangupCallFailEvent += value; } remove { onhangupCallFailEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 notifyCallIn
         /// </summary>
-        public event ISelriliaVideoSDKEvents_notifyCallInEventHandler notifyCallIn { add { dt += value; } remove { dt -= value; } }
+        public event ISelriliaVideoSDKEvents_notifyCallInEventHandler notifyCallIn { add { onnotifyCallInEvent += value; } remove { onnotifyCallInEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 notifyCallAccepted
         /// </summary>
-        public event ISelriliaVideoSDKEvents_notifyCallAcceptedEventHandler notifyCallAccepted { add { du += value; } remove { du -= value; } }
+        public event ISelriliaVideoSDKEvents_notifyCallAcceptedEventHandler notifyCallAccepted { add { onnotifyCallAcceptedEvent += value; } remove { onnotifyCallAcceptedEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 notifyCallRejected
         /// </summary>
-        public event ISelriliaVideoSDKEvents_notifyCallRejectedEventHandler notifyCallRejected { add { dv += value; } remove { dv -= value; } }
+        public event ISelriliaVideoSDKEvents_notifyCallRejectedEventHandler notifyCallRejected { add { onnotifyCallRejectedEvent += value; } remove { onnotifyCallRejectedEvent -= value; } }
         /// <summary>
         /// 定义事件处理函数 notifyCallHungup
         /// </summary>
-        public event ISelriliaVideoSDKEvents_notifyCallHungupEventHandler notifyCallHungup { add { dw += value; } remove { dw -= value; } }
+        public event ISelriliaVideoSDKEvents_notifyCallHungupEventHandler notifyCallHungup { add { onnotifyCallHungupEvent += value; } remove { onnotifyCallHungupEvent -= value; } }
         
     }
     

@@ -173,5 +173,110 @@ namespace npselriliavideosdkLib
         [DispId(74)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void setPenProperty([In] [MarshalAs(UnmanagedType.BStr)] string p_penFormat);
+        [DispId(1)]
+        bool modal { get; }
+
+        [DispId(3)]
+        bool enabled { get; set; }
+
+        [DispId(4)]
+        QRect normalGeometry { get; }
+
+        [DispId(5)]
+        int x { get; }
+
+        [DispId(6)]
+        int y { get; }
+
+        [DispId(7)]
+        int width { get; }
+
+        [DispId(8)]
+        int height { get; }
+
+        [DispId(10)]
+        int minimumWidth { get; set; }
+
+        [DispId(11)]
+        int minimumHeight { get; set; }
+
+        [DispId(12)]
+        int maximumWidth { get; set; }
+
+        [DispId(13)]
+        int maximumHeight { get; set; }
+
+        [DispId(15)]
+        [ComAliasName("stdole.IFontDisp")]
+        stdole.IFontDisp font { get; set; }
+
+        [DispId(16)]
+        MousePointer cursor { get; set; }
+
+        [DispId(17)]
+        bool mouseTracking { get; set; }
+
+        [DispId(18)]
+        FocusPolicy FocusPolicy { get; set; }
+
+        [DispId(20)]
+        bool updatesEnabled { get; set; }
+
+        [DispId(21)]
+        bool maximized { get; }
+
+        [DispId(22)]
+        bool fullScreen { get; }
+
+        [DispId(23)]
+        bool acceptDrops { get; set; }
+
+        [DispId(24)]
+        string windowTitle { get; set; }
+
+        [DispId(26)]
+        string windowIconText { get; set; }
+
+        [DispId(27)]
+        bool windowModified { get; set; }
+
+        [DispId(28)]
+        string toolTip { get; set; }
+
+        [DispId(29)]
+        int toolTipDuration { get; set; }
+
+        [DispId(30)]
+        string statusTip { get; set; }
+
+        [DispId(31)]
+        string whatsThis { get; set; }
+
+        [DispId(32)]
+        string accessibleName { get; set; }
+
+        [DispId(33)]
+        string accessibleDescription { get; set; }
+
+        [DispId(35)]
+        bool autoFillBackground { get; set; }
+
+        [DispId(36)]
+        string styleSheet { get; set; }
+
+        [DispId(38)]
+        string windowFilePath { get; set; }
+
+        [DispId(40)]
+        int ctrlOpen { get; set; }
+
+        [DispId(41)]
+        int isPicEmpty { get; }
+
+        [DispId(42)]
+        bool enableMarked { get; set; }
+
+        [DispId(43)]
+        bool keepAspectRatio { get; set; }
     }
 }

@@ -318,6 +318,112 @@ namespace npselriliavideosdkLib {
         [DispId(74)]
         public virtual extern void setPenProperty([In()] [MarshalAs(UnmanagedType.BStr)] string p_penFormat);
         
+        [DispId(1)]
+        public virtual extern bool modal { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(3)]
+        public virtual extern bool enabled { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(4)]
+        public virtual extern QRect normalGeometry { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(5)]
+        public virtual extern int x { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(6)]
+        public virtual extern int y { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(7)]
+        public virtual extern int width { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(8)]
+        public virtual extern int height { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(10)]
+        public virtual extern int minimumWidth { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(11)]
+        public virtual extern int minimumHeight { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(12)]
+        public virtual extern int maximumWidth { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(13)]
+        public virtual extern int maximumHeight { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(15)]
+        [ComAliasName("stdole.IFontDisp")]
+        public virtual extern stdole.IFontDisp font { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(16)]
+        public virtual extern MousePointer cursor { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(17)]
+        public virtual extern bool mouseTracking { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(18)]
+        public virtual extern FocusPolicy FocusPolicy { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(20)]
+        public virtual extern bool updatesEnabled { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(21)]
+        public virtual extern bool maximized { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(22)]
+        public virtual extern bool fullScreen { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(23)]
+        public virtual extern bool acceptDrops { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(24)]
+        public virtual extern string windowTitle { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(26)]
+        public virtual extern string windowIconText { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(27)]
+        public virtual extern bool windowModified { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(28)]
+        public virtual extern string toolTip { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(29)]
+        public virtual extern int toolTipDuration { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(30)]
+        public virtual extern string statusTip { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(31)]
+        public virtual extern string whatsThis { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(32)]
+        public virtual extern string accessibleName { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(33)]
+        public virtual extern string accessibleDescription { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(35)]
+        public virtual extern bool autoFillBackground { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(36)]
+        public virtual extern string styleSheet { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(38)]
+        public virtual extern string windowFilePath { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(40)]
+        public virtual extern int ctrlOpen { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(41)]
+        public virtual extern int isPicEmpty { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(42)]
+        public virtual extern bool enableMarked { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(43)]
+        public virtual extern bool keepAspectRatio { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        
         public virtual extern event ISelriliaScreenShareUIEvents_destroyed_1EventHandler destroyed_1;
         
         public virtual extern event ISelriliaScreenShareUIEvents_objectNameChangedEventHandler objectNameChanged;
