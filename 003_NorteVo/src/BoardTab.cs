@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Collections;
-using NorteVo.Element;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.IO;
@@ -434,7 +433,7 @@ namespace NorteVo
                 width = BitConverter.ToInt32(srcBuffer, 6);
                 height = BitConverter.ToInt32(srcBuffer, 10);
                 offbit = fs.Length - 14;
-                stream = new MemoryStream(srcBuffer, 14, Convert.ToInt32(height));
+                stream = new MemoryStream(srcBuffer, 14, Convert.ToInt32(offbit));
                 srcBuffer = null;
 
                 fs.Dispose();

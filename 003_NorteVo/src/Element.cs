@@ -45,4 +45,28 @@ namespace NorteVo
 		{
 		}
 	}
+
+	public enum ELEMENT_TYPE
+	{
+		EPT_PEN,
+	}
+
+	/// <summary>
+	/// One point of a pen element, relative to the element's left and top.
+	/// </summary>
+	public class Dot
+	{
+		public double x;
+		public double y;
+
+		public Dot(double x, double y)
+		{
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class Line
+	{
+	}
 }

@@ -67,4 +67,15 @@ namespace NorteVo
 
 		private string mFileID;
 	}
+
+	public class NetdiskFileItemClickedEventArgs : System.Windows.RoutedEventArgs
+	{
+		public string FileID;
+		public string FileName;
+
+		public NetdiskFileItemClickedEventArgs(System.Windows.RoutedEvent routedEvent, object source)
+			: base(routedEvent, source)
+		{
+		}
+	}
 }
