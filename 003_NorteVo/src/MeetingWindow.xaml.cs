@@ -1,22 +1,35 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 using AxnpselriliavideosdkLib;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace NorteVo
 {
     /// <summary>
     /// Opens once a meeting has been entered. It shows one tab per whiteboard and hands each tab
-    /// the SDK's board notifications. Closing it leaves the meeting, signs out and ends the
-    /// program.
+    /// the SDK's board notifications, turns documents into boards whose page images go through the
+    /// network disk, and lists the network disk's files. Closing it leaves the meeting, signs out
+    /// and ends the program.
     /// </summary>
     public partial class MeetingWindow : Window
     {
         private const int NewBoardWidth = 1120;
         private const int NewBoardHeight = 630;
         private const int NewBoardPageCount = 1;
+        private const int NetDiskFileType = 0;
+
+        private string mCoverFileName = "";
+        /// <summary>Page images of this user's documents, by board, until the board's tab exists.</summary>
+        private Dictionary<string, List<string>> mOwnDocImages = new Dictionary<string, List<string>>();
+        /// <summary>Uploading page images: file ID to board ID and page number.</summary>
+        private Dictionary<string, KeyValuePair<string, int>> mPageUploads = new Dictionary<string, KeyValuePair<string, int>>();
+        /// <summary>Network-disk files: file ID to list item and to local path.</summary>
+        private Dictionary<string, NetdiskFileItem> mNetdiskItems = new Dictionary<string, NetdiskFileItem>();
+        private Dictionary<string, string> mNetdiskFiles = new Dictionary<string, string>();
 
         private AxSelriliaVideoSDK VideoSDK
         {
@@ -39,6 +52,12 @@ namespace NorteVo
             VideoSDK.notifyDelBoardElement += VideoSDK_notifyDelBoardElement;
             VideoSDK.notifyBoardCurPageNo += VideoSDK_notifyBoardCurPageNo;
             VideoSDK.notifyCloseBoard += VideoSDK_notifyCloseBoard;
+            VideoSDK.notifyCoverStateChange += VideoSDK_notifyCoverStateChange;
+            VideoSDK.notifyCoverFailed += VideoSDK_notifyCoverFailed;
+            VideoSDK.notifyCoverSuccess += VideoSDK_notifyCoverSuccess;
+            VideoSDK.notifyNetDiskTransforProgress += VideoSDK_notifyNetDiskTransforProgress;
+            VideoSDK.getNetDiskFileListRslt += VideoSDK_getNetDiskFileListRslt;
+            VideoSDK.getNetDiskFileList();
         }
 
         /// <summary>
@@ -75,6 +94,25 @@ namespace NorteVo
             tab.initNewPages(board, true);
             BoardTabs.Items.Add(item);
             BoardTabs.SelectedItem = item;
+            List<string> images;
+            if (mOwnDocImages.TryGetValue(board.boardID, out images))
+            {
+                mOwnDocImages.Remove(board.boardID);
+                showOwnDocImages(tab, images);
+            }
+        }
+
+        /// <summary>
+        /// The user who opened a document shows its page images at once, without waiting for
+        /// their upload.
+        /// </summary>
+        private void showOwnDocImages(BoardTab tab, List<string> images)
+        {
+            for (int i = 0; i < images.Count; i++)
+            {
+                tab.mCurrentWBoard.fileImgs[i] = images[i];
+            }
+            tab.loadBkImgAndElements();
         }
 
         private void updateUndoRedo()
@@ -108,6 +146,15 @@ namespace NorteVo
                 return;
             List<ElementPen> elements = JsonConvert.DeserializeObject<List<ElementPen>>(e.p_elementDatas);
             tab.initBoardPageDat(e.p_pageNo, elements ?? new List<ElementPen>());
+            if (!string.IsNullOrEmpty(e.p_bkImgID) && !tab.mCurrentWBoard.fileImgs.ContainsKey(e.p_pageNo))
+            {
+                // The elements are drawn with the background once its download is done.
+                string path = Path.Combine(VideoSDK.getBoardFilesDir(e.p_boardID), e.p_bkImgID);
+                tab.mTransforFileIDList[e.p_bkImgID] = e.p_pageNo;
+                tab.mDownloadFileDict[e.p_bkImgID] = path;
+                VideoSDK.downloadNetDiskFile(e.p_bkImgID, path);
+                return;
+            }
             tab.drawAllElementToImg(e.p_pageNo);
             tab.mWbPageList[e.p_pageNo].updateProgress("");
         }
@@ -151,6 +198,140 @@ namespace NorteVo
             {
                 VideoSDK.initBoardPageDat(boardID, i, "", "");
             }
+        }
+
+        private void btnOpenDoc_Click(object sender, RoutedEventArgs e)
+        {
+            string path = chooseFile();
+            if (path != null)
+                openDocument(path);
+        }
+
+        private string chooseFile()
+        {
+            Microsoft.Win32.OpenFileDialog dialog = new Microsoft.Win32.OpenFileDialog();
+            dialog.Filter = App.FileFilter;
+            return dialog.ShowDialog(this) == true ? dialog.FileName : null;
+        }
+
+        /// <summary>
+        /// Has the SDK turn a document into page images; notifyCoverSuccess then makes it a board.
+        /// </summary>
+        private void openDocument(string path)
+        {
+            mCoverFileName = Path.GetFileName(path);
+            VideoSDK.coverFile(path, "");
+        }
+
+        private void VideoSDK_notifyCoverStateChange(object sender, ISelriliaVideoSDKEvents_notifyCoverStateChangeEvent e)
+        {
+            DocCoverState state = JsonConvert.DeserializeObject<DocCoverState>(e.p_jsonState);
+            txtCoverState.Text = string.Format("{0}：{1} {2}", mCoverFileName, state.state, state.param);
+        }
+
+        private void VideoSDK_notifyCoverFailed(object sender, ISelriliaVideoSDKEvents_notifyCoverFailedEvent e)
+        {
+            txtCoverState.Text = "";
+            CMessageBox.Show(this, "文档转换失败，错误码：" + e.p_coverErr);
+        }
+
+        /// <summary>
+        /// Makes a board of the document's pages and uploads each page image; once an upload is
+        /// done the image is named as that page's background.
+        /// </summary>
+        private void VideoSDK_notifyCoverSuccess(object sender, ISelriliaVideoSDKEvents_notifyCoverSuccessEvent e)
+        {
+            txtCoverState.Text = "";
+            DocCoverResule result = JsonConvert.DeserializeObject<DocCoverResule>(e.p_jsonRslt);
+            string boardID = VideoSDK.createBoard(mCoverFileName, result.width, result.height, result.fileList.Count);
+            for (int i = 0; i < result.fileList.Count; i++)
+            {
+                string fileID = VideoSDK.makeNetDiskFileID(NetDiskFileType, Path.GetFileName(result.fileList[i]));
+                mPageUploads[fileID] = new KeyValuePair<string, int>(boardID, i);
+                VideoSDK.uploadNetDiskFile(fileID, result.fileList[i]);
+            }
+            BoardTab tab = findBoardTab(boardID);
+            if (tab != null)
+                showOwnDocImages(tab, result.fileList);
+            else
+                mOwnDocImages[boardID] = result.fileList;
+        }
+
+        private void btnUpload_Click(object sender, RoutedEventArgs e)
+        {
+            string path = chooseFile();
+            if (path == null)
+                return;
+            string fileID = VideoSDK.makeNetDiskFileID(NetDiskFileType, Path.GetFileName(path));
+            addNetdiskItem(fileID, Path.GetFileName(path), path);
+            VideoSDK.uploadNetDiskFile(fileID, path);
+        }
+
+        private void addNetdiskItem(string fileID, string fileName, string localPath)
+        {
+            NetdiskFileItem item = new NetdiskFileItem();
+            item.FileID = fileID;
+            item.FileName = fileName;
+            item.NetdiskFileItem_Clicked += NetdiskFileItem_Clicked;
+            NetdiskList.Children.Add(item);
+            mNetdiskItems[fileID] = item;
+            mNetdiskFiles[fileID] = localPath;
+        }
+
+        /// <summary>
+        /// Lists the files not listed yet and starts their download into a folder beside the
+        /// program.
+        /// </summary>
+        private void VideoSDK_getNetDiskFileListRslt(object sender, ISelriliaVideoSDKEvents_getNetDiskFileListRsltEvent e)
+        {
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NetDisk");
+            Directory.CreateDirectory(dir);
+            foreach (JObject file in JArray.Parse(e.p_fileList))
+            {
+                string fileID = (string)file.GetValue("FileID", StringComparison.OrdinalIgnoreCase);
+                string fileName = (string)file.GetValue("FileName", StringComparison.OrdinalIgnoreCase);
+                if (mNetdiskItems.ContainsKey(fileID))
+                    continue;
+                string path = Path.Combine(dir, fileName);
+                addNetdiskItem(fileID, fileName, path);
+                VideoSDK.downloadNetDiskFile(fileID, path);
+            }
+        }
+
+        private void VideoSDK_notifyNetDiskTransforProgress(object sender, ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEvent e)
+        {
+            NetdiskFileItem item;
+            if (mNetdiskItems.TryGetValue(e.p_fileID, out item))
+            {
+                item.TransforProgress = e.p_percent;
+                if (e.p_percent == 100 && e.p_isUpload != 0)
+                    VideoSDK.getNetDiskFileList();
+            }
+            if (e.p_percent != 100)
+                return;
+            KeyValuePair<string, int> page;
+            if (mPageUploads.TryGetValue(e.p_fileID, out page))
+            {
+                mPageUploads.Remove(e.p_fileID);
+                VideoSDK.initBoardPageDat(page.Key, page.Value, e.p_fileID, "");
+            }
+            foreach (TabItem tabItem in BoardTabs.Items)
+            {
+                BoardTab tab = (BoardTab)tabItem.Content;
+                int pageNo;
+                if (tab.mTransforFileIDList.TryGetValue(e.p_fileID, out pageNo))
+                {
+                    tab.mTransforFileIDList.Remove(e.p_fileID);
+                    tab.dicShowPage[pageNo] = tab.mDownloadFileDict[e.p_fileID];
+                    tab.isImediatelyShow(pageNo);
+                }
+            }
+        }
+
+        private void NetdiskFileItem_Clicked(object sender, RoutedEventArgs e)
+        {
+            NetdiskFileItemClickedEventArgs args = (NetdiskFileItemClickedEventArgs)e;
+            openDocument(mNetdiskFiles[args.FileID]);
         }
 
         private void btnUndo_Click(object sender, RoutedEventArgs e)
