@@ -49,7 +49,7 @@ namespace NorteVo
             return err;
         }
 
-        public void Uninit()
+        private void Uninit()
         {
             if (mInited)
             {
