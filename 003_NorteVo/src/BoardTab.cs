@@ -29,8 +29,8 @@ namespace NorteVo
 
         public event RoutedEventHandler Tab_BoardPage_MouseUp
         {
-            add { this.AddHandler(Tab_MouseDown_RoutedEvent, value); }
-            remove { this.RemoveHandler(Tab_MouseDown_RoutedEvent, value); }
+            add { this.AddHandler(BoardPage.MouseUp_RoutedEvent, value); }
+            remove { this.RemoveHandler(BoardPage.MouseUp_RoutedEvent, value); }
         }
 
         private int mDefaultWidth = 1120;

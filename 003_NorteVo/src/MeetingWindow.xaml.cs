@@ -40,8 +40,6 @@ namespace NorteVo
         {
             InitializeComponent();
             Title = "NorteVo - " + meetID;
-            // Page strokes bubble up here once the tab has recorded them for undo.
-            BoardTabs.AddHandler(BoardPage.MouseUp_RoutedEvent, new RoutedEventHandler(Tab_BoardPage_MouseUp));
 
             VideoSDK.meetingDropped += VideoSDK_meetingDropped;
             VideoSDK.lineOff += VideoSDK_lineOff;
