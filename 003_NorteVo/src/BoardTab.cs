@@ -178,10 +178,12 @@ namespace NorteVo
             //判断页码
             double value = ((MouseWheelEventArgs)e).Delta;
             int i;
-            // A positive delta means wheel up, so go to the previous page. On page 0 the index -1
-            // is ignored by setBoardCurrentPageNoScroll.
+            // A positive delta means wheel up, so go to the previous page.
             if (value > 0)
             {
+                // Wheel up on the first page does nothing.
+                if (GetCurPosition() == 0)
+                    return;
                 i = GetCurPosition() - 1;
                 this.setBoardCurrentPageNoScroll(i, 0, 0);
                 App.CRVideo.VideoSDK.setBoardCurPageNo(mCurrentWBoard.boardID, i, 0, 0);
