@@ -1,182 +1,880 @@
-namespace AxnpselriliavideosdkLib
-{
-    public partial class AxSelriliaVideoSDK : System.Windows.Forms.AxHost
-    {
+namespace AxnpselriliavideosdkLib {
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using System.Drawing;
+    using System.Windows.Forms;
+    
+    
+    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
+    [AxHost.ClsidAttribute("{07efd662-a1bb-4d8d-9bee-f7e43e5febf5}")]
+    public partial class AxSelriliaVideoSDK : AxHost {
+        
         /// <summary>
-        /// Adds a handler to a delegate field without a lock. Concurrent add and remove calls on
-        /// the same event cannot lose each other's handlers.
+        /// Typed view of the hosted control. Every member below checks it for null before use and
+        /// forwards straight to it, with no caching on this side.
         /// </summary>
-        private static void SubscribeHandler<T>(ref T handlers, T value) where T : class
-        {
-            T current = handlers;
-            T previous;
-            do
-            {
-                previous = current;
-                // Delegate.Combine returns a new delegate and leaves the old one unchanged.
-                // Readers holding the previous list keep a consistent snapshot. Combining with a
-                // null field yields just the new handler.
-                T combined = (T)(object)System.Delegate.Combine((System.Delegate)(object)previous, (System.Delegate)(object)value);
-                // The new list is stored only if the field still holds the snapshot this pass
-                // started from. Otherwise CompareExchange returns the newer value, and the loop
-                // retries with it. With two racing subscribers, one succeeds first and the other
-                // recombines on top of its result.
-                current = System.Threading.Interlocked.CompareExchange(ref handlers, combined, previous);
-            } while ((object)current != (object)previous);
-        }
-
+        private npselriliavideosdkLib.ISelriliaVideoSDK ocx;
+        
         /// <summary>
-        /// Mirrors SubscribeHandler for removal, with the same compare-and-retry loop.
+        /// Holds the object that receives the control's notifications. It is kept separately from
+        /// the handler slots below.
         /// </summary>
-        private static void UnsubscribeHandler<T>(ref T handlers, T value) where T : class
-        {
-            T current = handlers;
-            T previous;
-            do
-            {
-                previous = current;
-                // Delegate.Remove drops the last occurrence of the value from the invocation list.
-                // If the handler was never added, it returns the list unchanged. Removing the only
-                // handler yields null, which leaves the event with no subscribers.
-                T reduced = (T)(object)System.Delegate.Remove((System.Delegate)(object)previous, (System.Delegate)(object)value);
-                // A retry happens only when another thread changed the field in the meantime. An
-                // unchanged field ends the loop after one pass.
-                current = System.Threading.Interlocked.CompareExchange(ref handlers, reduced, previous);
-            } while ((object)current != (object)previous);
-        }
+        private AxSelriliaVideoSDKEventMulticaster eventMulticaster;
+        
+        /// <summary>
+        /// Connection point cookie for the event sink. It keeps the sink linked to the control's
+        /// outgoing interface until it is disconnected.
+        /// </summary>
+        private AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
-        /// Each event below keeps its handlers in its own backing field. An add and a remove must
-        /// name the same field, or unsubscribing would silently leave the handler attached.
+        /// One private delegate slot per notification the control can raise. A slot is null until a
+        /// handler is assigned, so any code that raises through it must check for null first.
         /// </summary>
-        public event ISelriliaVideoSDKEvents_notifyVideoWallModeEventHandler notifyVideoWallMode
-        {
-            add { SubscribeHandler(ref onnotifyVideoWallModeEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyVideoWallModeEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_fileHttpRspContentEventHandler onfileHttpRspContentEvent;
+
+        private ISelriliaVideoSDKEvents_userEnterEventHandler onuserEnterEvent;
+
+        private ISelriliaVideoSDKEvents_userLeaveEventHandler onuserLeaveEvent;
+
+        private ISelriliaVideoSDKEvents_kickoutRsltEventHandler onkickoutRsltEvent;
+
+        private ISelriliaVideoSDKEvents_notifyReleaseCtrlRightEventHandler onnotifyReleaseCtrlRightEvent;
+
+        private ISelriliaVideoSDKEvents_notifyShareRectChangedEventHandler onnotifyShareRectChangedEvent;
+
+        private ISelriliaVideoSDKEvents_startScreenMarkRsltEventHandler onstartScreenMarkRsltEvent;
+
+        private ISelriliaVideoSDKEvents_stopScreenMarkRsltEventHandler onstopScreenMarkRsltEvent;
 
         /// <summary>
-        /// This event uses the plain EventHandler signature, so its subscribers receive sender and
-        /// EventArgs rather than event-specific arguments.
+        /// This slot and oncustomContextMenuRequestedEvent1 share a notification name but use
+        /// different delegate types. The trailing 1 on the second one only keeps the two field
+        /// names distinct.
         /// </summary>
-        public event System.EventHandler notifyMainVideoChanged
-        {
-            add { SubscribeHandler(ref onnotifyMainVideoChangedEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyMainVideoChangedEvent, value); }
-        }
+        private System.EventHandler oncustomContextMenuRequestedEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyInitBoardsEventHandler notifyInitBoards
-        {
-            add { SubscribeHandler(ref onnotifyInitBoardsEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyInitBoardsEvent, value); }
-        }
+        /// <summary>
+        /// Plain EventHandler slot. Its typed counterpart with the same notification name is
+        /// onnetStateChangedEvent1.
+        /// </summary>
+        private System.EventHandler onnetStateChangedEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyInitBoardPageDatEventHandler notifyInitBoardPageDat
-        {
-            add { SubscribeHandler(ref onnotifyInitBoardPageDatEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyInitBoardPageDatEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_sendIMmsgRlstEventHandler onsendIMmsgRlstEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyCreateBoardEventHandler notifyCreateBoard
-        {
-            add { SubscribeHandler(ref onnotifyCreateBoardEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyCreateBoardEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyIMmsgEventHandler onnotifyIMmsgEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyCloseBoardEventHandler notifyCloseBoard
-        {
-            add { SubscribeHandler(ref onnotifyCloseBoardEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyCloseBoardEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifySwitchToPageEventHandler onnotifySwitchToPageEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyAddBoardElementEventHandler notifyAddBoardElement
-        {
-            add { SubscribeHandler(ref onnotifyAddBoardElementEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyAddBoardElementEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyVideoWallModeEventHandler onnotifyVideoWallModeEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyModifyBoardElementEventHandler notifyModifyBoardElement
-        {
-            add { SubscribeHandler(ref onnotifyModifyBoardElementEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyModifyBoardElementEvent, value); }
-        }
+        /// <summary>
+        /// Plain EventHandler slot. Its typed counterpart with the same notification name is
+        /// onvideoDevChangedEvent1.
+        /// </summary>
+        private System.EventHandler onvideoDevChangedEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyDelBoardElementEventHandler notifyDelBoardElement
-        {
-            add { SubscribeHandler(ref onnotifyDelBoardElementEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyDelBoardElementEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyInitBoardsEventHandler onnotifyInitBoardsEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyMouseHotSpotEventHandler notifyMouseHotSpot
-        {
-            add { SubscribeHandler(ref onnotifyMouseHotSpotEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyMouseHotSpotEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyInitBoardPageDatEventHandler onnotifyInitBoardPageDatEvent;
 
-        public event ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEventHandler getNetDiskSummaryRslt
-        {
-            add { SubscribeHandler(ref ongetNetDiskSummaryRsltEvent, value); }
-            remove { UnsubscribeHandler(ref ongetNetDiskSummaryRsltEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyCreateBoardEventHandler onnotifyCreateBoardEvent;
 
-        public event ISelriliaVideoSDKEvents_getNetDiskFileListRsltEventHandler getNetDiskFileListRslt
-        {
-            add { SubscribeHandler(ref ongetNetDiskFileListRsltEvent, value); }
-            remove { UnsubscribeHandler(ref ongetNetDiskFileListRsltEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyCloseBoardEventHandler onnotifyCloseBoardEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyNetDiskFileDeleteRsltEventHandler notifyNetDiskFileDeleteRslt
-        {
-            add { SubscribeHandler(ref onnotifyNetDiskFileDeleteRsltEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyNetDiskFileDeleteRsltEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyAddBoardElementEventHandler onnotifyAddBoardElementEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEventHandler notifyNetDiskTransforProgress
-        {
-            add { SubscribeHandler(ref onnotifyNetDiskTransforProgressEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyNetDiskTransforProgressEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyModifyBoardElementEventHandler onnotifyModifyBoardElementEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyMediaOpenedEventHandler notifyMediaOpened
-        {
-            add { SubscribeHandler(ref onnotifyMediaOpenedEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyMediaOpenedEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyDelBoardElementEventHandler onnotifyDelBoardElementEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyMediaStartEventHandler notifyMediaStart
-        {
-            add { SubscribeHandler(ref onnotifyMediaStartEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyMediaStartEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyMouseHotSpotEventHandler onnotifyMouseHotSpotEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyMediaStopEventHandler notifyMediaStop
-        {
-            add { SubscribeHandler(ref onnotifyMediaStopEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyMediaStopEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEventHandler ongetNetDiskSummaryRsltEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyMediaPauseEventHandler notifyMediaPause
-        {
-            add { SubscribeHandler(ref onnotifyMediaPauseEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyMediaPauseEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_getNetDiskFileListRsltEventHandler ongetNetDiskFileListRsltEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyPlayPosSettedEventHandler notifyPlayPosSetted
-        {
-            add { SubscribeHandler(ref onnotifyPlayPosSettedEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyPlayPosSettedEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyNetDiskFileDeleteRsltEventHandler onnotifyNetDiskFileDeleteRsltEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyMemberMediaDataEventHandler notifyMemberMediaData
-        {
-            add { SubscribeHandler(ref onnotifyMemberMediaDataEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyMemberMediaDataEvent, value); }
-        }
+        private ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEventHandler onnotifyNetDiskTransforProgressEvent;
 
-        public event ISelriliaVideoSDKEvents_notifyCoverStateChangeEventHandler notifyCoverStateChange
-        {
-            add { SubscribeHandler(ref onnotifyCoverStateChangeEvent, value); }
-            remove { UnsubscribeHandler(ref onnotifyCoverStateChangeEvent, value); }
+        private ISelriliaVideoSDKEvents_notifyMediaOpenedEventHandler onnotifyMediaOpenedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyMediaStartEventHandler onnotifyMediaStartEvent;
+
+        private ISelriliaVideoSDKEvents_notifyMediaStopEventHandler onnotifyMediaStopEvent;
+
+        private ISelriliaVideoSDKEvents_notifyMediaPauseEventHandler onnotifyMediaPauseEvent;
+
+        private ISelriliaVideoSDKEvents_notifyPlayPosSettedEventHandler onnotifyPlayPosSettedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyMemberMediaDataEventHandler onnotifyMemberMediaDataEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCoverStateChangeEventHandler onnotifyCoverStateChangeEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCoverFailedEventHandler onnotifyCoverFailedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCoverSuccessEventHandler onnotifyCoverSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_notifyBoardCurPageNoEventHandler onnotifyBoardCurPageNoEvent;
+
+        private ISelriliaVideoSDKEvents_notifyRequestShareEventHandler onnotifyRequestShareEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCancelShareRequestionEventHandler onnotifyCancelShareRequestionEvent;
+
+        private ISelriliaVideoSDKEvents_notifyRejectShareRequestionEventHandler onnotifyRejectShareRequestionEvent;
+
+        private ISelriliaVideoSDKEvents_listNetDiskDocFileRsltEventHandler onlistNetDiskDocFileRsltEvent;
+
+        private ISelriliaVideoSDKEvents_getNetDiskDocFilePageInfoRsltEventHandler ongetNetDiskDocFilePageInfoRsltEvent;
+
+        private ISelriliaVideoSDKEvents_deleteNetDiskDocFileRsltEventHandler ondeleteNetDiskDocFileRsltEvent;
+
+        private ISelriliaVideoSDKEvents_notifyNetDiskDocFileTrsfProgressEventHandler onnotifyNetDiskDocFileTrsfProgressEvent;
+
+        private ISelriliaVideoSDKEvents_locMixerStateChangedEventHandler onlocMixerStateChangedEvent;
+
+        private ISelriliaVideoSDKEvents_locMixerOutputInfoEventHandler onlocMixerOutputInfoEvent;
+
+        private ISelriliaVideoSDKEvents_svrMixerStateChangedEventHandler onsvrMixerStateChangedEvent;
+
+        private System.EventHandler ongetRecordingInfoErrEvent;
+
+        private ISelriliaVideoSDKEvents_svrMixerOutputInfoEventHandler onsvrMixerOutputInfoEvent;
+
+        private ISelriliaVideoSDKEvents_setNickNameRspEventHandler onsetNickNameRspEvent;
+
+        private ISelriliaVideoSDKEvents_notifyNickNameChangedEventHandler onnotifyNickNameChangedEvent;
+
+        private ISelriliaVideoSDKEvents_audioErrEventHandler onaudioErrEvent;
+
+        private ISelriliaVideoSDKEvents_notifyVideoWallMode2EventHandler onnotifyVideoWallMode2Event;
+
+        /// <summary>
+        /// The close, destroyed, destroy and created slots are all plain EventHandler fields. The
+        /// data for these notifications reaches a handler only through sender and EventArgs.
+        /// </summary>
+        private System.EventHandler oncloseEvent;
+
+        private ISelriliaVideoSDKEvents_getMeetingAllAttrsSuccessEventHandler ongetMeetingAllAttrsSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_getMeetingAllAttrsFailEventHandler ongetMeetingAllAttrsFailEvent;
+
+        private ISelriliaVideoSDKEvents_getMeetingAttrsSuccessEventHandler ongetMeetingAttrsSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler ongetMeetingAttrsFailEvent;
+
+        private ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler onsetMeetingAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler onaddOrUpdateMeetingAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler ondelMeetingAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler onclearMeetingAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_getUserAttrsSuccessEventHandler ongetUserAttrsSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler ongetUserAttrsFailEvent;
+
+        private ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler onsetUserAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler onaddOrUpdateUserAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler ondelUserAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler onclearAllUserAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler onclearUserAttrsRsltEvent;
+
+        private ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler onnotifyMeetingAttrsChangedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler onnotifyUserAttrsChangedEvent;
+
+        private ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler onsendMeetingCustomMsgRsltEvent;
+
+        private ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler onnotifyMeetingCustomMsgEvent;
+
+        private ISelriliaVideoSDKEvents_startSvrMixerFailedEventHandler onstartSvrMixerFailedEvent;
+
+        private ISelriliaVideoSDKEvents_initQueueDatRsltEventHandler oninitQueueDatRsltEvent;
+
+        private ISelriliaVideoSDKEvents_queueStatusChangedEventHandler onqueueStatusChangedEvent;
+
+        private ISelriliaVideoSDKEvents_queuingInfoChangedEventHandler onqueuingInfoChangedEvent;
+
+        private ISelriliaVideoSDKEvents_startQueuingRsltEventHandler onstartQueuingRsltEvent;
+
+        private ISelriliaVideoSDKEvents_stopQueuingRsltEventHandler onstopQueuingRsltEvent;
+
+        private ISelriliaVideoSDKEvents_startServiceRsltEventHandler onstartServiceRsltEvent;
+
+        private ISelriliaVideoSDKEvents_stopServiceRsltEventHandler onstopServiceRsltEvent;
+
+        private ISelriliaVideoSDKEvents_responseAssignUserRsltEventHandler onresponseAssignUserRsltEvent;
+
+        private ISelriliaVideoSDKEvents_autoAssignUserEventHandler onautoAssignUserEvent;
+
+        private ISelriliaVideoSDKEvents_reqAssignUserRsltEventHandler onreqAssignUserRsltEvent;
+
+        private ISelriliaVideoSDKEvents_cancelAssignUserEventHandler oncancelAssignUserEvent;
+
+        private ISelriliaVideoSDKEvents_fileStateChangedEventHandler onfileStateChangedEvent;
+
+        private ISelriliaVideoSDKEvents_fileHttpRspHeaderEventHandler onfileHttpRspHeaderEvent;
+
+        private ISelriliaVideoSDKEvents_fileProgressEventHandler onfileProgressEvent;
+
+        private ISelriliaVideoSDKEvents_fileFinishedEventHandler onfileFinishedEvent;
+
+        private System.EventHandler ondestroyedEvent;
+
+        /// <summary>
+        /// Typed slot. It has a plain EventHandler twin, onobjectNameChangedEvent1, under the same
+        /// notification name.
+        /// </summary>
+        private ISelriliaVideoSDKEvents_objectNameChangedEventHandler onobjectNameChangedEvent;
+
+        private ISelriliaVideoSDKEvents_windowTitleChangedEventHandler onwindowTitleChangedEvent;
+
+        private ISelriliaVideoSDKEvents_windowIconTextChangedEventHandler onwindowIconTextChangedEvent;
+
+        private ISelriliaVideoSDKEvents_customContextMenuRequestedEventHandler oncustomContextMenuRequestedEvent1;
+
+        private ISelriliaVideoSDKEvents_loginSuccessEventHandler onloginSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_loginFailEventHandler onloginFailEvent;
+
+        private ISelriliaVideoSDKEvents_lineOffEventHandler onlineOffEvent;
+
+        private ISelriliaVideoSDKEvents_setDNDStatusSuccessEventHandler onsetDNDStatusSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_setDNDStatusFailEventHandler onsetDNDStatusFailEvent;
+
+        private ISelriliaVideoSDKEvents_getUserStatusSuccessEventHandler ongetUserStatusSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_getUserStatusFailEventHandler ongetUserStatusFailEvent;
+
+        private ISelriliaVideoSDKEvents_notifyUserStatusEventHandler onnotifyUserStatusEvent;
+
+        private ISelriliaVideoSDKEvents_startUserStatusNotifyRsltEventHandler onstartUserStatusNotifyRsltEvent;
+
+        private ISelriliaVideoSDKEvents_stopUserStatusNotifyRsltEventHandler onstopUserStatusNotifyRsltEvent;
+
+        private ISelriliaVideoSDKEvents_createMeetingSuccessEventHandler oncreateMeetingSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_createMeetingFailEventHandler oncreateMeetingFailEvent;
+
+        private ISelriliaVideoSDKEvents_destroyMeetingRsltEventHandler ondestroyMeetingRsltEvent;
+
+        private ISelriliaVideoSDKEvents_getMeetingsSuccessEventHandler ongetMeetingsSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_getMeetingsFailEventHandler ongetMeetingsFailEvent;
+
+        private ISelriliaVideoSDKEvents_callSuccessEventHandler oncallSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_callFailEventHandler oncallFailEvent;
+
+        private ISelriliaVideoSDKEvents_acceptCallSuccessEventHandler onacceptCallSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_acceptCallFailEventHandler onacceptCallFailEvent;
+
+        private ISelriliaVideoSDKEvents_rejectCallSuccessEventHandler onrejectCallSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_rejectCallFailEventHandler onrejectCallFailEvent;
+
+        private ISelriliaVideoSDKEvents_hangupCallSuccessEventHandler onhangupCallSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_hangupCallFailEventHandler onhangupCallFailEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCallInEventHandler onnotifyCallInEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCallAcceptedEventHandler onnotifyCallAcceptedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCallRejectedEventHandler onnotifyCallRejectedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCallHungupEventHandler onnotifyCallHungupEvent;
+
+        private ISelriliaVideoSDKEvents_callMorePartyRsltEventHandler oncallMorePartyRsltEvent;
+
+        private ISelriliaVideoSDKEvents_cancelCallMorePartyRsltEventHandler oncancelCallMorePartyRsltEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCallMorePartyStatusEventHandler onnotifyCallMorePartyStatusEvent;
+
+        private ISelriliaVideoSDKEvents_sendCmdRlstEventHandler onsendCmdRlstEvent;
+
+        private ISelriliaVideoSDKEvents_sendBufferRlstEventHandler onsendBufferRlstEvent;
+
+        private ISelriliaVideoSDKEvents_sendFileRlstEventHandler onsendFileRlstEvent;
+
+        private ISelriliaVideoSDKEvents_sendProgressEventHandler onsendProgressEvent;
+
+        private ISelriliaVideoSDKEvents_cancelSendRlstEventHandler oncancelSendRlstEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCmdDataEventHandler onnotifyCmdDataEvent;
+
+        private ISelriliaVideoSDKEvents_notifyBufferDataEventHandler onnotifyBufferDataEvent;
+
+        private ISelriliaVideoSDKEvents_notifyFileDataEventHandler onnotifyFileDataEvent;
+
+        private ISelriliaVideoSDKEvents_notifyCancelSendEventHandler onnotifyCancelSendEvent;
+
+        /// <summary>
+        /// Plain EventHandler twin of the typed onobjectNameChangedEvent slot. The numeric suffix
+        /// is the only difference between the field names.
+        /// </summary>
+        private System.EventHandler onobjectNameChangedEvent1;
+
+        private ISelriliaVideoSDKEvents_inviteSuccessEventHandler oninviteSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_inviteFailEventHandler oninviteFailEvent;
+
+        private ISelriliaVideoSDKEvents_cancelInviteSuccessEventHandler oncancelInviteSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_cancelInviteFailEventHandler oncancelInviteFailEvent;
+
+        private ISelriliaVideoSDKEvents_acceptInviteSuccessEventHandler onacceptInviteSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_acceptInviteFailEventHandler onacceptInviteFailEvent;
+
+        private ISelriliaVideoSDKEvents_rejectInviteSuccessEventHandler onrejectInviteSuccessEvent;
+
+        private ISelriliaVideoSDKEvents_rejectInviteFailEventHandler onrejectInviteFailEvent;
+
+        private ISelriliaVideoSDKEvents_notifyInviteInEventHandler onnotifyInviteInEvent;
+
+        private ISelriliaVideoSDKEvents_notifyInviteAcceptedEventHandler onnotifyInviteAcceptedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyInviteRejectedEventHandler onnotifyInviteRejectedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyInviteCanceledEventHandler onnotifyInviteCanceledEvent;
+
+        private ISelriliaVideoSDKEvents_enterMeetingRsltEventHandler onenterMeetingRsltEvent;
+
+        private ISelriliaVideoSDKEvents_userEnterMeetingEventHandler onuserEnterMeetingEvent;
+
+        private ISelriliaVideoSDKEvents_userLeftMeetingEventHandler onuserLeftMeetingEvent;
+
+        private ISelriliaVideoSDKEvents_stopMeetingRsltEventHandler onstopMeetingRsltEvent;
+
+        private System.EventHandler oncreatedEvent;
+
+        private ISelriliaVideoSDKEvents_meetingDroppedEventHandler onmeetingDroppedEvent;
+
+        /// <summary>
+        /// Typed twin of the plain onnetStateChangedEvent slot. Handlers on one are separate from
+        /// handlers on the other.
+        /// </summary>
+        private ISelriliaVideoSDKEvents_netStateChangedEventHandler onnetStateChangedEvent1;
+
+        private ISelriliaVideoSDKEvents_notifyRoomStateChangedEventHandler onnotifyRoomStateChangedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyLockRoomFailEventHandler onnotifyLockRoomFailEvent;
+
+        private System.EventHandler onwindowIconChangedEvent;
+
+        private ISelriliaVideoSDKEvents_audioStatusChangedEventHandler onaudioStatusChangedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyAllAudioCloseEventHandler onnotifyAllAudioCloseEvent;
+
+        private ISelriliaVideoSDKEvents_micEnergyUpdateEventHandler onmicEnergyUpdateEvent;
+
+        private ISelriliaVideoSDKEvents_openVideoDevRsltEventHandler onopenVideoDevRsltEvent;
+
+        private ISelriliaVideoSDKEvents_videoStatusChangedEventHandler onvideoStatusChangedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyVideoDataEventHandler onnotifyVideoDataEvent;
+
+        /// <summary>
+        /// Typed twin of the plain onvideoDevChangedEvent slot. Handlers on one are separate from
+        /// handlers on the other.
+        /// </summary>
+        private ISelriliaVideoSDKEvents_videoDevChangedEventHandler onvideoDevChangedEvent1;
+
+        private ISelriliaVideoSDKEvents_defVideoChangedEventHandler ondefVideoChangedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyAudioPCMDatEventHandler onnotifyAudioPCMDatEvent;
+
+        private ISelriliaVideoSDKEvents_uploadRecordFileErrEventHandler onuploadRecordFileErrEvent;
+
+        private ISelriliaVideoSDKEvents_notifyRecordFileStateChangedEventHandler onnotifyRecordFileStateChangedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyRecordFileUploadProgressEventHandler onnotifyRecordFileUploadProgressEvent;
+
+        private ISelriliaVideoSDKEvents_startScreenShareRsltEventHandler onstartScreenShareRsltEvent;
+
+        private ISelriliaVideoSDKEvents_stopScreenShareRsltEventHandler onstopScreenShareRsltEvent;
+
+        private ISelriliaVideoSDKEvents_notifyScreenShareStartedEventHandler onnotifyScreenShareStartedEvent;
+
+        private System.EventHandler ondestroyEvent;
+
+        private System.EventHandler onaudioDevChangedEvent;
+
+        private System.EventHandler onmeetingStoppedEvent;
+
+        private System.EventHandler onnetDiskConnectedEvent;
+
+        private System.EventHandler onnotifyMainVideoChangedEvent;
+
+        private System.EventHandler onnotifyScreenMarkStartedEvent;
+
+        private System.EventHandler onnotifyScreenMarkStoppedEvent;
+
+        private System.EventHandler onnotifyScreenShareStoppedEvent;
+
+        private System.EventHandler onsvrMixerCfgChangedEvent;
+
+        private ISelriliaVideoSDKEvents_notifyScreenShareDataEventHandler onnotifyScreenShareDataEvent;
+
+        private ISelriliaVideoSDKEvents_notifyGiveCtrlRightEventHandler onnotifyGiveCtrlRightEvent;
+        
+        /// <summary>
+        /// AxHost creates the control from this class id. It must stay identical to the GUID in
+        /// ClsidAttribute on the class, or the host and the attribute will name different controls.
+        /// </summary>
+        public AxSelriliaVideoSDK() : 
+                base("07efd662-a1bb-4d8d-9bee-f7e43e5febf5") {
+        }
+        
+        /// <summary>
+        /// The DispId ties this member to the control's dispatch member with the same number.
+        /// Changing it breaks the match with the control's interface, and the ids do not have to be
+        /// contiguous. Hidden serialization keeps the designer from writing the value into form
+        /// code, because the value only exists once the control is live.
+        /// </summary>
+        [DispIdAttribute(1)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool modal {
+            // Read-only: no setter is exposed, so the value can only change from inside the
+            // control.
+            get {
+                // With no control attached, this throws InvalidActiveXStateException naming the
+                // member and the kind of access, rather than a NullReferenceException. Every
+                // accessor in this class follows the same rule.
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("modal", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.modal;
+            }
+        }
+        
+        /// <summary>
+        /// Forwards to the control's own enabled property. The base Control class has a separate
+        /// Enabled property, so setting one does not set the other through this code.
+        /// </summary>
+        [DispIdAttribute(3)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool Ctlenabled {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("Ctlenabled", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                // The control reports its own enabled state here. It is not necessarily the same
+                // as the host window's Enabled.
+                return this.ocx.enabled;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("Ctlenabled", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.enabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// Returns the control's QRect as a COM object. No conversion to System.Drawing.Rectangle
+        /// is done here.
+        /// </summary>
+        [DispIdAttribute(4)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual npselriliavideosdkLib.QRect normalGeometry {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("normalGeometry", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.normalGeometry;
+            }
+        }
+        
+        /// <summary>
+        /// x and y come from the control's own geometry and are read-only here. They are separate
+        /// from the host Control's Left and Top.
+        /// </summary>
+        [DispIdAttribute(5)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int x {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("x", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.x;
+            }
+        }
+        
+        [DispIdAttribute(6)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int y {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("y", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.y;
+            }
+        }
+        
+        /// <summary>
+        /// Reads the control's width, not the host Control's Width. The Ctl prefix keeps this name
+        /// apart from the base class member.
+        /// </summary>
+        [DispIdAttribute(7)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int Ctlwidth {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("Ctlwidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.width;
+            }
+        }
+        
+        /// <summary>
+        /// Reads the control's height, not the host Control's Height. It is read-only here.
+        /// </summary>
+        [DispIdAttribute(8)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int Ctlheight {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("Ctlheight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.height;
+            }
+        }
+        
+        /// <summary>
+        /// Size limits are forwarded without range checks on this side. Keeping each minimum no
+        /// larger than its maximum is left to the caller or the control.
+        /// </summary>
+        [DispIdAttribute(10)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int minimumWidth {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("minimumWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.minimumWidth;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("minimumWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                // The value passes through unchanged. A negative or out-of-order value is not
+                // rejected here.
+                this.ocx.minimumWidth = value;
+            }
+        }
+        
+        [DispIdAttribute(11)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int minimumHeight {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("minimumHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.minimumHeight;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("minimumHeight", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.minimumHeight = value;
+            }
+        }
+        
+        /// <summary>
+        /// The pair to minimumWidth and minimumHeight. It is forwarded the same way, without
+        /// validation.
+        /// </summary>
+        [DispIdAttribute(12)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int maximumWidth {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("maximumWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.maximumWidth;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("maximumWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.maximumWidth = value;
+            }
+        }
+        
+        [DispIdAttribute(13)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int maximumHeight {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("maximumHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.maximumHeight;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("maximumHeight", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.maximumHeight = value;
+            }
+        }
+        
+        /// <summary>
+        /// The COM side uses an OLE IFontDisp. This property converts in both directions so callers
+        /// work with System.Drawing.Font.
+        /// </summary>
+        [ComAliasNameAttribute("stdole.IFontDisp")]
+        [DispIdAttribute(15)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Font Ctlfont {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("Ctlfont", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                // Each read builds a Font from the control's current IFontDisp, so callers should
+                // not rely on getting the same instance twice.
+                return ((Font)(AxHost.GetFontFromIFont(this.ocx.font)));
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("Ctlfont", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                // Converts the managed Font to an IFontDisp before handing it to the control.
+                this.ocx.font = ((stdole.IFontDisp)(AxHost.GetIFontFromFont(value)));
+            }
+        }
+        
+        /// <summary>
+        /// Uses the control's own MousePointer enum rather than a Windows Forms Cursor. Values must
+        /// come from that enum.
+        /// </summary>
+        [DispIdAttribute(16)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual npselriliavideosdkLib.MousePointer Ctlcursor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("Ctlcursor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.cursor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("Ctlcursor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.cursor = value;
+            }
+        }
+        
+        [DispIdAttribute(17)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool mouseTracking {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("mouseTracking", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.mouseTracking;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("mouseTracking", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.mouseTracking = value;
+            }
+        }
+        
+        /// <summary>
+        /// Uses the control's FocusPolicy enum, and the value is passed straight through.
+        /// </summary>
+        [DispIdAttribute(18)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual npselriliavideosdkLib.FocusPolicy FocusPolicy {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("FocusPolicy", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.FocusPolicy;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("FocusPolicy", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.FocusPolicy = value;
+            }
+        }
+        
+        /// <summary>
+        /// Forwarded as-is. The control decides what turning updates off means for its painting.
+        /// </summary>
+        [DispIdAttribute(20)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool updatesEnabled {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("updatesEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.updatesEnabled;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("updatesEnabled", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.updatesEnabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// maximized and fullScreen are read-only state reports. They can only change from inside
+        /// the control.
+        /// </summary>
+        [DispIdAttribute(21)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool maximized {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("maximized", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.maximized;
+            }
+        }
+        
+        [DispIdAttribute(22)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool fullScreen {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("fullScreen", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.fullScreen;
+            }
+        }
+        
+        [DispIdAttribute(23)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool acceptDrops {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("acceptDrops", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.acceptDrops;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("acceptDrops", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.acceptDrops = value;
+            }
+        }
+        
+        /// <summary>
+        /// The title string is passed through unchanged in both directions. No null or empty
+        /// handling is done here.
+        /// </summary>
+        [DispIdAttribute(24)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string windowTitle {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("windowTitle", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.windowTitle;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("windowTitle", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.windowTitle = value;
+            }
+        }
+        
+        /// <summary>
+        /// The icon text is forwarded unchanged. It is separate from windowTitle.
+        /// </summary>
+        [DispIdAttribute(26)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string windowIconText {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("windowIconText", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.windowIconText;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("windowIconText", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.windowIconText = value;
+            }
+        }
+        
+        /// <summary>
+        /// Read and written on the control only. Nothing in this class reacts to a change.
+        /// </summary>
+        [DispIdAttribute(27)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool windowModified {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("windowModified", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.windowModified;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("windowModified", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.windowModified = value;
+            }
+        }
+        
+        /// <summary>
+        /// The tooltip text is stored by the control, not by a Windows Forms ToolTip component.
+        /// </summary>
+        [DispIdAttribute(28)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string toolTip {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("toolTip", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.toolTip;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("toolTip", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.toolTip = value;
+            }
+        }
+        
+        /// <summary>
+        /// The duration is passed as a raw int. Its unit and any range check belong to the control.
+        /// </summary>
+        [DispIdAttribute(29)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int toolTipDuration {
+            get {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("toolTipDuration", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.toolTipDuration;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new AxHost.InvalidActiveXStateException("toolTipDuration", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.toolTipDuration = value;
+            }
         }
     }
 }
