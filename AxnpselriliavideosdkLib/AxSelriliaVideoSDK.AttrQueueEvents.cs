@@ -8,7 +8,7 @@ namespace AxnpselriliavideosdkLib {
     public partial class AxSelriliaVideoSDK : AxHost {
         
         /// <summary>
-        /// Subscribers are kept in the backing field bi as one multicast delegate. This accessor
+        /// Subscribers are kept in the backing field ongetMeetingAttrsSuccessEvent as one multicast delegate. This accessor
         /// pair changes it without a lock, so subscribing or unsubscribing from several threads at
         /// once never loses a handler. Every event below uses the same pattern, each with its own
         /// backing field.
@@ -63,7 +63,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Holds the handlers for a failed meeting attribute read in bj. Locking and retry rules
+        /// Holds the handlers for a failed meeting attribute read in ongetMeetingAttrsFailEvent. Locking and retry rules
         /// are the same as for getMeetingAttrsSuccess.
         /// </summary>
         public event ISelriliaVideoSDKEvents_getMeetingAttrsFailEventHandler getMeetingAttrsFail {
@@ -94,7 +94,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of setting meeting attributes, held in bk. They are added and
+        /// Handlers for the result of setting meeting attributes, held in onsetMeetingAttrsRsltEvent. They are added and
         /// removed with the same lock-free compare-and-swap loop.
         /// </summary>
         public event ISelriliaVideoSDKEvents_setMeetingAttrsRsltEventHandler setMeetingAttrsRslt {
@@ -121,7 +121,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of adding or updating meeting attributes, held in bl. Duplicate
+        /// Handlers for the result of adding or updating meeting attributes, held in onaddOrUpdateMeetingAttrsRsltEvent. Duplicate
         /// subscriptions are kept, as with every event here.
         /// </summary>
         public event ISelriliaVideoSDKEvents_addOrUpdateMeetingAttrsRsltEventHandler addOrUpdateMeetingAttrsRslt {
@@ -148,7 +148,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of deleting meeting attributes, held in bm. Removing a handler
+        /// Handlers for the result of deleting meeting attributes, held in ondelMeetingAttrsRsltEvent. Removing a handler
         /// that is not subscribed has no effect.
         /// </summary>
         public event ISelriliaVideoSDKEvents_delMeetingAttrsRsltEventHandler delMeetingAttrsRslt {
@@ -175,7 +175,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of clearing meeting attributes, held in bn. Subscribing and
+        /// Handlers for the result of clearing meeting attributes, held in onclearMeetingAttrsRsltEvent. Subscribing and
         /// unsubscribing may be done from any thread.
         /// </summary>
         public event ISelriliaVideoSDKEvents_clearMeetingAttrsRsltEventHandler clearMeetingAttrsRslt {
@@ -202,7 +202,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for a successful user attribute read, held in bo. This event has a separate
+        /// Handlers for a successful user attribute read, held in ongetUserAttrsSuccessEvent. This event has a separate
         /// failure event, getUserAttrsFail, with its own field, so subscribing to one never affects
         /// the other.
         /// </summary>
@@ -230,7 +230,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for a failed user attribute read, held in bp. The field stays null until the
+        /// Handlers for a failed user attribute read, held in ongetUserAttrsFailEvent. The field stays null until the
         /// first handler is added, and goes back to null when the last one is removed.
         /// </summary>
         public event ISelriliaVideoSDKEvents_getUserAttrsFailEventHandler getUserAttrsFail {
@@ -257,7 +257,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of setting user attributes, held in bq.
+        /// Handlers for the result of setting user attributes, held in onsetUserAttrsRsltEvent.
         /// </summary>
         public event ISelriliaVideoSDKEvents_setUserAttrsRsltEventHandler setUserAttrsRslt {
             add {
@@ -283,7 +283,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of adding or updating user attributes, held in br.
+        /// Handlers for the result of adding or updating user attributes, held in onaddOrUpdateUserAttrsRsltEvent.
         /// </summary>
         public event ISelriliaVideoSDKEvents_addOrUpdateUserAttrsRsltEventHandler addOrUpdateUserAttrsRslt {
             add {
@@ -309,7 +309,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of deleting user attributes, held in bs.
+        /// Handlers for the result of deleting user attributes, held in ondelUserAttrsRsltEvent.
         /// </summary>
         public event ISelriliaVideoSDKEvents_delUserAttrsRsltEventHandler delUserAttrsRslt {
             add {
@@ -335,8 +335,8 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of clearing all users' attributes, held in bt. This event is
-        /// separate from clearUserAttrsRslt, which has its own field bu, so each must be subscribed
+        /// Handlers for the result of clearing all users' attributes, held in onclearAllUserAttrsRsltEvent. This event is
+        /// separate from clearUserAttrsRslt, which has its own field onclearUserAttrsRsltEvent, so each must be subscribed
         /// to on its own.
         /// </summary>
         public event ISelriliaVideoSDKEvents_clearAllUserAttrsRsltEventHandler clearAllUserAttrsRslt {
@@ -363,7 +363,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of clearing user attributes, held in bu.
+        /// Handlers for the result of clearing user attributes, held in onclearUserAttrsRsltEvent.
         /// </summary>
         public event ISelriliaVideoSDKEvents_clearUserAttrsRsltEventHandler clearUserAttrsRslt {
             add {
@@ -389,7 +389,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for meeting attribute change notices, held in bv. These are kept apart from the
+        /// Handlers for meeting attribute change notices, held in onnotifyMeetingAttrsChangedEvent. These are kept apart from the
         /// result events, so getting a notice does not require subscribing to any result event.
         /// </summary>
         public event ISelriliaVideoSDKEvents_notifyMeetingAttrsChangedEventHandler notifyMeetingAttrsChanged {
@@ -416,7 +416,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for user attribute change notices, held in bw.
+        /// Handlers for user attribute change notices, held in onnotifyUserAttrsChangedEvent.
         /// </summary>
         public event ISelriliaVideoSDKEvents_notifyUserAttrsChangedEventHandler notifyUserAttrsChanged {
             add {
@@ -442,7 +442,7 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for the result of sending a custom meeting message, held in bx. Incoming custom
+        /// Handlers for the result of sending a custom meeting message, held in onsendMeetingCustomMsgRsltEvent. Incoming custom
         /// messages arrive through notifyMeetingCustomMsg instead.
         /// </summary>
         public event ISelriliaVideoSDKEvents_sendMeetingCustomMsgRsltEventHandler sendMeetingCustomMsgRslt {
@@ -469,8 +469,8 @@ namespace AxnpselriliavideosdkLib {
         }
         
         /// <summary>
-        /// Handlers for incoming custom meeting messages, held in bz. The field is separate from
-        /// bx, so the send-result handlers and the incoming-message handlers never mix.
+        /// Handlers for incoming custom meeting messages, held in onnotifyMeetingCustomMsgEvent. The field is separate from
+        /// onsendMeetingCustomMsgRsltEvent, so the send-result handlers and the incoming-message handlers never mix.
         /// </summary>
         public event ISelriliaVideoSDKEvents_notifyMeetingCustomMsgEventHandler notifyMeetingCustomMsg {
             add {

@@ -5,7 +5,7 @@ namespace AxnpselriliavideosdkLib {
     public partial class AxSelriliaVideoSDK : System.Windows.Forms.AxHost {
         
         /// <summary>
-        /// Subscribers are kept in ISelriliaVideoSDKEvents_notifyCoverFailedEvent, which is null
+        /// Subscribers are kept in onnotifyCoverFailedEvent, which is null
         /// while nobody is subscribed. Every accessor in this part follows the same lock-free
         /// pattern, so a change to one should be made to all of them, or their thread-safety will
         /// differ.
