@@ -282,7 +282,7 @@ namespace AxnpselriliavideosdkLib
                     throw new AxHost.InvalidActiveXStateException("Ctlfont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // Converts the control's `IFontDisp` into a managed `Font`.
-                return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.font)));
+                return GetFontFromIFont(this.ocx.font);
             }
             set 
             {
@@ -830,8 +830,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("getFullScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.getFullScreen();
-            return retVal;
+            return this.ocx.getFullScreen();
         }
 
         public virtual bool getDblClickFullScreen()
@@ -840,8 +839,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("getDblClickFullScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.getDblClickFullScreen();
-            return retVal;
+            return this.ocx.getDblClickFullScreen();
         }
 
         public virtual void setDblClickFullScreen(bool p_b)
@@ -986,8 +984,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("close", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.close();
-            return retVal;
+            return this.ocx.close();
         }
 
         public virtual void raise()
@@ -1023,17 +1020,16 @@ namespace AxnpselriliavideosdkLib
             }
             object[] paramsArray = new object[] {
                     System.Reflection.Missing.Value};
-            object[] varArgRef = paramsArray;
             stdole.IPictureDisp retVal;
             System.Type ocxType;
-            System.Reflection.MethodInfo _Method;
+            System.Reflection.MethodInfo grabMethod;
             ocxType = typeof(npselriliavideosdkLib.ISelriliaScreenShareUI);
-            _Method = ocxType.GetMethod("grab");
+            grabMethod = ocxType.GetMethod("grab");
             // The invocation array holds exactly one element, matching the single optional
             // parameter of `grab`.
-            retVal = ((stdole.IPictureDisp)(_Method.Invoke(this.ocx, varArgRef)));
+            retVal = ((stdole.IPictureDisp)(grabMethod.Invoke(this.ocx, paramsArray)));
             // Converts the COM picture into a `System.Drawing.Image` with the `AxHost` helper.
-            return ((System.Drawing.Image)(GetPictureFromIPicture(retVal)));
+            return GetPictureFromIPicture(retVal);
         }
 
         /// <summary>
@@ -1047,7 +1043,7 @@ namespace AxnpselriliavideosdkLib
                 throw new AxHost.InvalidActiveXStateException("grab", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             stdole.IPictureDisp retVal = this.ocx.grab(p_rectangle);
-            return ((System.Drawing.Image)(GetPictureFromIPicture(retVal)));
+            return GetPictureFromIPicture(retVal);
         }
 #endregion
 
@@ -1070,8 +1066,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("savePic", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.savePic(p_pathFileName);
-            return retVal;
+            return this.ocx.savePic(p_pathFileName);
         }
 
         /// <summary>
@@ -1084,8 +1079,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("savePicToBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.savePicToBase64(p_format);
-            return retVal;
+            return this.ocx.savePicToBase64(p_format);
         }
 
         /// <summary>
@@ -1098,8 +1092,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("savePicToArray", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Array retVal = this.ocx.savePicToArray(p_format);
-            return retVal;
+            return this.ocx.savePicToArray(p_format);
         }
 
         /// <summary>
@@ -1112,8 +1105,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("getPicFrameTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.getPicFrameTime();
-            return retVal;
+            return this.ocx.getPicFrameTime();
         }
 
         /// <summary>
@@ -1144,8 +1136,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("getPicWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.getPicWidth();
-            return retVal;
+            return this.ocx.getPicWidth();
         }
 
         public virtual int getPicHeight()
@@ -1154,8 +1145,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("getPicHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.getPicHeight();
-            return retVal;
+            return this.ocx.getPicHeight();
         }
 
         public virtual bool isCursorInUI()
@@ -1164,8 +1154,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("isCursorInUI", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.isCursorInUI();
-            return retVal;
+            return this.ocx.isCursorInUI();
         }
 
         /// <summary>
@@ -1177,8 +1166,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new AxHost.InvalidActiveXStateException("getCursorPosInRemote", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.getCursorPosInRemote();
-            return retVal;
+            return this.ocx.getCursorPosInRemote();
         }
 
         /// <summary>

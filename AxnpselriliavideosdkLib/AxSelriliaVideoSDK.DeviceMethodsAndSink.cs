@@ -17,8 +17,7 @@ namespace AxnpselriliavideosdkLib {
             }
             // The string comes straight from the control and is not parsed or checked here, so its
             // format is whatever the control returns for this user ID.
-            string retVal =  this.ocx.getMemberInfo(p_userID);
-            return retVal;
+            return this.ocx.getMemberInfo(p_userID);
         }
         
         /// <summary>
@@ -31,8 +30,7 @@ namespace AxnpselriliavideosdkLib {
             }
             // Returned as the control gives it. An unknown user ID is not caught here, so handling
             // it is up to the control and the caller.
-            string retVal =  this.ocx.getMemberNickName(p_userID);
-            return retVal;
+            return this.ocx.getMemberNickName(p_userID);
         }
         
         /// <summary>
@@ -43,8 +41,7 @@ namespace AxnpselriliavideosdkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAudioMicNames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The list comes back as one string. Splitting or parsing it is left to the caller.
-            string retVal =  this.ocx.getAudioMicNames();
-            return retVal;
+            return this.ocx.getAudioMicNames();
         }
         
         /// <summary>
@@ -55,8 +52,7 @@ namespace AxnpselriliavideosdkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAudioSpkNames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The list comes back as one string, as with getAudioMicNames.
-            string retVal =  this.ocx.getAudioSpkNames();
-            return retVal;
+            return this.ocx.getAudioSpkNames();
         }
         
         /// <summary>
@@ -74,8 +70,7 @@ namespace AxnpselriliavideosdkLib {
             }
             // The result is a JSON text in the shape given above. sound2Mod only matters when
             // soundOpMod is 1.
-            string retVal =  this.ocx.getAudioCfg();
-            return retVal;
+            return this.ocx.getAudioCfg();
         }
         
         /// <summary>
@@ -106,8 +101,7 @@ namespace AxnpselriliavideosdkLib {
             }
             // The energy value is returned raw. Its range and unit are defined by the control, not
             // here.
-            int retVal =  this.ocx.getMicEnergy(p_userID);
-            return retVal;
+            return this.ocx.getMicEnergy(p_userID);
         }
         
         /// <summary>
@@ -149,8 +143,7 @@ namespace AxnpselriliavideosdkLib {
             // Codes as listed above. 3 means the mic is open but muted, and 5 means a host or
             // admin has blocked opening it, so a caller that only tests for 1 treats both of these
             // as closed.
-            int retVal =  this.ocx.getAudioStatus(p_userID);
-            return retVal;
+            return this.ocx.getAudioStatus(p_userID);
         }
         
         /// <summary>
@@ -180,8 +173,7 @@ namespace AxnpselriliavideosdkLib {
             // A return of -1 means the request failed, and any other value is the number of audio
             // captures started. Callers must test for -1 before expecting audio data
             // notifications.
-            int retVal =  this.ocx.startGetAudioPCM(p_aSide, p_getType, p_param);
-            return retVal;
+            return this.ocx.startGetAudioPCM(p_aSide, p_getType, p_param);
         }
         
         /// <summary>
@@ -218,8 +210,7 @@ namespace AxnpselriliavideosdkLib {
             }
             // False means the control rejected the configuration. Unlike setAudioCfg, this result
             // can be checked.
-            bool retVal =  this.ocx.setVideoCfg(p_jsonCfg);
-            return retVal;
+            return this.ocx.setVideoCfg(p_jsonCfg);
         }
         
         /// <summary>
@@ -230,8 +221,7 @@ namespace AxnpselriliavideosdkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getVideoCfg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result is a JSON text in the same shape that setVideoCfg accepts.
-            string retVal =  this.ocx.getVideoCfg();
-            return retVal;
+            return this.ocx.getVideoCfg();
         }
         
         /// <summary>
@@ -244,8 +234,7 @@ namespace AxnpselriliavideosdkLib {
             }
             // The status code comes from the control unchanged. Its values are not listed here, so
             // do not assume they match getAudioStatus.
-            int retVal =  this.ocx.getVideoStatus(p_userID);
-            return retVal;
+            return this.ocx.getVideoStatus(p_userID);
         }
         
         /// <summary>
@@ -284,8 +273,7 @@ namespace AxnpselriliavideosdkLib {
             }
             // Needs both the user ID and a video id, because one user may have more than one
             // video. The image comes back encoded as a string.
-            string retVal =  this.ocx.getVideoImg(p_userID, p_videoID);
-            return retVal;
+            return this.ocx.getVideoImg(p_userID, p_videoID);
         }
         
         /// <summary>
@@ -397,8 +385,7 @@ namespace AxnpselriliavideosdkLib {
             }
             // The result comes from the control. False means the close did not happen, so the
             // control should still be treated as open.
-            bool retVal =  this.ocx.close();
-            return retVal;
+            return this.ocx.close();
         }
         
         /// <summary>

@@ -60,8 +60,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("createScreenCamDev", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.createScreenCamDev(p_camName, p_monitor);
-            return retVal;
+            return this.ocx.createScreenCamDev(p_camName, p_monitor);
         }
         
         /// <summary>
@@ -72,8 +71,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("updateScreenCamDev", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.updateScreenCamDev(p_devID, p_monitor);
-            return retVal;
+            return this.ocx.updateScreenCamDev(p_devID, p_monitor);
         }
         
         /// <summary>
@@ -131,15 +129,14 @@ namespace AxnpselriliavideosdkLib {
             // Missing.Value is what COM interop sends as an omitted optional argument. Passing
             // null here would instead send an explicit empty value.
             paramsArray[0] = System.Reflection.Missing.Value;
-            object[] temp0 = paramsArray;
-            System.Type traceLogger = typeof(npselriliavideosdkLib.ISelriliaVideoSDK);
+            System.Type ocxType = typeof(npselriliavideosdkLib.ISelriliaVideoSDK);
             // GetMethod by name alone only works while the interop interface declares a single
             // member named grab. An extra overload there would make this call throw
             // AmbiguousMatchException.
-            System.Reflection.MethodInfo targetMethodInfo = traceLogger.GetMethod("grab");
+            System.Reflection.MethodInfo targetMethodInfo = ocxType.GetMethod("grab");
             // Exceptions raised by the control come back wrapped in TargetInvocationException,
             // because they pass through MethodInfo.Invoke rather than a direct call.
-            stdole.IPictureDisp picture = ((stdole.IPictureDisp)(targetMethodInfo.Invoke(this.ocx, temp0)));
+            stdole.IPictureDisp picture = ((stdole.IPictureDisp)(targetMethodInfo.Invoke(this.ocx, paramsArray)));
             // Converts the COM picture object into a System.Drawing.Image.
             return System.Windows.Forms.AxHost.GetPictureFromIPicture(picture);
         }
@@ -196,8 +193,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.init(p_oemID, p_sdkDatSavePath);
-            return retVal;
+            return this.ocx.init(p_oemID, p_sdkDatSavePath);
         }
         
         /// <summary>
@@ -208,8 +204,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("init_2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.init_2(p_sdkDatSavePath);
-            return retVal;
+            return this.ocx.init_2(p_sdkDatSavePath);
         }
         
         /// <summary>
@@ -252,16 +247,14 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("isIEProtectedMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.isIEProtectedMode();
-            return retVal;
+            return this.ocx.isIEProtectedMode();
         }
         
         public virtual string getWriteablePathInIEProtectedMode() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getWriteablePathInIEProtectedMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.getWriteablePathInIEProtectedMode();
-            return retVal;
+            return this.ocx.getWriteablePathInIEProtectedMode();
         }
         
         /// <summary>
@@ -356,8 +349,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("call", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.call(p_calledUserID, p_meetObj, p_usrExtDat, p_cookie);
-            return retVal;
+            return this.ocx.call(p_calledUserID, p_meetObj, p_usrExtDat, p_cookie);
         }
         
         public virtual void acceptCall(string p_callID, string p_meetObj, string p_usrExtDat, string p_cookie) {
@@ -389,8 +381,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("callMoreParty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.callMoreParty(p_called, p_meetObj, p_usrExtDat, p_cookie);
-            return retVal;
+            return this.ocx.callMoreParty(p_called, p_meetObj, p_usrExtDat, p_cookie);
         }
         
         public virtual void cancelCallMoreParty(string p_inviteID, string p_usrExtDat, string p_cookie) {
@@ -408,24 +399,21 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("sendCmd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.sendCmd(p_targetUserId, p_data);
-            return retVal;
+            return this.ocx.sendCmd(p_targetUserId, p_data);
         }
         
         public virtual string sendBuffer(string p_targetUserId, string p_data) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("sendBuffer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.sendBuffer(p_targetUserId, p_data);
-            return retVal;
+            return this.ocx.sendBuffer(p_targetUserId, p_data);
         }
         
         public virtual string sendFile(string p_targetUserId, string p_fileName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("sendFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.sendFile(p_targetUserId, p_fileName);
-            return retVal;
+            return this.ocx.sendFile(p_targetUserId, p_fileName);
         }
         
         public virtual void cancelSend(string p_taskID) {
@@ -457,16 +445,14 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAllMarks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.getAllMarks(p_videoFilePathName);
-            return retVal;
+            return this.ocx.getAllMarks(p_videoFilePathName);
         }
         
         public virtual string getVideoMarkFile(string p_videoFilePathName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getVideoMarkFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.getVideoMarkFile(p_videoFilePathName);
-            return retVal;
+            return this.ocx.getVideoMarkFile(p_videoFilePathName);
         }
         
         /// <summary>
@@ -476,40 +462,35 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("tryReadFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.tryReadFile(p_diskFileName);
-            return retVal;
+            return this.ocx.tryReadFile(p_diskFileName);
         }
         
         public virtual string readFileAsBase64(string p_diskFileName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("readFileAsBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.readFileAsBase64(p_diskFileName);
-            return retVal;
+            return this.ocx.readFileAsBase64(p_diskFileName);
         }
         
         public virtual int writeBase64ToFile(string p_diskFileName, string p_base64Dat) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("writeBase64ToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.writeBase64ToFile(p_diskFileName, p_base64Dat);
-            return retVal;
+            return this.ocx.writeBase64ToFile(p_diskFileName, p_base64Dat);
         }
         
         public virtual string getOpenFileName(string p_title, string p_directory, string p_filter) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getOpenFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.getOpenFileName(p_title, p_directory, p_filter);
-            return retVal;
+            return this.ocx.getOpenFileName(p_title, p_directory, p_filter);
         }
         
         public virtual string getSaveFileName(string p_title, string p_directory, string p_filter) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getSaveFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.getSaveFileName(p_title, p_directory, p_filter);
-            return retVal;
+            return this.ocx.getSaveFileName(p_title, p_directory, p_filter);
         }
         
         public virtual void getMeetings2(string p_json, string p_cookie) {
@@ -541,16 +522,14 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getFileSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.getFileSize(p_diskFileName);
-            return retVal;
+            return this.ocx.getFileSize(p_diskFileName);
         }
         
         public virtual int deleteFile(string p_diskFileName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("deleteFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.deleteFile(p_diskFileName);
-            return retVal;
+            return this.ocx.deleteFile(p_diskFileName);
         }
         
         /// <summary>
@@ -561,8 +540,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("readFileData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Array retVal = this.ocx.readFileData(p_diskFileName, p_offset, p_dataLength);
-            return retVal;
+            return this.ocx.readFileData(p_diskFileName, p_offset, p_dataLength);
         }
         
         /// <summary>
@@ -573,32 +551,28 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("writeDataToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.writeDataToFile(p_diskFileName, p_offset, p_data);
-            return retVal;
+            return this.ocx.writeDataToFile(p_diskFileName, p_offset, p_data);
         }
         
         public virtual int moveFile(string p_srcDiskFileName, string p_dstDiskFileName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("moveFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.moveFile(p_srcDiskFileName, p_dstDiskFileName);
-            return retVal;
+            return this.ocx.moveFile(p_srcDiskFileName, p_dstDiskFileName);
         }
         
         public virtual int getUserAuthErrCode() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getUserAuthErrCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.getUserAuthErrCode();
-            return retVal;
+            return this.ocx.getUserAuthErrCode();
         }
         
         public virtual string getUserAuthErrDesc() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getUserAuthErrDesc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.getUserAuthErrDesc();
-            return retVal;
+            return this.ocx.getUserAuthErrDesc();
         }
         
         public virtual void loginByToken(string p_token, string p_nickName, string p_userID, string p_userAuthCode, string p_cookie) {
@@ -619,8 +593,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("invite", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.invite(p_invitedUserID, p_usrExtDat, p_cookie);
-            return retVal;
+            return this.ocx.invite(p_invitedUserID, p_usrExtDat, p_cookie);
         }
         
         public virtual void acceptInvite(string p_inviteID, string p_usrExtDat, string p_cookie) {
@@ -661,14 +634,13 @@ namespace AxnpselriliavideosdkLib {
             paramsArray[2] = p_userID;
             paramsArray[3] = p_nickName;
             paramsArray[4] = System.Reflection.Missing.Value;
-            object[] temp0 = paramsArray;
-            System.Type traceLogger = typeof(npselriliavideosdkLib.ISelriliaVideoSDK);
+            System.Type ocxType = typeof(npselriliavideosdkLib.ISelriliaVideoSDK);
             // Lookup is by name only. This works only while the interop interface has a single
             // enterMeeting member; otherwise AmbiguousMatchException is thrown.
-            System.Reflection.MethodInfo targetMethodInfo = traceLogger.GetMethod("enterMeeting");
+            System.Reflection.MethodInfo targetMethodInfo = ocxType.GetMethod("enterMeeting");
             // Errors from the control come back wrapped in TargetInvocationException rather than
             // as the direct COM exception.
-            targetMethodInfo.Invoke(this.ocx, temp0);
+            targetMethodInfo.Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -685,8 +657,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("isUserInMeeting", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.isUserInMeeting(p_userID);
-            return retVal;
+            return this.ocx.isUserInMeeting(p_userID);
         }
         
         /// <summary>
@@ -702,10 +673,9 @@ namespace AxnpselriliavideosdkLib {
             object[] paramsArray = new object[2];
             paramsArray[0] = p_meetID;
             paramsArray[1] = System.Reflection.Missing.Value;
-            object[] temp0 = paramsArray;
-            System.Type traceLogger = typeof(npselriliavideosdkLib.ISelriliaVideoSDK);
-            System.Reflection.MethodInfo targetMethodInfo = traceLogger.GetMethod("stopMeeting");
-            targetMethodInfo.Invoke(this.ocx, temp0);
+            System.Type ocxType = typeof(npselriliavideosdkLib.ISelriliaVideoSDK);
+            System.Reflection.MethodInfo targetMethodInfo = ocxType.GetMethod("stopMeeting");
+            targetMethodInfo.Invoke(this.ocx, paramsArray);
         }
         
         public virtual void stopMeeting(int p_meetID, object p_reserve) {
@@ -737,8 +707,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("isRoomLocked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.isRoomLocked();
-            return retVal;
+            return this.ocx.isRoomLocked();
         }
         
         /// <summary>
@@ -748,8 +717,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAllMembers", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.getAllMembers();
-            return retVal;
+            return this.ocx.getAllMembers();
         }
     }
 }

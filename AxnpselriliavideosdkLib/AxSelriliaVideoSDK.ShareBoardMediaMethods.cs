@@ -29,8 +29,8 @@ namespace AxnpselriliavideosdkLib
 		/// The result comes back as a single string from the control; callers parse it themselves,
 		/// and this wrapper neither checks nor converts it.
 		/// </summary>
-		public virtual System.String getAllTransferInfos() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getAllTransferInfos), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getAllTransferInfos();return ret; }
-		public virtual System.String getTransferInfo(System.String p_fileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getTransferInfo), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getTransferInfo(p_fileName);return ret; }
+		public virtual System.String getAllTransferInfos() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getAllTransferInfos), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getAllTransferInfos(); }
+		public virtual System.String getTransferInfo(System.String p_fileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getTransferInfo), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getTransferInfo(p_fileName); }
 		public virtual void startTransferFile(System.String p_jsonFileInfo) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(startTransferFile), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.startTransferFile(p_jsonFileInfo); }
 		public virtual void cancelFileTransfer(System.String p_fileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(cancelFileTransfer), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.cancelFileTransfer(p_fileName); }
 		/// <summary>
@@ -38,37 +38,37 @@ namespace AxnpselriliavideosdkLib
 		/// declares it that way; the value is passed through unchanged.
 		/// </summary>
 		public virtual void rmTransferInfo(System.String p_fileName, int p_bRemoveLocFile) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(rmTransferInfo), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.rmTransferInfo(p_fileName, p_bRemoveLocFile); }
-		public virtual System.String getQueueUsers(int p_queID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getQueueUsers), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getQueueUsers(p_queID);return ret; }
+		public virtual System.String getQueueUsers(int p_queID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getQueueUsers), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getQueueUsers(p_queID); }
 		public virtual void reqAssignUser2(int p_queID, System.String p_userID, System.String p_cookie) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(reqAssignUser2), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.reqAssignUser2(p_queID, p_userID, p_cookie); }
 		/// <summary>
 		/// The energy value is whatever the control reports at the moment of the call; nothing here
 		/// caches or scales it.
 		/// </summary>
-		public virtual int getLocMicDevEnergy() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getLocMicDevEnergy), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.getLocMicDevEnergy();return ret; }
+		public virtual int getLocMicDevEnergy() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getLocMicDevEnergy), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getLocMicDevEnergy(); }
 		public virtual void setDefaultVideo(System.String p_userID, int p_videoID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setDefaultVideo), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.setDefaultVideo(p_userID, p_videoID); }
-		public virtual int getDefaultVideo(System.String p_userID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getDefaultVideo), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.getDefaultVideo(p_userID);return ret; }
-		public virtual int getEnableMutiVideo(System.String p_userID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getEnableMutiVideo), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.getEnableMutiVideo(p_userID);return ret; }
+		public virtual int getDefaultVideo(System.String p_userID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getDefaultVideo), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getDefaultVideo(p_userID); }
+		public virtual int getEnableMutiVideo(System.String p_userID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getEnableMutiVideo), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getEnableMutiVideo(p_userID); }
 		public virtual void setEnableMutiVideo(System.String p_userID, int p_bEnable) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setEnableMutiVideo), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.setEnableMutiVideo(p_userID, p_bEnable); }
-		public virtual System.String getAllVideoInfo(System.String p_userID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getAllVideoInfo), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getAllVideoInfo(p_userID);return ret; }
-		public virtual System.String getWatchableVideos() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getWatchableVideos), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getWatchableVideos();return ret; }
+		public virtual System.String getAllVideoInfo(System.String p_userID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getAllVideoInfo), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getAllVideoInfo(p_userID); }
+		public virtual System.String getWatchableVideos() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getWatchableVideos), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getWatchableVideos(); }
 		/// <summary>
 		/// Unlike the int flags used elsewhere, this takes a real bool, so the COM signature
 		/// marshals it as a Boolean.
 		/// </summary>
 		public virtual void setVideoDenoise(bool p_bDenoise) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setVideoDenoise), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.setVideoDenoise(p_bDenoise); }
-		public virtual bool getVideoDenoise() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getVideoDenoise), AxHost.ActiveXInvokeKind.MethodInvoke);bool ret=ocx.getVideoDenoise();return ret; }
+		public virtual bool getVideoDenoise() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getVideoDenoise), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getVideoDenoise(); }
 		/// <summary>
 		/// The int from the control is returned as is; this wrapper attaches no meaning to any
 		/// particular value.
 		/// </summary>
-		public virtual int addIPCam(System.String p_url) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(addIPCam), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.addIPCam(p_url);return ret; }
+		public virtual int addIPCam(System.String p_url) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(addIPCam), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.addIPCam(p_url); }
 		public virtual void delIPCam(System.String p_url) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(delIPCam), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.delIPCam(p_url); }
 		public virtual void setPicResource(System.String p_picID, System.String p_jsonVal) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setPicResource), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.setPicResource(p_picID, p_jsonVal); }
-		public virtual System.String getScreenShareCfg() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getScreenShareCfg), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getScreenShareCfg();return ret; }
+		public virtual System.String getScreenShareCfg() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getScreenShareCfg), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getScreenShareCfg(); }
 		public virtual void setScreenShareCfg(System.String p_jsonCfg) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setScreenShareCfg), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.setScreenShareCfg(p_jsonCfg); }
 		public virtual void startScreenShare() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(startScreenShare), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.startScreenShare(); }
 		public virtual void stopScreenShare() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(stopScreenShare), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.stopScreenShare(); }
-		public virtual System.String getShareScreenDecodeImg() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getShareScreenDecodeImg), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getShareScreenDecodeImg();return ret; }
+		public virtual System.String getShareScreenDecodeImg() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getShareScreenDecodeImg), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getShareScreenDecodeImg(); }
 		/// <summary>
 		/// The width, height, format and data string go to the control unvalidated; any mismatch
 		/// between the stated size and the data surfaces only inside the control.
@@ -91,7 +91,7 @@ namespace AxnpselriliavideosdkLib
 		/// Unlike the rest of the class, this member name starts with a capital letter; it mirrors
 		/// the COM interface member, so renaming it here would break the forward call.
 		/// </summary>
-		public virtual bool IsMarkedState() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(IsMarkedState), AxHost.ActiveXInvokeKind.MethodInvoke);bool ret=ocx.IsMarkedState();return ret; }
+		public virtual bool IsMarkedState() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(IsMarkedState), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.IsMarkedState(); }
 		public virtual void playbackRecordFile(System.String p_fileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(playbackRecordFile), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.playbackRecordFile(p_fileName); }
 		public virtual void startSvrRecording(System.String p_jsonCfg, System.String p_jsonContents) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(startSvrRecording), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.startSvrRecording(p_jsonCfg, p_jsonContents); }
 		public virtual void updateSvrRecordContents(System.String p_jsonContents) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(updateSvrRecordContents), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.updateSvrRecordContents(p_jsonContents); }
@@ -99,12 +99,12 @@ namespace AxnpselriliavideosdkLib
 		/// <summary>
 		/// The state is a raw int from the control; the wrapper defines no enumeration for it.
 		/// </summary>
-		public virtual int getSvrRecordState() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getSvrRecordState), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.getSvrRecordState();return ret; }
-		public virtual System.String getAllRecordFiles() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getAllRecordFiles), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getAllRecordFiles();return ret; }
+		public virtual int getSvrRecordState() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getSvrRecordState), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getSvrRecordState(); }
+		public virtual System.String getAllRecordFiles() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getAllRecordFiles), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getAllRecordFiles(); }
 		/// <summary>
 		/// The int result is forwarded without interpretation.
 		/// </summary>
-		public virtual int addFileToRecordMgr(System.String p_fileName, System.String p_filePath) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(addFileToRecordMgr), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.addFileToRecordMgr(p_fileName, p_filePath);return ret; }
+		public virtual int addFileToRecordMgr(System.String p_fileName, System.String p_filePath) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(addFileToRecordMgr), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.addFileToRecordMgr(p_fileName, p_filePath); }
 		public virtual void uploadRecordFile(System.String p_fileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(uploadRecordFile), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.uploadRecordFile(p_fileName); }
 		public virtual void uploadRecordFile2(System.String p_fileName, System.String p_svrPathFileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(uploadRecordFile2), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.uploadRecordFile2(p_fileName, p_svrPathFileName); }
 		public virtual void cancelUploadRecordFile(System.String p_fileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(cancelUploadRecordFile), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.cancelUploadRecordFile(p_fileName); }
@@ -112,16 +112,16 @@ namespace AxnpselriliavideosdkLib
 		/// The string returned comes straight from the control and is handed back to the caller
 		/// without parsing.
 		/// </summary>
-		public virtual System.String sendIMmsg(System.String p_text, System.String p_toUserID, System.String p_cookie) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(sendIMmsg), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.sendIMmsg(p_text, p_toUserID, p_cookie);return ret; }
+		public virtual System.String sendIMmsg(System.String p_text, System.String p_toUserID, System.String p_cookie) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(sendIMmsg), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.sendIMmsg(p_text, p_toUserID, p_cookie); }
 		public virtual void switchToPage(int p_mainPage, System.String p_subPageID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(switchToPage), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.switchToPage(p_mainPage, p_subPageID); }
-		public virtual int getCurrentMainPage() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getCurrentMainPage), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.getCurrentMainPage();return ret; }
-		public virtual System.String getCurrentSubPage() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getCurrentSubPage), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getCurrentSubPage();return ret; }
+		public virtual int getCurrentMainPage() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getCurrentMainPage), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getCurrentMainPage(); }
+		public virtual System.String getCurrentSubPage() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getCurrentSubPage), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getCurrentSubPage(); }
 		public virtual void setVideoWallMode(int p_videoWallMode) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setVideoWallMode), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.setVideoWallMode(p_videoWallMode); }
-		public virtual int getVideoWallMode() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getVideoWallMode), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.getVideoWallMode();return ret; }
-		public virtual System.String createBoard(System.String p_title, int p_width, int p_height, int p_pageCount) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(createBoard), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.createBoard(p_title, p_width, p_height, p_pageCount);return ret; }
+		public virtual int getVideoWallMode() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getVideoWallMode), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getVideoWallMode(); }
+		public virtual System.String createBoard(System.String p_title, int p_width, int p_height, int p_pageCount) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(createBoard), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.createBoard(p_title, p_width, p_height, p_pageCount); }
 		public virtual void initBoardPageDat(System.String p_boardID, int p_pageNo, System.String p_imgID, System.String p_elemets) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(initBoardPageDat), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.initBoardPageDat(p_boardID, p_pageNo, p_imgID, p_elemets); }
 		public virtual void closeBoard(System.String p_boardID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(closeBoard), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.closeBoard(p_boardID); }
-		public virtual System.String createElementID() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(createElementID), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.createElementID();return ret; }
+		public virtual System.String createElementID() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(createElementID), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.createElementID(); }
 		public virtual void addBoardElement(System.String p_boardID, int p_pageNo, System.String p_elementData) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(addBoardElement), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.addBoardElement(p_boardID, p_pageNo, p_elementData); }
 		public virtual void modifyBoardElement(System.String p_boardID, int p_pageNo, System.String p_elementData) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(modifyBoardElement), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.modifyBoardElement(p_boardID, p_pageNo, p_elementData); }
 		public virtual void delBoardElement(System.String p_boardID, int p_pageNo, System.String p_elementIDs) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(delBoardElement), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.delBoardElement(p_boardID, p_pageNo, p_elementIDs); }
@@ -132,7 +132,7 @@ namespace AxnpselriliavideosdkLib
 		/// </summary>
 		public virtual void getNetDiskSummary() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getNetDiskSummary), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.getNetDiskSummary(); }
 		public virtual void getNetDiskFileList() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getNetDiskFileList), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.getNetDiskFileList(); }
-		public virtual System.String makeNetDiskFileID(int p_fileType, System.String p_newFileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(makeNetDiskFileID), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.makeNetDiskFileID(p_fileType, p_newFileName);return ret; }
+		public virtual System.String makeNetDiskFileID(int p_fileType, System.String p_newFileName) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(makeNetDiskFileID), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.makeNetDiskFileID(p_fileType, p_newFileName); }
 		public virtual void uploadNetDiskFile(System.String p_fileID, System.String p_localFilePath) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(uploadNetDiskFile), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.uploadNetDiskFile(p_fileID, p_localFilePath); }
 		/// <summary>
 		/// The pause flag is a bool here, while the media playback calls below take int flags; each
@@ -150,8 +150,8 @@ namespace AxnpselriliavideosdkLib
 		/// This is the only configuration setter that returns a bool; the value is passed back from
 		/// the control unchanged.
 		/// </summary>
-		public virtual bool setMediaCfg(System.String p_jsonCfg) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setMediaCfg), AxHost.ActiveXInvokeKind.MethodInvoke);bool ret=ocx.setMediaCfg(p_jsonCfg);return ret; }
-		public virtual System.String getMediaCfg() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getMediaCfg), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getMediaCfg();return ret; }
+		public virtual bool setMediaCfg(System.String p_jsonCfg) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setMediaCfg), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.setMediaCfg(p_jsonCfg); }
+		public virtual System.String getMediaCfg() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getMediaCfg), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getMediaCfg(); }
 		/// <summary>
 		/// Both flags are ints matching the COM signature, and any nonzero meaning is decided by
 		/// the control.
@@ -171,25 +171,25 @@ namespace AxnpselriliavideosdkLib
 		/// an argument; if the interface method is renamed or overloaded, GetMethod returns null or
 		/// throws for the ambiguous name, and the call fails at run time rather than compile time.
 		/// </summary>
-		public virtual System.String getMediaInfo() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getMediaInfo), AxHost.ActiveXInvokeKind.MethodInvoke); Object[] _temp_p_param; _temp_p_param = new object[] {System.Reflection.Missing.Value}; Type type = typeof(npselriliavideosdkLib.ISelriliaVideoSDK); System.Reflection.MethodInfo method = type.GetMethod("getMediaInfo"); System.String ret = (System.String)method.Invoke(ocx, _temp_p_param); return ret; }
+		public virtual System.String getMediaInfo() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getMediaInfo), AxHost.ActiveXInvokeKind.MethodInvoke); Object[] parameters = new object[] {System.Reflection.Missing.Value}; Type type = typeof(npselriliavideosdkLib.ISelriliaVideoSDK); System.Reflection.MethodInfo method = type.GetMethod("getMediaInfo"); return (System.String)method.Invoke(ocx, parameters); }
 		/// <summary>
 		/// The argument is handed to the control as an object; passing Missing.Value here has the
 		/// same effect as the parameterless overload.
 		/// </summary>
-		public virtual System.String getMediaInfo(object p_param) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getMediaInfo), AxHost.ActiveXInvokeKind.MethodInvoke); System.String ret = ocx.getMediaInfo(p_param);return ret; }
-		public virtual System.String getMediaImg(System.String p_userID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getMediaImg), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getMediaImg(p_userID);return ret; }
-		public virtual System.String getAllFilesInMediaPath() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getAllFilesInMediaPath), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getAllFilesInMediaPath();return ret; }
-		public virtual bool isCovering() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(isCovering), AxHost.ActiveXInvokeKind.MethodInvoke);bool ret=ocx.isCovering();return ret; }
+		public virtual System.String getMediaInfo(object p_param) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getMediaInfo), AxHost.ActiveXInvokeKind.MethodInvoke); return ocx.getMediaInfo(p_param); }
+		public virtual System.String getMediaImg(System.String p_userID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getMediaImg), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getMediaImg(p_userID); }
+		public virtual System.String getAllFilesInMediaPath() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getAllFilesInMediaPath), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getAllFilesInMediaPath(); }
+		public virtual bool isCovering() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(isCovering), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.isCovering(); }
 		public virtual void coverFile(System.String p_srcFilePathName, System.String p_jsonParam) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(coverFile), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.coverFile(p_srcFilePathName, p_jsonParam); }
 		public virtual void cancelCover() { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(cancelCover), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.cancelCover(); }
 		public virtual void setLocVideoAttributes(int p_videoID, System.String p_jsonAttributes) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setLocVideoAttributes), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.setLocVideoAttributes(p_videoID, p_jsonAttributes); }
-		public virtual System.String getLocVideoAttributes(int p_videoID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getLocVideoAttributes), AxHost.ActiveXInvokeKind.MethodInvoke);System.String ret=ocx.getLocVideoAttributes(p_videoID);return ret; }
+		public virtual System.String getLocVideoAttributes(int p_videoID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(getLocVideoAttributes), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.getLocVideoAttributes(p_videoID); }
 		public virtual void setBoardCurPageNo(System.String p_boardID, int p_pageNo, int p_pagePos1, int p_pagePos2) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(setBoardCurPageNo), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.setBoardCurPageNo(p_boardID, p_pageNo, p_pagePos1, p_pagePos2); }
 		/// <summary>
 		/// The device id returned here is what destroyCustomVideoDev expects later; keep it so the
 		/// device can be released.
 		/// </summary>
-		public virtual int createCustomVideoDev(System.String p_camName, int p_pixFmt, int p_width, int p_height, System.String p_extParams) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(createCustomVideoDev), AxHost.ActiveXInvokeKind.MethodInvoke);int ret=ocx.createCustomVideoDev(p_camName, p_pixFmt, p_width, p_height, p_extParams);return ret; }
+		public virtual int createCustomVideoDev(System.String p_camName, int p_pixFmt, int p_width, int p_height, System.String p_extParams) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(createCustomVideoDev), AxHost.ActiveXInvokeKind.MethodInvoke);return ocx.createCustomVideoDev(p_camName, p_pixFmt, p_width, p_height, p_extParams); }
 		public virtual void destroyCustomVideoDev(int p_devID) { if (ocx == null) throw new AxHost.InvalidActiveXStateException(nameof(destroyCustomVideoDev), AxHost.ActiveXInvokeKind.MethodInvoke);ocx.destroyCustomVideoDev(p_devID); }
 	}
 }

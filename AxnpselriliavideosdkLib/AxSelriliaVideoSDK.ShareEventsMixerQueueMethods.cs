@@ -121,8 +121,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("showVideoAdvCfgDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.showVideoAdvCfgDlg(p_videoID, p_hParenWnd);
-            return returnValue;
+            return this.ocx.showVideoAdvCfgDlg(p_videoID, p_hParenWnd);
         }
 
         /// <summary>
@@ -136,8 +135,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("createLocMixer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.createLocMixer(p_mixerID, p_mixerCfg, p_mixerContent);
-            return returnValue;
+            return this.ocx.createLocMixer(p_mixerID, p_mixerCfg, p_mixerContent);
         }
 
         public virtual int updateLocMixerContent(string p_mixerID, string p_mixerContent)
@@ -146,8 +144,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("updateLocMixerContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.updateLocMixerContent(p_mixerID, p_mixerContent);
-            return returnValue;
+            return this.ocx.updateLocMixerContent(p_mixerID, p_mixerContent);
         }
 
         /// <summary>
@@ -169,8 +166,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getLocMixerState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getLocMixerState(p_mixerID);
-            return returnValue;
+            return this.ocx.getLocMixerState(p_mixerID);
         }
 
         public virtual int addLocMixerOutput(string p_mixerID, string p_mixerOutput)
@@ -179,8 +175,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("addLocMixerOutput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.addLocMixerOutput(p_mixerID, p_mixerOutput);
-            return returnValue;
+            return this.ocx.addLocMixerOutput(p_mixerID, p_mixerOutput);
         }
 
         /// <summary>
@@ -206,8 +201,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("startSvrMixer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.startSvrMixer(p_mutiMixerCfgs, p_mutiMixerContents, p_mutiMixerOutputs);
-            return returnValue;
+            return this.ocx.startSvrMixer(p_mutiMixerCfgs, p_mutiMixerContents, p_mutiMixerOutputs);
         }
 
         public virtual int updateSvrMixerContent(string p_mutiMixerContents)
@@ -216,8 +210,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("updateSvrMixerContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.updateSvrMixerContent(p_mutiMixerContents);
-            return returnValue;
+            return this.ocx.updateSvrMixerContent(p_mutiMixerContents);
         }
 
         /// <summary>
@@ -239,8 +232,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getSvrMixerState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getSvrMixerState();
-            return returnValue;
+            return this.ocx.getSvrMixerState();
         }
 
         public virtual void setNickName(string p_userID, string p_strNickName)
@@ -267,8 +259,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getVideoWallMode2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getVideoWallMode2();
-            return returnValue;
+            return this.ocx.getVideoWallMode2();
         }
 
         /// <summary>
@@ -281,8 +272,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getBoardFilesDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.getBoardFilesDir(p_boardID);
-            return returnValue;
+            return this.ocx.getBoardFilesDir(p_boardID);
         }
 
         public virtual string getRecordFileInfo(string p_fileName)
@@ -291,8 +281,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getRecordFileInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.getRecordFileInfo(p_fileName);
-            return returnValue;
+            return this.ocx.getRecordFileInfo(p_fileName);
         }
 
         public virtual void kickout(string p_userID)
@@ -310,8 +299,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("removeFromRecordMgr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.removeFromRecordMgr(p_fileName);
-            return returnValue;
+            return this.ocx.removeFromRecordMgr(p_fileName);
         }
 
         /// <summary>
@@ -503,8 +491,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAllQueueInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.getAllQueueInfo();
-            return returnValue;
+            return this.ocx.getAllQueueInfo();
         }
 
         public virtual string getQueueStatus(int p_queID)
@@ -513,8 +500,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getQueueStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.getQueueStatus(p_queID);
-            return returnValue;
+            return this.ocx.getQueueStatus(p_queID);
         }
 
         public virtual string getQueuingInfo()
@@ -523,8 +509,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getQueuingInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.getQueuingInfo();
-            return returnValue;
+            return this.ocx.getQueuingInfo();
         }
 
         public virtual string getServingQueues()
@@ -533,8 +518,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getServingQueues", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.getServingQueues();
-            return returnValue;
+            return this.ocx.getServingQueues();
         }
 
         public virtual string getSessionInfo()
@@ -543,8 +527,7 @@ namespace AxnpselriliavideosdkLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getSessionInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.getSessionInfo();
-            return returnValue;
+            return this.ocx.getSessionInfo();
         }
 
         public virtual void startQueuing(int p_queID, string p_cookie)

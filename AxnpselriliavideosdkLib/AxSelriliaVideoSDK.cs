@@ -644,7 +644,7 @@ namespace AxnpselriliavideosdkLib {
                 }
                 // Each read builds a Font from the control's current IFontDisp, so callers should
                 // not rely on getting the same instance twice.
-                return ((Font)(AxHost.GetFontFromIFont(this.ocx.font)));
+                return AxHost.GetFontFromIFont(this.ocx.font);
             }
             set {
                 if ((this.ocx == null)) {

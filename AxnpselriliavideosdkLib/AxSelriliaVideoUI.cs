@@ -189,7 +189,7 @@ namespace AxnpselriliavideosdkLib {
                 // The control exposes fonts as OLE IFontDisp; AxHost converts to a managed Font on
                 // read and back on write, so each get returns a new Font object rather than a
                 // shared one.
-                return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.font)));
+                return GetFontFromIFont(this.ocx.font);
             }
             set {
                 if ((this.ocx == null)) {
@@ -605,16 +605,14 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("getPicWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getPicWidth();
-            return returnValue;
+            return this.ocx.getPicWidth();
         }
         
         public virtual int getPicHeight() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("getPicHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getPicHeight();
-            return returnValue;
+            return this.ocx.getPicHeight();
         }
         
         /// <summary>
@@ -635,8 +633,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("getQualityLv", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getQualityLv();
-            return returnValue;
+            return this.ocx.getQualityLv();
         }
         
         /// <summary>
@@ -655,8 +652,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("getFullScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.getFullScreen();
-            return returnValue;
+            return this.ocx.getFullScreen();
         }
         
         public virtual void setToolbarHeight(int p_h) {
@@ -757,8 +753,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("close", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.close();
-            return returnValue;
+            return this.ocx.close();
         }
         
         public virtual void raise() {
@@ -788,15 +783,14 @@ namespace AxnpselriliavideosdkLib {
             // count would make MethodInfo.Invoke throw a TargetParameterCountException.
             object[] paramsArray = new object[1];
             paramsArray[0] = global::System.Type.Missing;
-            object[] temp0 = paramsArray;
-            System.Type temp1 = typeof(npselriliavideosdkLib.ISelriliaVideoUI);
+            System.Type ocxType = typeof(npselriliavideosdkLib.ISelriliaVideoUI);
             // GetMethod by name alone; it finds the single grab on the interface. Adding a second
             // grab overload to that interface would make this throw AmbiguousMatchException.
-            System.Reflection.MethodInfo temp2 = temp1.GetMethod("grab");
-            stdole.IPictureDisp temp3 = ((stdole.IPictureDisp)(temp2.Invoke(this.ocx, temp0)));
+            System.Reflection.MethodInfo grabMethod = ocxType.GetMethod("grab");
+            stdole.IPictureDisp picture = ((stdole.IPictureDisp)(grabMethod.Invoke(this.ocx, paramsArray)));
             // Converts the COM IPictureDisp into a System.Drawing.Image; the result is a new
             // managed image the caller owns and should dispose.
-            return AxHost.GetPictureFromIPicture(temp3);
+            return AxHost.GetPictureFromIPicture(picture);
         }
         
         /// <summary>
@@ -828,16 +822,14 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("getUserID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.getUserID();
-            return returnValue;
+            return this.ocx.getUserID();
         }
         
         public virtual int getVideoID() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("getVideoID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getVideoID();
-            return returnValue;
+            return this.ocx.getVideoID();
         }
         
         /// <summary>
@@ -848,8 +840,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("savePic", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.savePic(p_pathFileName);
-            return returnValue;
+            return this.ocx.savePic(p_pathFileName);
         }
         
         /// <summary>
@@ -859,8 +850,7 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("savePicToBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.savePicToBase64(p_format);
-            return returnValue;
+            return this.ocx.savePicToBase64(p_format);
         }
         
         /// <summary>
@@ -871,16 +861,14 @@ namespace AxnpselriliavideosdkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("savePicToArray", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Array returnValue = this.ocx.savePicToArray(p_format);
-            return returnValue;
+            return this.ocx.savePicToArray(p_format);
         }
         
         public virtual int getPicFrameTime() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("getPicFrameTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getPicFrameTime();
-            return returnValue;
+            return this.ocx.getPicFrameTime();
         }
         
         public virtual void clear() {
