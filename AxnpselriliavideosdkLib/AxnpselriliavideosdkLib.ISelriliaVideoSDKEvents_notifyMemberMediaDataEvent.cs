@@ -1,6 +1,5 @@
 namespace AxnpselriliavideosdkLib
 {
-    using Microsoft.VisualBasic;
     using System.Windows.Forms;
     
     /// <summary>
