@@ -62,7 +62,7 @@ namespace npselriliavideosdkLib
 					// compares target and method, so an equivalent new delegate instance also
 					// matches.
 					if (_sinkHelper.m_notifyMediaPauseDelegate != null &&
-						_sinkHelper.m_notifyMediaPauseDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyMediaPauseDelegate.Equals(a))
 					{
 						// The helper is removed from the list before Unadvise is called. If
 						// Unadvise throws, the helper is already gone from the list and its cookie
@@ -127,7 +127,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyPlayPosSettedDelegate != null &&
-						_sinkHelper.m_notifyPlayPosSettedDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyPlayPosSettedDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -182,7 +182,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyMemberMediaDataDelegate != null &&
-						_sinkHelper.m_notifyMemberMediaDataDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyMemberMediaDataDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -237,7 +237,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyCoverStateChangeDelegate != null &&
-						_sinkHelper.m_notifyCoverStateChangeDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyCoverStateChangeDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -291,7 +291,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyCoverFailedDelegate != null &&
-						_sinkHelper.m_notifyCoverFailedDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyCoverFailedDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -345,7 +345,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyCoverSuccessDelegate != null &&
-						_sinkHelper.m_notifyCoverSuccessDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyCoverSuccessDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -401,7 +401,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyBoardCurPageNoDelegate != null &&
-						_sinkHelper.m_notifyBoardCurPageNoDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyBoardCurPageNoDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -455,7 +455,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyRequestShareDelegate != null &&
-						_sinkHelper.m_notifyRequestShareDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyRequestShareDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -509,7 +509,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyCancelShareRequestionDelegate != null &&
-						_sinkHelper.m_notifyCancelShareRequestionDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyCancelShareRequestionDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -564,7 +564,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyRejectShareRequestionDelegate != null &&
-						_sinkHelper.m_notifyRejectShareRequestionDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyRejectShareRequestionDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -618,7 +618,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_listNetDiskDocFileRsltDelegate != null &&
-						_sinkHelper.m_listNetDiskDocFileRsltDelegate.Equals(a) == true)
+						_sinkHelper.m_listNetDiskDocFileRsltDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -672,7 +672,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_getNetDiskDocFilePageInfoRsltDelegate != null &&
-						_sinkHelper.m_getNetDiskDocFilePageInfoRsltDelegate.Equals(a) == true)
+						_sinkHelper.m_getNetDiskDocFilePageInfoRsltDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -726,7 +726,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_deleteNetDiskDocFileRsltDelegate != null &&
-						_sinkHelper.m_deleteNetDiskDocFileRsltDelegate.Equals(a) == true)
+						_sinkHelper.m_deleteNetDiskDocFileRsltDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -780,7 +780,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyNetDiskDocFileTrsfProgressDelegate != null &&
-						_sinkHelper.m_notifyNetDiskDocFileTrsfProgressDelegate.Equals(a) == true)
+						_sinkHelper.m_notifyNetDiskDocFileTrsfProgressDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -835,7 +835,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_locMixerStateChangedDelegate != null &&
-						_sinkHelper.m_locMixerStateChangedDelegate.Equals(a) == true)
+						_sinkHelper.m_locMixerStateChangedDelegate.Equals(a))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);

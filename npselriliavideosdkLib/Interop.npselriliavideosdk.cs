@@ -69,7 +69,7 @@ namespace npselriliavideosdkLib
                             // Sinks made for other events have this field null and are skipped.
                             // Delegate equality compares target and method, so a newly built
                             // delegate for the same method and target still matches.
-                            if (_SinkHelper.m_queueStatusChangedDelegate != null && _SinkHelper.m_queueStatusChangedDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_queueStatusChangedDelegate != null && _SinkHelper.m_queueStatusChangedDelegate.Equals(handler))
                             {
                                 // The sink leaves the list before Unadvise runs, so it is already
                                 // unlisted if Unadvise throws.
@@ -153,7 +153,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_queuingInfoChangedDelegate != null && _SinkHelper.m_queuingInfoChangedDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_queuingInfoChangedDelegate != null && _SinkHelper.m_queuingInfoChangedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -226,7 +226,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_startQueuingRsltDelegate != null && _SinkHelper.m_startQueuingRsltDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_startQueuingRsltDelegate != null && _SinkHelper.m_startQueuingRsltDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -299,7 +299,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_stopQueuingRsltDelegate != null && _SinkHelper.m_stopQueuingRsltDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_stopQueuingRsltDelegate != null && _SinkHelper.m_stopQueuingRsltDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -368,7 +368,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_startServiceRsltDelegate != null && _SinkHelper.m_startServiceRsltDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_startServiceRsltDelegate != null && _SinkHelper.m_startServiceRsltDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -440,7 +440,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_stopServiceRsltDelegate != null && _SinkHelper.m_stopServiceRsltDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_stopServiceRsltDelegate != null && _SinkHelper.m_stopServiceRsltDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -510,7 +510,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_responseAssignUserRsltDelegate != null && _SinkHelper.m_responseAssignUserRsltDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_responseAssignUserRsltDelegate != null && _SinkHelper.m_responseAssignUserRsltDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -579,7 +579,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_autoAssignUserDelegate != null && _SinkHelper.m_autoAssignUserDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_autoAssignUserDelegate != null && _SinkHelper.m_autoAssignUserDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -648,7 +648,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_reqAssignUserRsltDelegate != null && _SinkHelper.m_reqAssignUserRsltDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_reqAssignUserRsltDelegate != null && _SinkHelper.m_reqAssignUserRsltDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -716,7 +716,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_cancelAssignUserDelegate != null && _SinkHelper.m_cancelAssignUserDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_cancelAssignUserDelegate != null && _SinkHelper.m_cancelAssignUserDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -785,7 +785,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_fileStateChangedDelegate != null && _SinkHelper.m_fileStateChangedDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_fileStateChangedDelegate != null && _SinkHelper.m_fileStateChangedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -853,7 +853,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_fileHttpRspHeaderDelegate != null && _SinkHelper.m_fileHttpRspHeaderDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_fileHttpRspHeaderDelegate != null && _SinkHelper.m_fileHttpRspHeaderDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -923,7 +923,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_fileProgressDelegate != null && _SinkHelper.m_fileProgressDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_fileProgressDelegate != null && _SinkHelper.m_fileProgressDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -992,7 +992,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_fileFinishedDelegate != null && _SinkHelper.m_fileFinishedDelegate.Equals(handler) == true)
+                            if (_SinkHelper.m_fileFinishedDelegate != null && _SinkHelper.m_fileFinishedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -1061,7 +1061,7 @@ namespace npselriliavideosdkLib
                         {
 
                             ISelriliaVideoSDKEvents_SinkHelper _SinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (_SinkHelper.m_destroyed_1Delegate != null && _SinkHelper.m_destroyed_1Delegate.Equals(handler) == true)
+                            if (_SinkHelper.m_destroyed_1Delegate != null && _SinkHelper.m_destroyed_1Delegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);

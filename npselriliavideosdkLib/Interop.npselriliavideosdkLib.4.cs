@@ -27,48 +27,48 @@ namespace npselriliavideosdkLib
                 // was removed. Removing in that state does nothing.
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                    int m_cIndex = 0;
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
                     // The list can be empty without being null, for example when Advise threw
                     // right after Init. A do-while runs its body once before testing, so without
                     // this guard it would read index 0 of an empty list.
-                    if (0 < m_cIndex2)
+                    if (0 < count)
                     {
                         do
                         {
-                            ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
+                            ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                             // Delegate Equals compares target and method, so a new delegate for
                             // the same method on the same instance matches one added earlier. A
                             // null handler never matches. A handler that was never added leaves
                             // the list unchanged.
-                            if (h.m_objectNameChangedDelegate != null && (h.m_objectNameChangedDelegate).Equals(handler) == true)
+                            if (h.m_objectNameChangedDelegate != null && (h.m_objectNameChangedDelegate).Equals(handler))
                             {
 
                                 // Only the first matching helper is removed, and then the loop
                                 // breaks. The break is required: after RemoveAt the later items
-                                // shift down one place while m_cIndex2 still holds the old count.
+                                // shift down one place while count still holds the old count.
                                 // Going on would skip an entry and could index past the end. A
                                 // handler that was added twice needs two removals.
-                                this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 // The helper leaves the list before Unadvise runs. If Unadvise
                                 // throws, the list no longer holds that cookie, and this call does
                                 // not reach the release below.
                                 this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                // m_cIndex2 is the helper count taken before RemoveAt. It counts
+                                // count is the helper count taken before RemoveAt. It counts
                                 // helpers for every event, not just this one, because all events
                                 // share one connection point. A value above 1 means another
                                 // subscription of some kind is still advised, so the connection
                                 // point must stay. For example, with two loginSuccess helpers and
                                 // one lineOff helper, removing lineOff sees 3 and keeps it. Later,
                                 // the last loginSuccess removal sees 1 and releases it.
-                                if (m_cIndex2 > 1)
+                                if (count > 1)
                                     break;
                                 else
                                 {
                                     // This branch runs only when the list has just become empty.
                                     // It drops this wrapper's reference to the native connection
                                     // point, so nothing is held once no subscription remains.
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     // Both fields are cleared together. The next add then sees a
                                     // null connection point and calls Init again, and the next
                                     // remove sees a null list and returns at once. The released
@@ -78,8 +78,8 @@ namespace npselriliavideosdkLib
                                     break;
                                 }
                             }
-                            m_cIndex++;
-                        } while (m_cIndex < m_cIndex2);
+                            index++;
+                        } while (index < count);
                     }
                 }
             }
@@ -102,19 +102,19 @@ namespace npselriliavideosdkLib
                     // every subscription is a separate advised sink. The helper carries only the
                     // one delegate set below.
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
+                    int cookie = 0;
                     // Advise registers the helper with the source and returns the cookie that
                     // Unadvise later needs. The helper is advised before its delegate is stored,
                     // and it joins the list only after both are set. If Advise throws, nothing is
                     // added and no cookie is kept.
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
                     // The cookie is stored on the helper because remove finds the helper by its
                     // delegate and must unadvise with this exact value.
-                    helper.m_dwCookie = m_dwCookie;
+                    helper.m_dwCookie = cookie;
                     helper.m_windowTitleChangedDelegate = value;
                     // The list holds helpers for all events, and its count decides when remove
                     // releases the connection point.
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -126,30 +126,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_windowTitleChangedDelegate != null && (h.m_windowTitleChangedDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_windowTitleChangedDelegate != null && (h.m_windowTitleChangedDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -170,11 +170,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_windowIconTextChangedDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -184,30 +184,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_windowIconTextChangedDelegate != null && (h.m_windowIconTextChangedDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_windowIconTextChangedDelegate != null && (h.m_windowIconTextChangedDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -228,11 +228,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_customContextMenuRequestedDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -242,30 +242,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_customContextMenuRequestedDelegate != null && (h.m_customContextMenuRequestedDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_customContextMenuRequestedDelegate != null && (h.m_customContextMenuRequestedDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -286,11 +286,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_loginSuccessDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -300,30 +300,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_loginSuccessDelegate != null && (h.m_loginSuccessDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_loginSuccessDelegate != null && (h.m_loginSuccessDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -344,11 +344,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_loginFailDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -358,30 +358,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_loginFailDelegate != null && (h.m_loginFailDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_loginFailDelegate != null && (h.m_loginFailDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -402,11 +402,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_lineOffDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -416,30 +416,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_lineOffDelegate != null && (h.m_lineOffDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_lineOffDelegate != null && (h.m_lineOffDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -460,11 +460,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_setDNDStatusSuccessDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -474,30 +474,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_setDNDStatusSuccessDelegate != null && (h.m_setDNDStatusSuccessDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_setDNDStatusSuccessDelegate != null && (h.m_setDNDStatusSuccessDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -518,11 +518,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_setDNDStatusFailDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -532,30 +532,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_setDNDStatusFailDelegate != null && (h.m_setDNDStatusFailDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_setDNDStatusFailDelegate != null && (h.m_setDNDStatusFailDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -576,11 +576,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_getUserStatusSuccessDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -590,30 +590,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_getUserStatusSuccessDelegate != null && (h.m_getUserStatusSuccessDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_getUserStatusSuccessDelegate != null && (h.m_getUserStatusSuccessDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -634,11 +634,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_getUserStatusFailDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -648,30 +648,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_getUserStatusFailDelegate != null && (h.m_getUserStatusFailDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_getUserStatusFailDelegate != null && (h.m_getUserStatusFailDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -692,11 +692,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_notifyUserStatusDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -706,30 +706,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_notifyUserStatusDelegate != null && (h.m_notifyUserStatusDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_notifyUserStatusDelegate != null && (h.m_notifyUserStatusDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -750,11 +750,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_startUserStatusNotifyRsltDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -764,30 +764,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_startUserStatusNotifyRsltDelegate != null && (h.m_startUserStatusNotifyRsltDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_startUserStatusNotifyRsltDelegate != null && (h.m_startUserStatusNotifyRsltDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -808,11 +808,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_stopUserStatusNotifyRsltDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -822,30 +822,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_stopUserStatusNotifyRsltDelegate != null && (h.m_stopUserStatusNotifyRsltDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_stopUserStatusNotifyRsltDelegate != null && (h.m_stopUserStatusNotifyRsltDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -866,11 +866,11 @@ namespace npselriliavideosdkLib
                     if (this.m_ConnectionPoint == null)
                         this.Init();
                     ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                    int m_dwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                    helper.m_dwCookie = m_dwCookie;
+                    int cookie = 0;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_createMeetingSuccessDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)helper);
+                    this.m_aEventSinkHelpers.Add(helper);
 
                 }
             }
@@ -880,30 +880,30 @@ namespace npselriliavideosdkLib
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int m_cIndex2 = this.m_aEventSinkHelpers.Count;
-                        int m_cIndex = 0;
-                        if (0 < m_cIndex2)
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
                         {
                             do
                             {
-                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[m_cIndex];
-                                if (h.m_createMeetingSuccessDelegate != null && (h.m_createMeetingSuccessDelegate).Equals(value) == true)
+                                ISelriliaVideoSDKEvents_SinkHelper h = (ISelriliaVideoSDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                if (h.m_createMeetingSuccessDelegate != null && (h.m_createMeetingSuccessDelegate).Equals(value))
                                 {
 
-                                    this.m_aEventSinkHelpers.RemoveAt(m_cIndex);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-                                    if (m_cIndex2 > 1)
+                                    if (count > 1)
                                         break;
                                     else
                                     {
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
                                     }
                                 }
-                                m_cIndex++;
-                            } while (m_cIndex < m_cIndex2);
+                                index++;
+                            } while (index < count);
                         }
                     }
                 }
@@ -925,13 +925,13 @@ namespace npselriliavideosdkLib
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 ISelriliaVideoSDKEvents_SinkHelper helper = new ISelriliaVideoSDKEvents_SinkHelper();
-                int m_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)helper, out m_dwCookie);
-                helper.m_dwCookie = m_dwCookie;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_createMeetingFailDelegate = handler;
                 // Until this line runs, the helper is advised but not listed. If Advise threw
                 // above, the list keeps its earlier contents.
-                this.m_aEventSinkHelpers.Add((object)helper);
+                this.m_aEventSinkHelpers.Add(helper);
 
             }
         }

@@ -33,7 +33,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                         // and method, so a separately created delegate for the same method and
                         // target also matches.
                         if (((_EventSinkHelper.m_notifyRecordFileStateChangedDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyRecordFileStateChangedDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_notifyRecordFileStateChangedDelegate.Equals(a)))) {
                             // Only the first matching helper is removed. A handler added twice
                             // needs two remove calls.
                             m_aEventSinkHelpers.RemoveAt(I);
@@ -129,7 +129,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                         // Helpers added for other events leave this field null and are passed
                         // over.
                         if (((_EventSinkHelper.m_notifyRecordFileUploadProgressDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyRecordFileUploadProgressDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_notifyRecordFileUploadProgressDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             // The count was read before RemoveAt, so 1 here means the list is now
@@ -200,7 +200,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_startScreenShareRsltDelegate != null) 
-                                    && (_EventSinkHelper.m_startScreenShareRsltDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_startScreenShareRsltDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -268,7 +268,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_stopScreenShareRsltDelegate != null) 
-                                    && (_EventSinkHelper.m_stopScreenShareRsltDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_stopScreenShareRsltDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             // Releasing the connection point here is what lets a later add start
@@ -338,7 +338,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_notifyScreenShareStartedDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyScreenShareStartedDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_notifyScreenShareStartedDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -407,7 +407,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_notifyScreenShareStoppedDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyScreenShareStoppedDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_notifyScreenShareStoppedDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -475,7 +475,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_notifyScreenShareDataDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyScreenShareDataDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_notifyScreenShareDataDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -543,7 +543,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_notifyGiveCtrlRightDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyGiveCtrlRightDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_notifyGiveCtrlRightDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -658,7 +658,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_destroyed_1Delegate != null) 
-                                    && (_EventSinkHelper.m_destroyed_1Delegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_destroyed_1Delegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             // The helper is taken out of the list before Unadvise runs, so it is
                             // no longer listed even if Unadvise throws.
@@ -730,7 +730,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_objectNameChangedDelegate != null) 
-                                    && (_EventSinkHelper.m_objectNameChangedDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_objectNameChangedDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -797,7 +797,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_windowTitleChangedDelegate != null) 
-                                    && (_EventSinkHelper.m_windowTitleChangedDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_windowTitleChangedDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -865,7 +865,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_windowIconTextChangedDelegate != null) 
-                                    && (_EventSinkHelper.m_windowIconTextChangedDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_windowIconTextChangedDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -934,7 +934,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_customContextMenuRequestedDelegate != null) 
-                                    && (_EventSinkHelper.m_customContextMenuRequestedDelegate.Equals(a) != false))) {
+                                    && (_EventSinkHelper.m_customContextMenuRequestedDelegate.Equals(a)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
