@@ -7,7 +7,7 @@ namespace npselriliavideosdkLib {
     internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaVideoSDKEvents_Event, IDisposable {
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyInitBoards(ISelriliaVideoSDKEvents_notifyInitBoardsEventHandler a) {
+        public void add_notifyInitBoards(ISelriliaVideoSDKEvents_notifyInitBoardsEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -33,7 +33,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // Only this event's field is set. The remove methods tell the sinks apart by which
                 // delegate field is non-null.
-                sinkHelper.m_notifyInitBoardsDelegate = a;
+                sinkHelper.m_notifyInitBoardsDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -44,7 +44,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyInitBoards(ISelriliaVideoSDKEvents_notifyInitBoardsEventHandler a) {
+        public void remove_notifyInitBoards(ISelriliaVideoSDKEvents_notifyInitBoardsEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -52,7 +52,7 @@ namespace npselriliavideosdkLib {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 // A null list means nothing is subscribed, and a handler that was never added
-                // finds no match. Both cases leave the state unchanged, and a null a matches
+                // finds no match. Both cases leave the state unchanged, and a null handler matches
                 // nothing.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = this.m_aEventSinkHelpers.Count;
@@ -65,7 +65,7 @@ namespace npselriliavideosdkLib {
                             // target and method, so an equal delegate that is a different instance
                             // still matches.
                             if (((key.m_notifyInitBoardsDelegate != null) 
-                                        && key.m_notifyInitBoardsDelegate.Equals(a))) {
+                                        && key.m_notifyInitBoardsDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 // Unadvise is passed the cookie that Advise returned when this
                                 // sink was added. The sink has already left the list, so no later
@@ -101,7 +101,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyInitBoardPageDat(ISelriliaVideoSDKEvents_notifyInitBoardPageDatEventHandler a) {
+        public void add_notifyInitBoardPageDat(ISelriliaVideoSDKEvents_notifyInitBoardPageDatEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -121,7 +121,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // The sink carries only this event's delegate, which lets
                 // remove_notifyInitBoardPageDat find it among the sinks of other events.
-                sinkHelper.m_notifyInitBoardPageDatDelegate = a;
+                sinkHelper.m_notifyInitBoardPageDatDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -132,7 +132,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyInitBoardPageDat(ISelriliaVideoSDKEvents_notifyInitBoardPageDatEventHandler a) {
+        public void remove_notifyInitBoardPageDat(ISelriliaVideoSDKEvents_notifyInitBoardPageDatEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -148,7 +148,7 @@ namespace npselriliavideosdkLib {
                             // The null check skips sinks belonging to other events. Equals matches
                             // any delegate with the same target and method.
                             if (((key.m_notifyInitBoardPageDatDelegate != null) 
-                                        && key.m_notifyInitBoardPageDatDelegate.Equals(a))) {
+                                        && key.m_notifyInitBoardPageDatDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // count is the size before removal. A value of 1 means this was
@@ -177,7 +177,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyCreateBoard(ISelriliaVideoSDKEvents_notifyCreateBoardEventHandler a) {
+        public void add_notifyCreateBoard(ISelriliaVideoSDKEvents_notifyCreateBoardEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -196,7 +196,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // Only the create-board field is set, so removals for other events never match
                 // this sink.
-                sinkHelper.m_notifyCreateBoardDelegate = a;
+                sinkHelper.m_notifyCreateBoardDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -207,7 +207,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyCreateBoard(ISelriliaVideoSDKEvents_notifyCreateBoardEventHandler a) {
+        public void remove_notifyCreateBoard(ISelriliaVideoSDKEvents_notifyCreateBoardEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -220,10 +220,10 @@ namespace npselriliavideosdkLib {
                     if ((0 < count)) {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
-                            // A handler that was never added, or a null a, finds no match and
+                            // A handler that was never added, or a null handler, finds no match and
                             // leaves the list and connection point as they were.
                             if (((key.m_notifyCreateBoardDelegate != null) 
-                                        && key.m_notifyCreateBoardDelegate.Equals(a))) {
+                                        && key.m_notifyCreateBoardDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // The list shrank by one, so count <= 1 means it is now empty and
@@ -251,7 +251,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyCloseBoard(ISelriliaVideoSDKEvents_notifyCloseBoardEventHandler a) {
+        public void add_notifyCloseBoard(ISelriliaVideoSDKEvents_notifyCloseBoardEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -267,7 +267,7 @@ namespace npselriliavideosdkLib {
                 // this sink.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_notifyCloseBoardDelegate = a;
+                sinkHelper.m_notifyCloseBoardDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -278,7 +278,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyCloseBoard(ISelriliaVideoSDKEvents_notifyCloseBoardEventHandler a) {
+        public void remove_notifyCloseBoard(ISelriliaVideoSDKEvents_notifyCloseBoardEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -292,7 +292,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyCloseBoardDelegate != null) 
-                                        && key.m_notifyCloseBoardDelegate.Equals(a))) {
+                                        && key.m_notifyCloseBoardDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 // The sink is already out of the list before Unadvise runs, and
                                 // both steps happen under the lock.
@@ -320,7 +320,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyAddBoardElement(ISelriliaVideoSDKEvents_notifyAddBoardElementEventHandler a) {
+        public void add_notifyAddBoardElement(ISelriliaVideoSDKEvents_notifyAddBoardElementEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -337,7 +337,7 @@ namespace npselriliavideosdkLib {
                 // lock.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_notifyAddBoardElementDelegate = a;
+                sinkHelper.m_notifyAddBoardElementDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -348,7 +348,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyAddBoardElement(ISelriliaVideoSDKEvents_notifyAddBoardElementEventHandler a) {
+        public void remove_notifyAddBoardElement(ISelriliaVideoSDKEvents_notifyAddBoardElementEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -361,9 +361,9 @@ namespace npselriliavideosdkLib {
                     if ((0 < count)) {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
-                            // Only sinks whose add-element field is set and equal to a can match.
+                            // Only sinks whose add-element field is set and equal to handler can match.
                             if (((key.m_notifyAddBoardElementDelegate != null) 
-                                        && key.m_notifyAddBoardElementDelegate.Equals(a))) {
+                                        && key.m_notifyAddBoardElementDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // count was taken before RemoveAt, so 1 here means nothing is left
@@ -389,7 +389,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyModifyBoardElement(ISelriliaVideoSDKEvents_notifyModifyBoardElementEventHandler a) {
+        public void add_notifyModifyBoardElement(ISelriliaVideoSDKEvents_notifyModifyBoardElementEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -405,7 +405,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // The sink stores only this delegate, so the modify-element removal can pick it
                 // out of the shared list.
-                sinkHelper.m_notifyModifyBoardElementDelegate = a;
+                sinkHelper.m_notifyModifyBoardElementDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -416,7 +416,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyModifyBoardElement(ISelriliaVideoSDKEvents_notifyModifyBoardElementEventHandler a) {
+        public void remove_notifyModifyBoardElement(ISelriliaVideoSDKEvents_notifyModifyBoardElementEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -430,7 +430,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyModifyBoardElementDelegate != null) 
-                                        && key.m_notifyModifyBoardElementDelegate.Equals(a))) {
+                                        && key.m_notifyModifyBoardElementDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // Releasing the connection point and nulling the list sends the
@@ -456,7 +456,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyDelBoardElement(ISelriliaVideoSDKEvents_notifyDelBoardElementEventHandler a) {
+        public void add_notifyDelBoardElement(ISelriliaVideoSDKEvents_notifyDelBoardElementEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -473,7 +473,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // Only this event's field is set, so each delete-element handler occupies its own
                 // list entry and cookie.
-                sinkHelper.m_notifyDelBoardElementDelegate = a;
+                sinkHelper.m_notifyDelBoardElementDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -484,7 +484,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyDelBoardElement(ISelriliaVideoSDKEvents_notifyDelBoardElementEventHandler a) {
+        public void remove_notifyDelBoardElement(ISelriliaVideoSDKEvents_notifyDelBoardElementEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -498,7 +498,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyDelBoardElementDelegate != null) 
-                                        && key.m_notifyDelBoardElementDelegate.Equals(a))) {
+                                        && key.m_notifyDelBoardElementDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // One sink before removal means none remain after it, so the
@@ -526,7 +526,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyMouseHotSpot(ISelriliaVideoSDKEvents_notifyMouseHotSpotEventHandler a) {
+        public void add_notifyMouseHotSpot(ISelriliaVideoSDKEvents_notifyMouseHotSpotEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -542,7 +542,7 @@ namespace npselriliavideosdkLib {
                 // Advise comes first, so the cookie is known before the sink is stored.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_notifyMouseHotSpotDelegate = a;
+                sinkHelper.m_notifyMouseHotSpotDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -553,7 +553,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyMouseHotSpot(ISelriliaVideoSDKEvents_notifyMouseHotSpotEventHandler a) {
+        public void remove_notifyMouseHotSpot(ISelriliaVideoSDKEvents_notifyMouseHotSpotEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -567,7 +567,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyMouseHotSpotDelegate != null) 
-                                        && key.m_notifyMouseHotSpotDelegate.Equals(a))) {
+                                        && key.m_notifyMouseHotSpotDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // This branch runs only when this sink was the last one of any
@@ -593,7 +593,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_getNetDiskSummaryRslt(ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEventHandler a) {
+        public void add_getNetDiskSummaryRslt(ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -609,7 +609,7 @@ namespace npselriliavideosdkLib {
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only the summary-result field is set, which identifies this sink during removal.
-                sinkHelper.m_getNetDiskSummaryRsltDelegate = a;
+                sinkHelper.m_getNetDiskSummaryRsltDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -620,7 +620,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_getNetDiskSummaryRslt(ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEventHandler a) {
+        public void remove_getNetDiskSummaryRslt(ISelriliaVideoSDKEvents_getNetDiskSummaryRsltEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -634,7 +634,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_getNetDiskSummaryRsltDelegate != null) 
-                                        && key.m_getNetDiskSummaryRsltDelegate.Equals(a))) {
+                                        && key.m_getNetDiskSummaryRsltDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // Release happens at zero remaining sinks, counted across every
@@ -660,7 +660,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_getNetDiskFileListRslt(ISelriliaVideoSDKEvents_getNetDiskFileListRsltEventHandler a) {
+        public void add_getNetDiskFileListRslt(ISelriliaVideoSDKEvents_getNetDiskFileListRsltEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -677,7 +677,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // The file-list handler is stored on its own sink, so it can be removed on its
                 // own.
-                sinkHelper.m_getNetDiskFileListRsltDelegate = a;
+                sinkHelper.m_getNetDiskFileListRsltDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -688,7 +688,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_getNetDiskFileListRslt(ISelriliaVideoSDKEvents_getNetDiskFileListRsltEventHandler a) {
+        public void remove_getNetDiskFileListRslt(ISelriliaVideoSDKEvents_getNetDiskFileListRsltEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -702,7 +702,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_getNetDiskFileListRsltDelegate != null) 
-                                        && key.m_getNetDiskFileListRsltDelegate.Equals(a))) {
+                                        && key.m_getNetDiskFileListRsltDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // With count taken before RemoveAt, a value of 1 means the list is
@@ -728,7 +728,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyNetDiskFileDeleteRslt(ISelriliaVideoSDKEvents_notifyNetDiskFileDeleteRsltEventHandler a) {
+        public void add_notifyNetDiskFileDeleteRslt(ISelriliaVideoSDKEvents_notifyNetDiskFileDeleteRsltEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -745,7 +745,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // Only the delete-result field is set, so only remove_notifyNetDiskFileDeleteRslt
                 // matches this sink.
-                sinkHelper.m_notifyNetDiskFileDeleteRsltDelegate = a;
+                sinkHelper.m_notifyNetDiskFileDeleteRsltDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -756,7 +756,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyNetDiskFileDeleteRslt(ISelriliaVideoSDKEvents_notifyNetDiskFileDeleteRsltEventHandler a) {
+        public void remove_notifyNetDiskFileDeleteRslt(ISelriliaVideoSDKEvents_notifyNetDiskFileDeleteRsltEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -770,7 +770,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyNetDiskFileDeleteRsltDelegate != null) 
-                                        && key.m_notifyNetDiskFileDeleteRsltDelegate.Equals(a))) {
+                                        && key.m_notifyNetDiskFileDeleteRsltDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // At zero sinks the connection point is released and nulled along
@@ -796,7 +796,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyNetDiskTransforProgress(ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEventHandler a) {
+        public void add_notifyNetDiskTransforProgress(ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -812,7 +812,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // The progress handler gets its own sink and cookie, so removing it leaves the
                 // other handlers advised.
-                sinkHelper.m_notifyNetDiskTransforProgressDelegate = a;
+                sinkHelper.m_notifyNetDiskTransforProgressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -823,7 +823,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyNetDiskTransforProgress(ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEventHandler a) {
+        public void remove_notifyNetDiskTransforProgress(ISelriliaVideoSDKEvents_notifyNetDiskTransforProgressEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -837,7 +837,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyNetDiskTransforProgressDelegate != null) 
-                                        && key.m_notifyNetDiskTransforProgressDelegate.Equals(a))) {
+                                        && key.m_notifyNetDiskTransforProgressDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // Release only when this was the last remaining sink across all
@@ -863,7 +863,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyMediaOpened(ISelriliaVideoSDKEvents_notifyMediaOpenedEventHandler a) {
+        public void add_notifyMediaOpened(ISelriliaVideoSDKEvents_notifyMediaOpenedEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -880,7 +880,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // Only the media-opened field is set, which lets the matching remove tell this
                 // sink apart.
-                sinkHelper.m_notifyMediaOpenedDelegate = a;
+                sinkHelper.m_notifyMediaOpenedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -891,7 +891,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyMediaOpened(ISelriliaVideoSDKEvents_notifyMediaOpenedEventHandler a) {
+        public void remove_notifyMediaOpened(ISelriliaVideoSDKEvents_notifyMediaOpenedEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -905,7 +905,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyMediaOpenedDelegate != null) 
-                                        && key.m_notifyMediaOpenedDelegate.Equals(a))) {
+                                        && key.m_notifyMediaOpenedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // count predates RemoveAt, so 1 means the list is empty after this
@@ -931,7 +931,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyMediaStart(ISelriliaVideoSDKEvents_notifyMediaStartEventHandler a) {
+        public void add_notifyMediaStart(ISelriliaVideoSDKEvents_notifyMediaStartEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -947,7 +947,7 @@ namespace npselriliavideosdkLib {
                 sinkHelper.m_dwCookie = cookie;
                 // Each media-start handler has its own sink, so two handlers mean two Advise calls
                 // and two cookies.
-                sinkHelper.m_notifyMediaStartDelegate = a;
+                sinkHelper.m_notifyMediaStartDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -958,7 +958,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyMediaStart(ISelriliaVideoSDKEvents_notifyMediaStartEventHandler a) {
+        public void remove_notifyMediaStart(ISelriliaVideoSDKEvents_notifyMediaStartEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -972,7 +972,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyMediaStartDelegate != null) 
-                                        && key.m_notifyMediaStartDelegate.Equals(a))) {
+                                        && key.m_notifyMediaStartDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // The last sink of any kind releases the connection point. The
@@ -998,7 +998,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Adds a delegate to the list of Delegates
-        public void add_notifyMediaStop(ISelriliaVideoSDKEvents_notifyMediaStopEventHandler a) {
+        public void add_notifyMediaStop(ISelriliaVideoSDKEvents_notifyMediaStopEventHandler handler) {
             ISelriliaVideoSDKEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -1013,7 +1013,7 @@ namespace npselriliavideosdkLib {
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only the media-stop field is set, so other events' removals skip this sink.
-                sinkHelper.m_notifyMediaStopDelegate = a;
+                sinkHelper.m_notifyMediaStopDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1024,7 +1024,7 @@ namespace npselriliavideosdkLib {
         }
         
         // Removes a delegate from the list of Delegates
-        public void remove_notifyMediaStop(ISelriliaVideoSDKEvents_notifyMediaStopEventHandler a) {
+        public void remove_notifyMediaStop(ISelriliaVideoSDKEvents_notifyMediaStopEventHandler handler) {
             int pos;
             int count;
             ISelriliaVideoSDKEvents_SinkHelper key;
@@ -1038,7 +1038,7 @@ namespace npselriliavideosdkLib {
                         do {
                             key = ((ISelriliaVideoSDKEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                             if (((key.m_notifyMediaStopDelegate != null) 
-                                        && key.m_notifyMediaStopDelegate.Equals(a))) {
+                                        && key.m_notifyMediaStopDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(pos);
                                 this.m_ConnectionPoint.Unadvise(key.m_dwCookie);
                                 // An empty list after this removal releases the connection point

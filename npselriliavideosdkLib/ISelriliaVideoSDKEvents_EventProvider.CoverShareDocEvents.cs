@@ -8,7 +8,7 @@ namespace npselriliavideosdkLib
 		/// Subscribes a handler for notifyMediaPause. Adding the same handler twice creates two
 		/// independent subscriptions, and the handler is then invoked twice.
 		/// </summary>
-		public void add_notifyMediaPause(ISelriliaVideoSDKEvents_notifyMediaPauseEventHandler a)
+		public void add_notifyMediaPause(ISelriliaVideoSDKEvents_notifyMediaPauseEventHandler handler)
 		{
 			// lock (this) serializes all add_/remove_ calls on this provider, so Init, Advise and
 			// the list updates are not interleaved. Code that locks on this instance elsewhere
@@ -30,7 +30,7 @@ namespace npselriliavideosdkLib
 				// handle Unadvise accepts later, so it is kept on the helper.
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyMediaPauseDelegate = a;
+				_sinkHelper.m_notifyMediaPauseDelegate = handler;
 				// The list keeps the helper reachable, together with its cookie, for the matching
 				// remove_ call.
 				m_aEventSinkHelpers.Add(_sinkHelper);
@@ -40,7 +40,7 @@ namespace npselriliavideosdkLib
 		/// Unsubscribes one earlier registration of this handler for notifyMediaPause; does nothing
 		/// if none is found.
 		/// </summary>
-		public void remove_notifyMediaPause(ISelriliaVideoSDKEvents_notifyMediaPauseEventHandler a)
+		public void remove_notifyMediaPause(ISelriliaVideoSDKEvents_notifyMediaPauseEventHandler handler)
 		{
 			lock (this)
 			{
@@ -62,7 +62,7 @@ namespace npselriliavideosdkLib
 					// compares target and method, so an equivalent new delegate instance also
 					// matches.
 					if (_sinkHelper.m_notifyMediaPauseDelegate != null &&
-						_sinkHelper.m_notifyMediaPauseDelegate.Equals(a))
+						_sinkHelper.m_notifyMediaPauseDelegate.Equals(handler))
 					{
 						// The helper is removed from the list before Unadvise is called. If
 						// Unadvise throws, the helper is already gone from the list and its cookie
@@ -91,7 +91,7 @@ namespace npselriliavideosdkLib
 		/// Subscribes a handler for notifyPlayPosSetted, using the same Advise-per-handler pattern
 		/// as add_notifyMediaPause.
 		/// </summary>
-		public void add_notifyPlayPosSetted(ISelriliaVideoSDKEvents_notifyPlayPosSettedEventHandler a)
+		public void add_notifyPlayPosSetted(ISelriliaVideoSDKEvents_notifyPlayPosSettedEventHandler handler)
 		{
 			lock (this)
 			{
@@ -104,7 +104,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyPlayPosSettedDelegate = a;
+				_sinkHelper.m_notifyPlayPosSettedDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -112,7 +112,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyPlayPosSetted subscription. When it is the last one of any event, the
 		/// connection point is released.
 		/// </summary>
-		public void remove_notifyPlayPosSetted(ISelriliaVideoSDKEvents_notifyPlayPosSettedEventHandler a)
+		public void remove_notifyPlayPosSetted(ISelriliaVideoSDKEvents_notifyPlayPosSettedEventHandler handler)
 		{
 			lock (this)
 			{
@@ -127,7 +127,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyPlayPosSettedDelegate != null &&
-						_sinkHelper.m_notifyPlayPosSettedDelegate.Equals(a))
+						_sinkHelper.m_notifyPlayPosSettedDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -146,7 +146,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyMemberMediaData, with the same pattern as above.
 		/// </summary>
-		public void add_notifyMemberMediaData(ISelriliaVideoSDKEvents_notifyMemberMediaDataEventHandler a)
+		public void add_notifyMemberMediaData(ISelriliaVideoSDKEvents_notifyMemberMediaDataEventHandler handler)
 		{
 			lock (this)
 			{
@@ -159,7 +159,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyMemberMediaDataDelegate = a;
+				_sinkHelper.m_notifyMemberMediaDataDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -167,7 +167,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyMemberMediaData subscription; releases the connection point when none
 		/// remain.
 		/// </summary>
-		public void remove_notifyMemberMediaData(ISelriliaVideoSDKEvents_notifyMemberMediaDataEventHandler a)
+		public void remove_notifyMemberMediaData(ISelriliaVideoSDKEvents_notifyMemberMediaDataEventHandler handler)
 		{
 			lock (this)
 			{
@@ -182,7 +182,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyMemberMediaDataDelegate != null &&
-						_sinkHelper.m_notifyMemberMediaDataDelegate.Equals(a))
+						_sinkHelper.m_notifyMemberMediaDataDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -201,7 +201,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyCoverStateChange.
 		/// </summary>
-		public void add_notifyCoverStateChange(ISelriliaVideoSDKEvents_notifyCoverStateChangeEventHandler a)
+		public void add_notifyCoverStateChange(ISelriliaVideoSDKEvents_notifyCoverStateChangeEventHandler handler)
 		{
 			lock (this)
 			{
@@ -214,7 +214,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyCoverStateChangeDelegate = a;
+				_sinkHelper.m_notifyCoverStateChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -222,7 +222,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyCoverStateChange subscription; releases the connection point when none
 		/// remain.
 		/// </summary>
-		public void remove_notifyCoverStateChange(ISelriliaVideoSDKEvents_notifyCoverStateChangeEventHandler a)
+		public void remove_notifyCoverStateChange(ISelriliaVideoSDKEvents_notifyCoverStateChangeEventHandler handler)
 		{
 			lock (this)
 			{
@@ -237,7 +237,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyCoverStateChangeDelegate != null &&
-						_sinkHelper.m_notifyCoverStateChangeDelegate.Equals(a))
+						_sinkHelper.m_notifyCoverStateChangeDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -256,7 +256,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyCoverFailed.
 		/// </summary>
-		public void add_notifyCoverFailed(ISelriliaVideoSDKEvents_notifyCoverFailedEventHandler a)
+		public void add_notifyCoverFailed(ISelriliaVideoSDKEvents_notifyCoverFailedEventHandler handler)
 		{
 			lock (this)
 			{
@@ -268,7 +268,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyCoverFailedDelegate = a;
+				_sinkHelper.m_notifyCoverFailedDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -276,7 +276,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyCoverFailed subscription; releases the connection point when none
 		/// remain.
 		/// </summary>
-		public void remove_notifyCoverFailed(ISelriliaVideoSDKEvents_notifyCoverFailedEventHandler a)
+		public void remove_notifyCoverFailed(ISelriliaVideoSDKEvents_notifyCoverFailedEventHandler handler)
 		{
 			lock (this)
 			{
@@ -291,7 +291,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyCoverFailedDelegate != null &&
-						_sinkHelper.m_notifyCoverFailedDelegate.Equals(a))
+						_sinkHelper.m_notifyCoverFailedDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -310,7 +310,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyCoverSuccess.
 		/// </summary>
-		public void add_notifyCoverSuccess(ISelriliaVideoSDKEvents_notifyCoverSuccessEventHandler a)
+		public void add_notifyCoverSuccess(ISelriliaVideoSDKEvents_notifyCoverSuccessEventHandler handler)
 		{
 			lock (this)
 			{
@@ -322,7 +322,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyCoverSuccessDelegate = a;
+				_sinkHelper.m_notifyCoverSuccessDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -330,7 +330,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyCoverSuccess subscription; releases the connection point when none
 		/// remain.
 		/// </summary>
-		public void remove_notifyCoverSuccess(ISelriliaVideoSDKEvents_notifyCoverSuccessEventHandler a)
+		public void remove_notifyCoverSuccess(ISelriliaVideoSDKEvents_notifyCoverSuccessEventHandler handler)
 		{
 			lock (this)
 			{
@@ -345,7 +345,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyCoverSuccessDelegate != null &&
-						_sinkHelper.m_notifyCoverSuccessDelegate.Equals(a))
+						_sinkHelper.m_notifyCoverSuccessDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -365,7 +365,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyBoardCurPageNo.
 		/// </summary>
-		public void add_notifyBoardCurPageNo(ISelriliaVideoSDKEvents_notifyBoardCurPageNoEventHandler a)
+		public void add_notifyBoardCurPageNo(ISelriliaVideoSDKEvents_notifyBoardCurPageNoEventHandler handler)
 		{
 			lock (this)
 			{
@@ -377,7 +377,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyBoardCurPageNoDelegate = a;
+				_sinkHelper.m_notifyBoardCurPageNoDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 
@@ -386,7 +386,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyBoardCurPageNo subscription; releases the connection point when none
 		/// remain.
 		/// </summary>
-		public void remove_notifyBoardCurPageNo(ISelriliaVideoSDKEvents_notifyBoardCurPageNoEventHandler a)
+		public void remove_notifyBoardCurPageNo(ISelriliaVideoSDKEvents_notifyBoardCurPageNoEventHandler handler)
 		{
 			lock (this)
 			{
@@ -401,7 +401,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyBoardCurPageNoDelegate != null &&
-						_sinkHelper.m_notifyBoardCurPageNoDelegate.Equals(a))
+						_sinkHelper.m_notifyBoardCurPageNoDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -420,7 +420,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyRequestShare.
 		/// </summary>
-		public void add_notifyRequestShare(ISelriliaVideoSDKEvents_notifyRequestShareEventHandler a)
+		public void add_notifyRequestShare(ISelriliaVideoSDKEvents_notifyRequestShareEventHandler handler)
 		{
 			lock (this)
 			{
@@ -432,7 +432,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyRequestShareDelegate = a;
+				_sinkHelper.m_notifyRequestShareDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -440,7 +440,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyRequestShare subscription; releases the connection point when none
 		/// remain.
 		/// </summary>
-		public void remove_notifyRequestShare(ISelriliaVideoSDKEvents_notifyRequestShareEventHandler a)
+		public void remove_notifyRequestShare(ISelriliaVideoSDKEvents_notifyRequestShareEventHandler handler)
 		{
 			lock (this)
 			{
@@ -455,7 +455,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyRequestShareDelegate != null &&
-						_sinkHelper.m_notifyRequestShareDelegate.Equals(a))
+						_sinkHelper.m_notifyRequestShareDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -474,7 +474,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyCancelShareRequestion.
 		/// </summary>
-		public void add_notifyCancelShareRequestion(ISelriliaVideoSDKEvents_notifyCancelShareRequestionEventHandler a)
+		public void add_notifyCancelShareRequestion(ISelriliaVideoSDKEvents_notifyCancelShareRequestionEventHandler handler)
 		{
 			lock (this)
 			{
@@ -486,7 +486,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyCancelShareRequestionDelegate = a;
+				_sinkHelper.m_notifyCancelShareRequestionDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -494,7 +494,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyCancelShareRequestion subscription; releases the connection point when
 		/// none remain.
 		/// </summary>
-		public void remove_notifyCancelShareRequestion(ISelriliaVideoSDKEvents_notifyCancelShareRequestionEventHandler a)
+		public void remove_notifyCancelShareRequestion(ISelriliaVideoSDKEvents_notifyCancelShareRequestionEventHandler handler)
 		{
 			lock (this)
 			{
@@ -509,7 +509,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyCancelShareRequestionDelegate != null &&
-						_sinkHelper.m_notifyCancelShareRequestionDelegate.Equals(a))
+						_sinkHelper.m_notifyCancelShareRequestionDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -528,7 +528,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyRejectShareRequestion.
 		/// </summary>
-		public void add_notifyRejectShareRequestion(ISelriliaVideoSDKEvents_notifyRejectShareRequestionEventHandler a)
+		public void add_notifyRejectShareRequestion(ISelriliaVideoSDKEvents_notifyRejectShareRequestionEventHandler handler)
 		{
 			lock (this)
 			{
@@ -540,7 +540,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyRejectShareRequestionDelegate = a;
+				_sinkHelper.m_notifyRejectShareRequestionDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 
@@ -549,7 +549,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyRejectShareRequestion subscription; releases the connection point when
 		/// none remain.
 		/// </summary>
-		public void remove_notifyRejectShareRequestion(ISelriliaVideoSDKEvents_notifyRejectShareRequestionEventHandler a)
+		public void remove_notifyRejectShareRequestion(ISelriliaVideoSDKEvents_notifyRejectShareRequestionEventHandler handler)
 		{
 			lock (this)
 			{
@@ -564,7 +564,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyRejectShareRequestionDelegate != null &&
-						_sinkHelper.m_notifyRejectShareRequestionDelegate.Equals(a))
+						_sinkHelper.m_notifyRejectShareRequestionDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -583,7 +583,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for listNetDiskDocFileRslt.
 		/// </summary>
-		public void add_listNetDiskDocFileRslt(ISelriliaVideoSDKEvents_listNetDiskDocFileRsltEventHandler a)
+		public void add_listNetDiskDocFileRslt(ISelriliaVideoSDKEvents_listNetDiskDocFileRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -595,7 +595,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_listNetDiskDocFileRsltDelegate = a;
+				_sinkHelper.m_listNetDiskDocFileRsltDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -603,7 +603,7 @@ namespace npselriliavideosdkLib
 		/// Removes one listNetDiskDocFileRslt subscription; releases the connection point when none
 		/// remain.
 		/// </summary>
-		public void remove_listNetDiskDocFileRslt(ISelriliaVideoSDKEvents_listNetDiskDocFileRsltEventHandler a)
+		public void remove_listNetDiskDocFileRslt(ISelriliaVideoSDKEvents_listNetDiskDocFileRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -618,7 +618,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_listNetDiskDocFileRsltDelegate != null &&
-						_sinkHelper.m_listNetDiskDocFileRsltDelegate.Equals(a))
+						_sinkHelper.m_listNetDiskDocFileRsltDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -637,7 +637,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for getNetDiskDocFilePageInfoRslt.
 		/// </summary>
-		public void add_getNetDiskDocFilePageInfoRslt(ISelriliaVideoSDKEvents_getNetDiskDocFilePageInfoRsltEventHandler a)
+		public void add_getNetDiskDocFilePageInfoRslt(ISelriliaVideoSDKEvents_getNetDiskDocFilePageInfoRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -649,7 +649,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_getNetDiskDocFilePageInfoRsltDelegate = a;
+				_sinkHelper.m_getNetDiskDocFilePageInfoRsltDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -657,7 +657,7 @@ namespace npselriliavideosdkLib
 		/// Removes one getNetDiskDocFilePageInfoRslt subscription; releases the connection point
 		/// when none remain.
 		/// </summary>
-		public void remove_getNetDiskDocFilePageInfoRslt(ISelriliaVideoSDKEvents_getNetDiskDocFilePageInfoRsltEventHandler a)
+		public void remove_getNetDiskDocFilePageInfoRslt(ISelriliaVideoSDKEvents_getNetDiskDocFilePageInfoRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -672,7 +672,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_getNetDiskDocFilePageInfoRsltDelegate != null &&
-						_sinkHelper.m_getNetDiskDocFilePageInfoRsltDelegate.Equals(a))
+						_sinkHelper.m_getNetDiskDocFilePageInfoRsltDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -691,7 +691,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for deleteNetDiskDocFileRslt.
 		/// </summary>
-		public void add_deleteNetDiskDocFileRslt(ISelriliaVideoSDKEvents_deleteNetDiskDocFileRsltEventHandler a)
+		public void add_deleteNetDiskDocFileRslt(ISelriliaVideoSDKEvents_deleteNetDiskDocFileRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -703,7 +703,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_deleteNetDiskDocFileRsltDelegate = a;
+				_sinkHelper.m_deleteNetDiskDocFileRsltDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -711,7 +711,7 @@ namespace npselriliavideosdkLib
 		/// Removes one deleteNetDiskDocFileRslt subscription; releases the connection point when
 		/// none remain.
 		/// </summary>
-		public void remove_deleteNetDiskDocFileRslt(ISelriliaVideoSDKEvents_deleteNetDiskDocFileRsltEventHandler a)
+		public void remove_deleteNetDiskDocFileRslt(ISelriliaVideoSDKEvents_deleteNetDiskDocFileRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -726,7 +726,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_deleteNetDiskDocFileRsltDelegate != null &&
-						_sinkHelper.m_deleteNetDiskDocFileRsltDelegate.Equals(a))
+						_sinkHelper.m_deleteNetDiskDocFileRsltDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -745,7 +745,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for notifyNetDiskDocFileTrsfProgress.
 		/// </summary>
-		public void add_notifyNetDiskDocFileTrsfProgress(ISelriliaVideoSDKEvents_notifyNetDiskDocFileTrsfProgressEventHandler a)
+		public void add_notifyNetDiskDocFileTrsfProgress(ISelriliaVideoSDKEvents_notifyNetDiskDocFileTrsfProgressEventHandler handler)
 		{
 			lock (this)
 			{
@@ -757,7 +757,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_notifyNetDiskDocFileTrsfProgressDelegate = a;
+				_sinkHelper.m_notifyNetDiskDocFileTrsfProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 		}
@@ -765,7 +765,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyNetDiskDocFileTrsfProgress subscription; releases the connection point
 		/// when none remain.
 		/// </summary>
-		public void remove_notifyNetDiskDocFileTrsfProgress(ISelriliaVideoSDKEvents_notifyNetDiskDocFileTrsfProgressEventHandler a)
+		public void remove_notifyNetDiskDocFileTrsfProgress(ISelriliaVideoSDKEvents_notifyNetDiskDocFileTrsfProgressEventHandler handler)
 		{
 			lock (this)
 			{
@@ -780,7 +780,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_notifyNetDiskDocFileTrsfProgressDelegate != null &&
-						_sinkHelper.m_notifyNetDiskDocFileTrsfProgressDelegate.Equals(a))
+						_sinkHelper.m_notifyNetDiskDocFileTrsfProgressDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
@@ -799,7 +799,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes a handler for locMixerStateChanged.
 		/// </summary>
-		public void add_locMixerStateChanged(ISelriliaVideoSDKEvents_locMixerStateChangedEventHandler a)
+		public void add_locMixerStateChanged(ISelriliaVideoSDKEvents_locMixerStateChangedEventHandler handler)
 		{
 			lock (this)
 			{
@@ -811,7 +811,7 @@ namespace npselriliavideosdkLib
 				int cookie = 0;
 				m_ConnectionPoint.Advise(_sinkHelper, out cookie);
 				_sinkHelper.m_dwCookie = cookie;
-				_sinkHelper.m_locMixerStateChangedDelegate = a;
+				_sinkHelper.m_locMixerStateChangedDelegate = handler;
 				m_aEventSinkHelpers.Add(_sinkHelper);
 			}
 
@@ -820,7 +820,7 @@ namespace npselriliavideosdkLib
 		/// Removes one locMixerStateChanged subscription; releases the connection point when none
 		/// remain.
 		/// </summary>
-		public void remove_locMixerStateChanged(ISelriliaVideoSDKEvents_locMixerStateChangedEventHandler a)
+		public void remove_locMixerStateChanged(ISelriliaVideoSDKEvents_locMixerStateChangedEventHandler handler)
 		{
 			lock (this)
 			{
@@ -835,7 +835,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper _sinkHelper =
 						((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					if (_sinkHelper.m_locMixerStateChangedDelegate != null &&
-						_sinkHelper.m_locMixerStateChangedDelegate.Equals(a))
+						_sinkHelper.m_locMixerStateChangedDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);

@@ -14,7 +14,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Subscribes one handler to meetingDropped, in the same steps as add_netStateChanged.
         /// </summary>
-        public void add_meetingDropped(ISelriliaVideoSDKEvents_meetingDroppedEventHandler a)
+        public void add_meetingDropped(ISelriliaVideoSDKEvents_meetingDroppedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -29,7 +29,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_meetingDroppedDelegate = a;
+                s.m_meetingDroppedDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -44,7 +44,7 @@ namespace npselriliavideosdkLib
         /// needs two removes. Removing a handler that was never added, or removing after every
         /// subscription is gone, changes nothing.
         /// </summary>
-        public void remove_meetingDropped(ISelriliaVideoSDKEvents_meetingDroppedEventHandler a)
+        public void remove_meetingDropped(ISelriliaVideoSDKEvents_meetingDroppedEventHandler handler)
         {
             try
             {
@@ -69,7 +69,7 @@ namespace npselriliavideosdkLib
                         // Equals compares target and method, so a new delegate made from the same
                         // method and object still matches.
                         if (((s.m_meetingDroppedDelegate != null) 
-                                    && s.m_meetingDroppedDelegate.Equals(a)))
+                                    && s.m_meetingDroppedDelegate.Equals(handler)))
                         {
                             // The helper leaves the list before Unadvise runs. If Unadvise throws,
                             // the helper is already gone from the list and the release below is
@@ -105,7 +105,7 @@ namespace npselriliavideosdkLib
         /// helper, so the component holds one connection per handler. Adding the same handler twice
         /// gives two callbacks per event.
         /// </summary>
-        public void add_netStateChanged(ISelriliaVideoSDKEvents_netStateChangedEventHandler a)
+        public void add_netStateChanged(ISelriliaVideoSDKEvents_netStateChangedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -126,7 +126,7 @@ namespace npselriliavideosdkLib
                 // The cookie is kept on the helper because Unadvise needs it to end exactly this
                 // subscription.
                 s.m_dwCookie = cookie;
-                s.m_netStateChangedDelegate = a;
+                s.m_netStateChangedDelegate = handler;
                 // This list is the only record of live subscriptions, and the remove methods
                 // search it for the handler.
                 m_aEventSinkHelpers.Add(s);
@@ -141,7 +141,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_netStateChanged call for this handler. It follows the same steps and
         /// rules as remove_meetingDropped, matching only the netStateChanged delegate field.
         /// </summary>
-        public void remove_netStateChanged(ISelriliaVideoSDKEvents_netStateChangedEventHandler a)
+        public void remove_netStateChanged(ISelriliaVideoSDKEvents_netStateChangedEventHandler handler)
         {
             try
             {
@@ -154,7 +154,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_netStateChangedDelegate != null) 
-                                    && s.m_netStateChangedDelegate.Equals(a)))
+                                    && s.m_netStateChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -179,7 +179,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to notifyRoomStateChanged with its own sink helper and cookie, in
         /// the same order as add_netStateChanged.
         /// </summary>
-        public void add_notifyRoomStateChanged(ISelriliaVideoSDKEvents_notifyRoomStateChangedEventHandler a)
+        public void add_notifyRoomStateChanged(ISelriliaVideoSDKEvents_notifyRoomStateChangedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -194,7 +194,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_notifyRoomStateChangedDelegate = a;
+                s.m_notifyRoomStateChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -207,7 +207,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_notifyRoomStateChanged call. The first matching helper is unadvised, and
         /// the connection point is released when the list empties.
         /// </summary>
-        public void remove_notifyRoomStateChanged(ISelriliaVideoSDKEvents_notifyRoomStateChangedEventHandler a)
+        public void remove_notifyRoomStateChanged(ISelriliaVideoSDKEvents_notifyRoomStateChangedEventHandler handler)
         {
             try
             {
@@ -220,7 +220,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_notifyRoomStateChangedDelegate != null) 
-                                    && s.m_notifyRoomStateChangedDelegate.Equals(a)))
+                                    && s.m_notifyRoomStateChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -245,7 +245,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to notifyLockRoomFail with its own sink helper and cookie. It
         /// calls Init first when no connection point is live.
         /// </summary>
-        public void add_notifyLockRoomFail(ISelriliaVideoSDKEvents_notifyLockRoomFailEventHandler a)
+        public void add_notifyLockRoomFail(ISelriliaVideoSDKEvents_notifyLockRoomFailEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -260,7 +260,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_notifyLockRoomFailDelegate = a;
+                s.m_notifyLockRoomFailDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -273,7 +273,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_notifyLockRoomFail call. An unknown handler, or a null list, leaves
         /// everything unchanged.
         /// </summary>
-        public void remove_notifyLockRoomFail(ISelriliaVideoSDKEvents_notifyLockRoomFailEventHandler a)
+        public void remove_notifyLockRoomFail(ISelriliaVideoSDKEvents_notifyLockRoomFailEventHandler handler)
         {
             try
             {
@@ -286,7 +286,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_notifyLockRoomFailDelegate != null) 
-                                    && s.m_notifyLockRoomFailDelegate.Equals(a)))
+                                    && s.m_notifyLockRoomFailDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -311,7 +311,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to audioDevChanged with its own sink helper and cookie, in the
         /// same order as add_netStateChanged.
         /// </summary>
-        public void add_audioDevChanged(ISelriliaVideoSDKEvents_audioDevChangedEventHandler a)
+        public void add_audioDevChanged(ISelriliaVideoSDKEvents_audioDevChangedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -326,7 +326,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_audioDevChangedDelegate = a;
+                s.m_audioDevChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -339,7 +339,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_audioDevChanged call. Only the audioDevChanged field is compared, so
         /// handlers for other events are never removed here.
         /// </summary>
-        public void remove_audioDevChanged(ISelriliaVideoSDKEvents_audioDevChangedEventHandler a)
+        public void remove_audioDevChanged(ISelriliaVideoSDKEvents_audioDevChangedEventHandler handler)
         {
             try
             {
@@ -352,7 +352,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_audioDevChangedDelegate != null) 
-                                    && s.m_audioDevChangedDelegate.Equals(a)))
+                                    && s.m_audioDevChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -377,7 +377,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to audioStatusChanged with its own sink helper and cookie. It
         /// calls Init first when no connection point is live.
         /// </summary>
-        public void add_audioStatusChanged(ISelriliaVideoSDKEvents_audioStatusChangedEventHandler a)
+        public void add_audioStatusChanged(ISelriliaVideoSDKEvents_audioStatusChangedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -392,7 +392,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_audioStatusChangedDelegate = a;
+                s.m_audioStatusChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -405,7 +405,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_audioStatusChanged call. The first matching helper is unadvised, and the
         /// connection point is released when the list empties.
         /// </summary>
-        public void remove_audioStatusChanged(ISelriliaVideoSDKEvents_audioStatusChangedEventHandler a)
+        public void remove_audioStatusChanged(ISelriliaVideoSDKEvents_audioStatusChangedEventHandler handler)
         {
             try
             {
@@ -418,7 +418,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_audioStatusChangedDelegate != null) 
-                                    && s.m_audioStatusChangedDelegate.Equals(a)))
+                                    && s.m_audioStatusChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -443,7 +443,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to notifyAllAudioClose with its own sink helper and cookie, in
         /// the same order as add_netStateChanged.
         /// </summary>
-        public void add_notifyAllAudioClose(ISelriliaVideoSDKEvents_notifyAllAudioCloseEventHandler a)
+        public void add_notifyAllAudioClose(ISelriliaVideoSDKEvents_notifyAllAudioCloseEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -458,7 +458,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_notifyAllAudioCloseDelegate = a;
+                s.m_notifyAllAudioCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -471,7 +471,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_notifyAllAudioClose call. An unknown handler, or a null list, leaves
         /// everything unchanged.
         /// </summary>
-        public void remove_notifyAllAudioClose(ISelriliaVideoSDKEvents_notifyAllAudioCloseEventHandler a)
+        public void remove_notifyAllAudioClose(ISelriliaVideoSDKEvents_notifyAllAudioCloseEventHandler handler)
         {
             try
             {
@@ -484,7 +484,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_notifyAllAudioCloseDelegate != null) 
-                                    && s.m_notifyAllAudioCloseDelegate.Equals(a)))
+                                    && s.m_notifyAllAudioCloseDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -509,7 +509,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to micEnergyUpdate with its own sink helper and cookie. It calls
         /// Init first when no connection point is live.
         /// </summary>
-        public void add_micEnergyUpdate(ISelriliaVideoSDKEvents_micEnergyUpdateEventHandler a)
+        public void add_micEnergyUpdate(ISelriliaVideoSDKEvents_micEnergyUpdateEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -524,7 +524,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_micEnergyUpdateDelegate = a;
+                s.m_micEnergyUpdateDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -537,7 +537,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_micEnergyUpdate call. The first matching helper is unadvised, and the
         /// connection point is released when the list empties.
         /// </summary>
-        public void remove_micEnergyUpdate(ISelriliaVideoSDKEvents_micEnergyUpdateEventHandler a)
+        public void remove_micEnergyUpdate(ISelriliaVideoSDKEvents_micEnergyUpdateEventHandler handler)
         {
             try
             {
@@ -550,7 +550,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_micEnergyUpdateDelegate != null) 
-                                    && s.m_micEnergyUpdateDelegate.Equals(a)))
+                                    && s.m_micEnergyUpdateDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -575,7 +575,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to openVideoDevRslt with its own sink helper and cookie, in the
         /// same order as add_netStateChanged.
         /// </summary>
-        public void add_openVideoDevRslt(ISelriliaVideoSDKEvents_openVideoDevRsltEventHandler a)
+        public void add_openVideoDevRslt(ISelriliaVideoSDKEvents_openVideoDevRsltEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -590,7 +590,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_openVideoDevRsltDelegate = a;
+                s.m_openVideoDevRsltDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -603,7 +603,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_openVideoDevRslt call. Only the openVideoDevRslt field is compared, so
         /// handlers for other events are never removed here.
         /// </summary>
-        public void remove_openVideoDevRslt(ISelriliaVideoSDKEvents_openVideoDevRsltEventHandler a)
+        public void remove_openVideoDevRslt(ISelriliaVideoSDKEvents_openVideoDevRsltEventHandler handler)
         {
             try
             {
@@ -616,7 +616,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_openVideoDevRsltDelegate != null) 
-                                    && s.m_openVideoDevRsltDelegate.Equals(a)))
+                                    && s.m_openVideoDevRsltDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -641,7 +641,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to videoStatusChanged with its own sink helper and cookie. It
         /// calls Init first when no connection point is live.
         /// </summary>
-        public void add_videoStatusChanged(ISelriliaVideoSDKEvents_videoStatusChangedEventHandler a)
+        public void add_videoStatusChanged(ISelriliaVideoSDKEvents_videoStatusChangedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -656,7 +656,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_videoStatusChangedDelegate = a;
+                s.m_videoStatusChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -669,7 +669,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_videoStatusChanged call. An unknown handler, or a null list, leaves
         /// everything unchanged.
         /// </summary>
-        public void remove_videoStatusChanged(ISelriliaVideoSDKEvents_videoStatusChangedEventHandler a)
+        public void remove_videoStatusChanged(ISelriliaVideoSDKEvents_videoStatusChangedEventHandler handler)
         {
             try
             {
@@ -682,7 +682,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_videoStatusChangedDelegate != null) 
-                                    && s.m_videoStatusChangedDelegate.Equals(a)))
+                                    && s.m_videoStatusChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -707,7 +707,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to notifyVideoData with its own sink helper and cookie, in the
         /// same order as add_netStateChanged.
         /// </summary>
-        public void add_notifyVideoData(ISelriliaVideoSDKEvents_notifyVideoDataEventHandler a)
+        public void add_notifyVideoData(ISelriliaVideoSDKEvents_notifyVideoDataEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -722,7 +722,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_notifyVideoDataDelegate = a;
+                s.m_notifyVideoDataDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -735,7 +735,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_notifyVideoData call. The first matching helper is unadvised, and the
         /// connection point is released when the list empties.
         /// </summary>
-        public void remove_notifyVideoData(ISelriliaVideoSDKEvents_notifyVideoDataEventHandler a)
+        public void remove_notifyVideoData(ISelriliaVideoSDKEvents_notifyVideoDataEventHandler handler)
         {
             try
             {
@@ -748,7 +748,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_notifyVideoDataDelegate != null) 
-                                    && s.m_notifyVideoDataDelegate.Equals(a)))
+                                    && s.m_notifyVideoDataDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -773,7 +773,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to videoDevChanged with its own sink helper and cookie. It calls
         /// Init first when no connection point is live.
         /// </summary>
-        public void add_videoDevChanged(ISelriliaVideoSDKEvents_videoDevChangedEventHandler a)
+        public void add_videoDevChanged(ISelriliaVideoSDKEvents_videoDevChangedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -788,7 +788,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_videoDevChangedDelegate = a;
+                s.m_videoDevChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -801,7 +801,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_videoDevChanged call. Only the videoDevChanged field is compared, so
         /// handlers for other events are never removed here.
         /// </summary>
-        public void remove_videoDevChanged(ISelriliaVideoSDKEvents_videoDevChangedEventHandler a)
+        public void remove_videoDevChanged(ISelriliaVideoSDKEvents_videoDevChangedEventHandler handler)
         {
             try
             {
@@ -814,7 +814,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_videoDevChangedDelegate != null) 
-                                    && s.m_videoDevChangedDelegate.Equals(a)))
+                                    && s.m_videoDevChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -839,7 +839,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to defVideoChanged with its own sink helper and cookie, in the
         /// same order as add_netStateChanged.
         /// </summary>
-        public void add_defVideoChanged(ISelriliaVideoSDKEvents_defVideoChangedEventHandler a)
+        public void add_defVideoChanged(ISelriliaVideoSDKEvents_defVideoChangedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -854,7 +854,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_defVideoChangedDelegate = a;
+                s.m_defVideoChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -867,7 +867,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_defVideoChanged call. An unknown handler, or a null list, leaves
         /// everything unchanged.
         /// </summary>
-        public void remove_defVideoChanged(ISelriliaVideoSDKEvents_defVideoChangedEventHandler a)
+        public void remove_defVideoChanged(ISelriliaVideoSDKEvents_defVideoChangedEventHandler handler)
         {
             try
             {
@@ -880,7 +880,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_defVideoChangedDelegate != null) 
-                                    && s.m_defVideoChangedDelegate.Equals(a)))
+                                    && s.m_defVideoChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -905,7 +905,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to notifyAudioPCMDat with its own sink helper and cookie. It
         /// calls Init first when no connection point is live.
         /// </summary>
-        public void add_notifyAudioPCMDat(ISelriliaVideoSDKEvents_notifyAudioPCMDatEventHandler a)
+        public void add_notifyAudioPCMDat(ISelriliaVideoSDKEvents_notifyAudioPCMDatEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -920,7 +920,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_notifyAudioPCMDatDelegate = a;
+                s.m_notifyAudioPCMDatDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -933,7 +933,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_notifyAudioPCMDat call. The first matching helper is unadvised, and the
         /// connection point is released when the list empties.
         /// </summary>
-        public void remove_notifyAudioPCMDat(ISelriliaVideoSDKEvents_notifyAudioPCMDatEventHandler a)
+        public void remove_notifyAudioPCMDat(ISelriliaVideoSDKEvents_notifyAudioPCMDatEventHandler handler)
         {
             try
             {
@@ -946,7 +946,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_notifyAudioPCMDatDelegate != null) 
-                                    && s.m_notifyAudioPCMDatDelegate.Equals(a)))
+                                    && s.m_notifyAudioPCMDatDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -971,7 +971,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to uploadRecordFileErr with its own sink helper and cookie, in
         /// the same order as add_netStateChanged.
         /// </summary>
-        public void add_uploadRecordFileErr(ISelriliaVideoSDKEvents_uploadRecordFileErrEventHandler a)
+        public void add_uploadRecordFileErr(ISelriliaVideoSDKEvents_uploadRecordFileErrEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -986,7 +986,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_uploadRecordFileErrDelegate = a;
+                s.m_uploadRecordFileErrDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally
@@ -999,7 +999,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_uploadRecordFileErr call. Only the uploadRecordFileErr field is compared,
         /// so handlers for other events are never removed here.
         /// </summary>
-        public void remove_uploadRecordFileErr(ISelriliaVideoSDKEvents_uploadRecordFileErrEventHandler a)
+        public void remove_uploadRecordFileErr(ISelriliaVideoSDKEvents_uploadRecordFileErrEventHandler handler)
         {
             try
             {
@@ -1012,7 +1012,7 @@ namespace npselriliavideosdkLib
                     {
                         ISelriliaVideoSDKEvents_SinkHelper s = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((s.m_uploadRecordFileErrDelegate != null) 
-                                    && s.m_uploadRecordFileErrDelegate.Equals(a)))
+                                    && s.m_uploadRecordFileErrDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -1037,7 +1037,7 @@ namespace npselriliavideosdkLib
         /// Subscribes one handler to notifyRecordFileStateChanged with its own sink helper and
         /// cookie. It calls Init first when no connection point is live.
         /// </summary>
-        public void add_notifyRecordFileStateChanged(ISelriliaVideoSDKEvents_notifyRecordFileStateChangedEventHandler a)
+        public void add_notifyRecordFileStateChanged(ISelriliaVideoSDKEvents_notifyRecordFileStateChangedEventHandler handler)
         {
             ISelriliaVideoSDKEvents_SinkHelper s;
             int cookie;
@@ -1052,7 +1052,7 @@ namespace npselriliavideosdkLib
                 cookie = 0;
                 m_ConnectionPoint.Advise(s, out cookie);
                 s.m_dwCookie = cookie;
-                s.m_notifyRecordFileStateChangedDelegate = a;
+                s.m_notifyRecordFileStateChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(s);
             }
             finally

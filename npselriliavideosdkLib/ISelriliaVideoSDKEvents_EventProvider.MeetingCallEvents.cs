@@ -12,7 +12,7 @@ namespace npselriliavideosdkLib
         /// handler added twice needs two removals. A handler that was never added changes nothing,
         /// and so does a call made after the connection point has been released.
         /// </summary>
-        public void remove_callFail(ISelriliaVideoSDKEvents_callFailEventHandler a)
+        public void remove_callFail(ISelriliaVideoSDKEvents_callFailEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -41,7 +41,7 @@ namespace npselriliavideosdkLib
                         // skips them and also keeps Equals from being called on null. Delegate
                         // equality compares target and method, so a new delegate built over the
                         // same method and target still matches the one that was added.
-                        if (sinkHelper.m_callFailDelegate != null && sinkHelper.m_callFailDelegate.Equals(a))
+                        if (sinkHelper.m_callFailDelegate != null && sinkHelper.m_callFailDelegate.Equals(handler))
                         {
                             // Only the first matching helper is taken out. Its stored cookie
                             // detaches exactly the sink that the matching add advised.
@@ -91,7 +91,7 @@ namespace npselriliavideosdkLib
         /// most one subscription, and it releases the connection point only when that was the last
         /// sink of any event.
         /// </summary>
-        public void remove_createMeetingFail(ISelriliaVideoSDKEvents_createMeetingFailEventHandler a)
+        public void remove_createMeetingFail(ISelriliaVideoSDKEvents_createMeetingFailEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -105,7 +105,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_createMeetingFailDelegate != null && sinkHelper.m_createMeetingFailDelegate.Equals(a))
+                        if (sinkHelper.m_createMeetingFailDelegate != null && sinkHelper.m_createMeetingFailDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -138,7 +138,7 @@ namespace npselriliavideosdkLib
         /// point. Every call advises a separate sink, even for a handler already added, so N adds
         /// of one handler leave N helpers, and it takes N removals to clear them.
         /// </summary>
-        public void add_destroyMeetingRslt(ISelriliaVideoSDKEvents_destroyMeetingRsltEventHandler a)
+        public void add_destroyMeetingRslt(ISelriliaVideoSDKEvents_destroyMeetingRsltEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -163,7 +163,7 @@ namespace npselriliavideosdkLib
                 // The cookie is kept on the helper because the matching remove passes it to
                 // Unadvise.
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_destroyMeetingRsltDelegate = a;
+                sinkHelper.m_destroyMeetingRsltDelegate = handler;
                 // The list grows only here, under the lock, after a successful Advise. Its count
                 // therefore equals the number of advised sinks, and the remove methods rely on
                 // that count to decide when to release the connection point.
@@ -187,7 +187,7 @@ namespace npselriliavideosdkLib
         /// unadvises its cookie. A handler that is not found does nothing, and so does a call when
         /// no sinks exist.
         /// </summary>
-        public void remove_destroyMeetingRslt(ISelriliaVideoSDKEvents_destroyMeetingRsltEventHandler a)
+        public void remove_destroyMeetingRslt(ISelriliaVideoSDKEvents_destroyMeetingRsltEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -201,7 +201,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_destroyMeetingRsltDelegate != null && sinkHelper.m_destroyMeetingRsltDelegate.Equals(a))
+                        if (sinkHelper.m_destroyMeetingRsltDelegate != null && sinkHelper.m_destroyMeetingRsltDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -233,7 +233,7 @@ namespace npselriliavideosdkLib
         /// Same steps as add_destroyMeetingRslt, storing the handler in the getMeetingsSuccess
         /// field. Repeated adds of one handler create repeated sinks.
         /// </summary>
-        public void add_getMeetingsSuccess(ISelriliaVideoSDKEvents_getMeetingsSuccessEventHandler a)
+        public void add_getMeetingsSuccess(ISelriliaVideoSDKEvents_getMeetingsSuccessEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -249,7 +249,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_getMeetingsSuccessDelegate = a;
+                sinkHelper.m_getMeetingsSuccessDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -267,7 +267,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_getMeetingsSuccess. Duplicate subscriptions are removed one per call, in
         /// list order.
         /// </summary>
-        public void remove_getMeetingsSuccess(ISelriliaVideoSDKEvents_getMeetingsSuccessEventHandler a)
+        public void remove_getMeetingsSuccess(ISelriliaVideoSDKEvents_getMeetingsSuccessEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -281,7 +281,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_getMeetingsSuccessDelegate != null && sinkHelper.m_getMeetingsSuccessDelegate.Equals(a))
+                        if (sinkHelper.m_getMeetingsSuccessDelegate != null && sinkHelper.m_getMeetingsSuccessDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -313,7 +313,7 @@ namespace npselriliavideosdkLib
         /// Advises a fresh sink for getMeetingsFail under the shared lock. The first add after the
         /// last removal rebuilds the connection point through Init.
         /// </summary>
-        public void add_getMeetingsFail(ISelriliaVideoSDKEvents_getMeetingsFailEventHandler a)
+        public void add_getMeetingsFail(ISelriliaVideoSDKEvents_getMeetingsFailEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -329,7 +329,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_getMeetingsFailDelegate = a;
+                sinkHelper.m_getMeetingsFailDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -347,7 +347,7 @@ namespace npselriliavideosdkLib
         /// Removes at most one getMeetingsFail subscription. The connection point is released only
         /// when this leaves the shared list empty.
         /// </summary>
-        public void remove_getMeetingsFail(ISelriliaVideoSDKEvents_getMeetingsFailEventHandler a)
+        public void remove_getMeetingsFail(ISelriliaVideoSDKEvents_getMeetingsFailEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -361,7 +361,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_getMeetingsFailDelegate != null && sinkHelper.m_getMeetingsFailDelegate.Equals(a))
+                        if (sinkHelper.m_getMeetingsFailDelegate != null && sinkHelper.m_getMeetingsFailDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -392,7 +392,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same steps as add_destroyMeetingRslt, storing the handler in the callSuccess field.
         /// </summary>
-        public void add_callSuccess(ISelriliaVideoSDKEvents_callSuccessEventHandler a)
+        public void add_callSuccess(ISelriliaVideoSDKEvents_callSuccessEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -408,7 +408,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_callSuccessDelegate = a;
+                sinkHelper.m_callSuccessDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -426,7 +426,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_callSuccess. A handler that was not added, or a call after the connection
         /// point was released, has no effect.
         /// </summary>
-        public void remove_callSuccess(ISelriliaVideoSDKEvents_callSuccessEventHandler a)
+        public void remove_callSuccess(ISelriliaVideoSDKEvents_callSuccessEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -440,7 +440,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_callSuccessDelegate != null && sinkHelper.m_callSuccessDelegate.Equals(a))
+                        if (sinkHelper.m_callSuccessDelegate != null && sinkHelper.m_callSuccessDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -473,7 +473,7 @@ namespace npselriliavideosdkLib
         /// the handler in the callFail field. If the connection point was released, Init rebuilds
         /// it first.
         /// </summary>
-        public void add_callFail(ISelriliaVideoSDKEvents_callFailEventHandler a)
+        public void add_callFail(ISelriliaVideoSDKEvents_callFailEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -489,7 +489,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_callFailDelegate = a;
+                sinkHelper.m_callFailDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -507,7 +507,7 @@ namespace npselriliavideosdkLib
         /// Advises a new sink and stores the handler in the acceptCallSuccess field. Each call adds
         /// one more entry to the shared list.
         /// </summary>
-        public void add_acceptCallSuccess(ISelriliaVideoSDKEvents_acceptCallSuccessEventHandler a)
+        public void add_acceptCallSuccess(ISelriliaVideoSDKEvents_acceptCallSuccessEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -523,7 +523,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_acceptCallSuccessDelegate = a;
+                sinkHelper.m_acceptCallSuccessDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -540,7 +540,7 @@ namespace npselriliavideosdkLib
         /// Removes the first acceptCallSuccess helper that matches the argument. When it was the
         /// last helper of any event, the connection point is released.
         /// </summary>
-        public void remove_acceptCallSuccess(ISelriliaVideoSDKEvents_acceptCallSuccessEventHandler a)
+        public void remove_acceptCallSuccess(ISelriliaVideoSDKEvents_acceptCallSuccessEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -554,7 +554,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_acceptCallSuccessDelegate != null && sinkHelper.m_acceptCallSuccessDelegate.Equals(a))
+                        if (sinkHelper.m_acceptCallSuccessDelegate != null && sinkHelper.m_acceptCallSuccessDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -585,7 +585,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same steps as add_destroyMeetingRslt, storing the handler in the acceptCallFail field.
         /// </summary>
-        public void add_acceptCallFail(ISelriliaVideoSDKEvents_acceptCallFailEventHandler a)
+        public void add_acceptCallFail(ISelriliaVideoSDKEvents_acceptCallFailEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -601,7 +601,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_acceptCallFailDelegate = a;
+                sinkHelper.m_acceptCallFailDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -618,7 +618,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Undoes one add_acceptCallFail. Duplicates need one call each.
         /// </summary>
-        public void remove_acceptCallFail(ISelriliaVideoSDKEvents_acceptCallFailEventHandler a)
+        public void remove_acceptCallFail(ISelriliaVideoSDKEvents_acceptCallFailEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -632,7 +632,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_acceptCallFailDelegate != null && sinkHelper.m_acceptCallFailDelegate.Equals(a))
+                        if (sinkHelper.m_acceptCallFailDelegate != null && sinkHelper.m_acceptCallFailDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -664,7 +664,7 @@ namespace npselriliavideosdkLib
         /// Advises a new sink for rejectCallSuccess. The first add after the last removal rebuilds
         /// the connection point through Init.
         /// </summary>
-        public void add_rejectCallSuccess(ISelriliaVideoSDKEvents_rejectCallSuccessEventHandler a)
+        public void add_rejectCallSuccess(ISelriliaVideoSDKEvents_rejectCallSuccessEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -680,7 +680,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_rejectCallSuccessDelegate = a;
+                sinkHelper.m_rejectCallSuccessDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -698,7 +698,7 @@ namespace npselriliavideosdkLib
         /// Removes at most one rejectCallSuccess subscription and releases the connection point
         /// once no sinks remain.
         /// </summary>
-        public void remove_rejectCallSuccess(ISelriliaVideoSDKEvents_rejectCallSuccessEventHandler a)
+        public void remove_rejectCallSuccess(ISelriliaVideoSDKEvents_rejectCallSuccessEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -712,7 +712,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_rejectCallSuccessDelegate != null && sinkHelper.m_rejectCallSuccessDelegate.Equals(a))
+                        if (sinkHelper.m_rejectCallSuccessDelegate != null && sinkHelper.m_rejectCallSuccessDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -743,7 +743,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same steps as add_destroyMeetingRslt, storing the handler in the rejectCallFail field.
         /// </summary>
-        public void add_rejectCallFail(ISelriliaVideoSDKEvents_rejectCallFailEventHandler a)
+        public void add_rejectCallFail(ISelriliaVideoSDKEvents_rejectCallFailEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -759,7 +759,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_rejectCallFailDelegate = a;
+                sinkHelper.m_rejectCallFailDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -777,7 +777,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_rejectCallFail. A handler that is not found leaves the list and the
         /// connection point untouched.
         /// </summary>
-        public void remove_rejectCallFail(ISelriliaVideoSDKEvents_rejectCallFailEventHandler a)
+        public void remove_rejectCallFail(ISelriliaVideoSDKEvents_rejectCallFailEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -791,7 +791,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_rejectCallFailDelegate != null && sinkHelper.m_rejectCallFailDelegate.Equals(a))
+                        if (sinkHelper.m_rejectCallFailDelegate != null && sinkHelper.m_rejectCallFailDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -823,7 +823,7 @@ namespace npselriliavideosdkLib
         /// Advises a new sink and stores the handler in the hangupCallSuccess field. Repeated adds
         /// of one handler create repeated sinks.
         /// </summary>
-        public void add_hangupCallSuccess(ISelriliaVideoSDKEvents_hangupCallSuccessEventHandler a)
+        public void add_hangupCallSuccess(ISelriliaVideoSDKEvents_hangupCallSuccessEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -839,7 +839,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_hangupCallSuccessDelegate = a;
+                sinkHelper.m_hangupCallSuccessDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -857,7 +857,7 @@ namespace npselriliavideosdkLib
         /// Removes the first hangupCallSuccess helper that matches the argument, then releases the
         /// connection point if the shared list became empty.
         /// </summary>
-        public void remove_hangupCallSuccess(ISelriliaVideoSDKEvents_hangupCallSuccessEventHandler a)
+        public void remove_hangupCallSuccess(ISelriliaVideoSDKEvents_hangupCallSuccessEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -871,7 +871,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_hangupCallSuccessDelegate != null && sinkHelper.m_hangupCallSuccessDelegate.Equals(a))
+                        if (sinkHelper.m_hangupCallSuccessDelegate != null && sinkHelper.m_hangupCallSuccessDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -902,7 +902,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same steps as add_destroyMeetingRslt, storing the handler in the hangupCallFail field.
         /// </summary>
-        public void add_hangupCallFail(ISelriliaVideoSDKEvents_hangupCallFailEventHandler a)
+        public void add_hangupCallFail(ISelriliaVideoSDKEvents_hangupCallFailEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -918,7 +918,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_hangupCallFailDelegate = a;
+                sinkHelper.m_hangupCallFailDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -935,7 +935,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Undoes one add_hangupCallFail. Duplicates need one call each.
         /// </summary>
-        public void remove_hangupCallFail(ISelriliaVideoSDKEvents_hangupCallFailEventHandler a)
+        public void remove_hangupCallFail(ISelriliaVideoSDKEvents_hangupCallFailEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -949,7 +949,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_hangupCallFailDelegate != null && sinkHelper.m_hangupCallFailDelegate.Equals(a))
+                        if (sinkHelper.m_hangupCallFailDelegate != null && sinkHelper.m_hangupCallFailDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -981,7 +981,7 @@ namespace npselriliavideosdkLib
         /// Advises a new sink for notifyCallIn under the shared lock. If the connection point was
         /// released, Init rebuilds it.
         /// </summary>
-        public void add_notifyCallIn(ISelriliaVideoSDKEvents_notifyCallInEventHandler a)
+        public void add_notifyCallIn(ISelriliaVideoSDKEvents_notifyCallInEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -997,7 +997,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_notifyCallInDelegate = a;
+                sinkHelper.m_notifyCallInDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1015,7 +1015,7 @@ namespace npselriliavideosdkLib
         /// Removes at most one notifyCallIn subscription. The connection point stays until every
         /// event's helpers are gone.
         /// </summary>
-        public void remove_notifyCallIn(ISelriliaVideoSDKEvents_notifyCallInEventHandler a)
+        public void remove_notifyCallIn(ISelriliaVideoSDKEvents_notifyCallInEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -1029,7 +1029,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_notifyCallInDelegate != null && sinkHelper.m_notifyCallInDelegate.Equals(a))
+                        if (sinkHelper.m_notifyCallInDelegate != null && sinkHelper.m_notifyCallInDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1061,7 +1061,7 @@ namespace npselriliavideosdkLib
         /// Same steps as add_destroyMeetingRslt, storing the handler in the notifyCallAccepted
         /// field.
         /// </summary>
-        public void add_notifyCallAccepted(ISelriliaVideoSDKEvents_notifyCallAcceptedEventHandler a)
+        public void add_notifyCallAccepted(ISelriliaVideoSDKEvents_notifyCallAcceptedEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -1077,7 +1077,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_notifyCallAcceptedDelegate = a;
+                sinkHelper.m_notifyCallAcceptedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1094,7 +1094,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Undoes one add_notifyCallAccepted. A call with no sinks at all does nothing.
         /// </summary>
-        public void remove_notifyCallAccepted(ISelriliaVideoSDKEvents_notifyCallAcceptedEventHandler a)
+        public void remove_notifyCallAccepted(ISelriliaVideoSDKEvents_notifyCallAcceptedEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -1108,7 +1108,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_notifyCallAcceptedDelegate != null && sinkHelper.m_notifyCallAcceptedDelegate.Equals(a))
+                        if (sinkHelper.m_notifyCallAcceptedDelegate != null && sinkHelper.m_notifyCallAcceptedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1139,7 +1139,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Advises a new sink and stores the handler in the notifyCallRejected field.
         /// </summary>
-        public void add_notifyCallRejected(ISelriliaVideoSDKEvents_notifyCallRejectedEventHandler a)
+        public void add_notifyCallRejected(ISelriliaVideoSDKEvents_notifyCallRejectedEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -1155,7 +1155,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_notifyCallRejectedDelegate = a;
+                sinkHelper.m_notifyCallRejectedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1173,7 +1173,7 @@ namespace npselriliavideosdkLib
         /// Removes the first notifyCallRejected helper that matches the argument, and releases the
         /// connection point when it was the last helper of any event.
         /// </summary>
-        public void remove_notifyCallRejected(ISelriliaVideoSDKEvents_notifyCallRejectedEventHandler a)
+        public void remove_notifyCallRejected(ISelriliaVideoSDKEvents_notifyCallRejectedEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -1187,7 +1187,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_notifyCallRejectedDelegate != null && sinkHelper.m_notifyCallRejectedDelegate.Equals(a))
+                        if (sinkHelper.m_notifyCallRejectedDelegate != null && sinkHelper.m_notifyCallRejectedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1218,7 +1218,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same steps as add_destroyMeetingRslt, storing the handler in the notifyCallHungup field.
         /// </summary>
-        public void add_notifyCallHungup(ISelriliaVideoSDKEvents_notifyCallHungupEventHandler a)
+        public void add_notifyCallHungup(ISelriliaVideoSDKEvents_notifyCallHungupEventHandler handler)
         {
             // IConnectionPoint::Advise 需要调用方建议将作为事件接收器的对象连接到
             // 事件接口，因而需要同步。
@@ -1234,7 +1234,7 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_notifyCallHungupDelegate = a;
+                sinkHelper.m_notifyCallHungupDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1252,7 +1252,7 @@ namespace npselriliavideosdkLib
         /// Undoes one add_notifyCallHungup. A handler that is not found leaves everything
         /// unchanged.
         /// </summary>
-        public void remove_notifyCallHungup(ISelriliaVideoSDKEvents_notifyCallHungupEventHandler a)
+        public void remove_notifyCallHungup(ISelriliaVideoSDKEvents_notifyCallHungupEventHandler handler)
         {
             // IConnectionPoint::Unadvise 需要事件接口的调用方取消建议其事件接收器，
             // 因而需要同步。
@@ -1266,7 +1266,7 @@ namespace npselriliavideosdkLib
                     for (int iSink = 0; iSink < cbSinks; iSink++)
                     {
                         var sinkHelper = (ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (sinkHelper.m_notifyCallHungupDelegate != null && sinkHelper.m_notifyCallHungupDelegate.Equals(a))
+                        if (sinkHelper.m_notifyCallHungupDelegate != null && sinkHelper.m_notifyCallHungupDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

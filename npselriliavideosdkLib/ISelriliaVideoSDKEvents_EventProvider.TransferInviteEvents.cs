@@ -9,7 +9,7 @@ namespace npselriliavideosdkLib
 		/// Subscribes a handler to callMorePartyRslt. Every add_ and remove_ pair in this class
 		/// follows this pattern and differs only in the sink delegate field it sets or matches.
 		/// </summary>
-		public void add_callMorePartyRslt(ISelriliaVideoSDKEvents_callMorePartyRsltEventHandler a)
+		public void add_callMorePartyRslt(ISelriliaVideoSDKEvents_callMorePartyRsltEventHandler handler)
 		{
 			// Locking on the instance makes add and remove run one at a time, so the list and the
 			// connection point always change together.
@@ -30,7 +30,7 @@ namespace npselriliavideosdkLib
 
 				// The cookie is kept on the sink so remove_ can Unadvise this connection alone.
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_callMorePartyRsltDelegate = a;
+				oSink.m_callMorePartyRsltDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -40,7 +40,7 @@ namespace npselriliavideosdkLib
 		/// Unsubscribes one subscription of this handler from callMorePartyRslt, matched by
 		/// delegate equality.
 		/// </summary>
-		public void remove_callMorePartyRslt(ISelriliaVideoSDKEvents_callMorePartyRsltEventHandler a)
+		public void remove_callMorePartyRslt(ISelriliaVideoSDKEvents_callMorePartyRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -58,7 +58,7 @@ namespace npselriliavideosdkLib
 					// target and method, so a newly built delegate for the same method still
 					// removes the subscription.
 					if (oSink.m_callMorePartyRsltDelegate != null
-							&& oSink.m_callMorePartyRsltDelegate.Equals(a))
+							&& oSink.m_callMorePartyRsltDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						// The cookie saved at add time names exactly this sink's connection. Other
@@ -89,7 +89,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes cancelCallMorePartyRslt; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_cancelCallMorePartyRslt(ISelriliaVideoSDKEvents_cancelCallMorePartyRsltEventHandler a)
+		public void add_cancelCallMorePartyRslt(ISelriliaVideoSDKEvents_cancelCallMorePartyRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -100,7 +100,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_cancelCallMorePartyRsltDelegate = a;
+				oSink.m_cancelCallMorePartyRsltDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -110,7 +110,7 @@ namespace npselriliavideosdkLib
 		/// Removes one cancelCallMorePartyRslt subscription; same pattern as
 		/// remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_cancelCallMorePartyRslt(ISelriliaVideoSDKEvents_cancelCallMorePartyRsltEventHandler a)
+		public void remove_cancelCallMorePartyRslt(ISelriliaVideoSDKEvents_cancelCallMorePartyRsltEventHandler handler)
 		{
 			lock (this)
 			{
@@ -122,7 +122,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_cancelCallMorePartyRsltDelegate != null
-							&& oSink.m_cancelCallMorePartyRsltDelegate.Equals(a))
+							&& oSink.m_cancelCallMorePartyRsltDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -143,7 +143,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes notifyCallMorePartyStatus; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_notifyCallMorePartyStatus(ISelriliaVideoSDKEvents_notifyCallMorePartyStatusEventHandler a)
+		public void add_notifyCallMorePartyStatus(ISelriliaVideoSDKEvents_notifyCallMorePartyStatusEventHandler handler)
 		{
 			lock (this)
 			{
@@ -154,7 +154,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_notifyCallMorePartyStatusDelegate = a;
+				oSink.m_notifyCallMorePartyStatusDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -164,7 +164,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyCallMorePartyStatus subscription; same pattern as
 		/// remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_notifyCallMorePartyStatus(ISelriliaVideoSDKEvents_notifyCallMorePartyStatusEventHandler a)
+		public void remove_notifyCallMorePartyStatus(ISelriliaVideoSDKEvents_notifyCallMorePartyStatusEventHandler handler)
 		{
 			lock (this)
 			{
@@ -176,7 +176,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_notifyCallMorePartyStatusDelegate != null
-							&& oSink.m_notifyCallMorePartyStatusDelegate.Equals(a))
+							&& oSink.m_notifyCallMorePartyStatusDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -197,7 +197,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes sendCmdRlst; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_sendCmdRlst(ISelriliaVideoSDKEvents_sendCmdRlstEventHandler a)
+		public void add_sendCmdRlst(ISelriliaVideoSDKEvents_sendCmdRlstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -208,7 +208,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_sendCmdRlstDelegate = a;
+				oSink.m_sendCmdRlstDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -217,7 +217,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one sendCmdRlst subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_sendCmdRlst(ISelriliaVideoSDKEvents_sendCmdRlstEventHandler a)
+		public void remove_sendCmdRlst(ISelriliaVideoSDKEvents_sendCmdRlstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -229,7 +229,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_sendCmdRlstDelegate != null
-							&& oSink.m_sendCmdRlstDelegate.Equals(a))
+							&& oSink.m_sendCmdRlstDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -250,7 +250,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes sendBufferRlst; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_sendBufferRlst(ISelriliaVideoSDKEvents_sendBufferRlstEventHandler a)
+		public void add_sendBufferRlst(ISelriliaVideoSDKEvents_sendBufferRlstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -261,7 +261,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_sendBufferRlstDelegate = a;
+				oSink.m_sendBufferRlstDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -270,7 +270,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one sendBufferRlst subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_sendBufferRlst(ISelriliaVideoSDKEvents_sendBufferRlstEventHandler a)
+		public void remove_sendBufferRlst(ISelriliaVideoSDKEvents_sendBufferRlstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -282,7 +282,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_sendBufferRlstDelegate != null
-							&& oSink.m_sendBufferRlstDelegate.Equals(a))
+							&& oSink.m_sendBufferRlstDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -303,7 +303,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes sendFileRlst; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_sendFileRlst(ISelriliaVideoSDKEvents_sendFileRlstEventHandler a)
+		public void add_sendFileRlst(ISelriliaVideoSDKEvents_sendFileRlstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -314,7 +314,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_sendFileRlstDelegate = a;
+				oSink.m_sendFileRlstDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -323,7 +323,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one sendFileRlst subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_sendFileRlst(ISelriliaVideoSDKEvents_sendFileRlstEventHandler a)
+		public void remove_sendFileRlst(ISelriliaVideoSDKEvents_sendFileRlstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -335,7 +335,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_sendFileRlstDelegate != null
-							&& oSink.m_sendFileRlstDelegate.Equals(a))
+							&& oSink.m_sendFileRlstDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -356,7 +356,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes sendProgress; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_sendProgress(ISelriliaVideoSDKEvents_sendProgressEventHandler a)
+		public void add_sendProgress(ISelriliaVideoSDKEvents_sendProgressEventHandler handler)
 		{
 			lock (this)
 			{
@@ -367,7 +367,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_sendProgressDelegate = a;
+				oSink.m_sendProgressDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -376,7 +376,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one sendProgress subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_sendProgress(ISelriliaVideoSDKEvents_sendProgressEventHandler a)
+		public void remove_sendProgress(ISelriliaVideoSDKEvents_sendProgressEventHandler handler)
 		{
 			lock (this)
 			{
@@ -388,7 +388,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_sendProgressDelegate != null
-							&& oSink.m_sendProgressDelegate.Equals(a))
+							&& oSink.m_sendProgressDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -409,7 +409,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes cancelSendRlst; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_cancelSendRlst(ISelriliaVideoSDKEvents_cancelSendRlstEventHandler a)
+		public void add_cancelSendRlst(ISelriliaVideoSDKEvents_cancelSendRlstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -420,7 +420,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_cancelSendRlstDelegate = a;
+				oSink.m_cancelSendRlstDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -429,7 +429,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one cancelSendRlst subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_cancelSendRlst(ISelriliaVideoSDKEvents_cancelSendRlstEventHandler a)
+		public void remove_cancelSendRlst(ISelriliaVideoSDKEvents_cancelSendRlstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -441,7 +441,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_cancelSendRlstDelegate != null
-							&& oSink.m_cancelSendRlstDelegate.Equals(a))
+							&& oSink.m_cancelSendRlstDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -462,7 +462,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes notifyCmdData; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_notifyCmdData(ISelriliaVideoSDKEvents_notifyCmdDataEventHandler a)
+		public void add_notifyCmdData(ISelriliaVideoSDKEvents_notifyCmdDataEventHandler handler)
 		{
 			lock (this)
 			{
@@ -473,7 +473,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_notifyCmdDataDelegate = a;
+				oSink.m_notifyCmdDataDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -482,7 +482,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one notifyCmdData subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_notifyCmdData(ISelriliaVideoSDKEvents_notifyCmdDataEventHandler a)
+		public void remove_notifyCmdData(ISelriliaVideoSDKEvents_notifyCmdDataEventHandler handler)
 		{
 			lock (this)
 			{
@@ -494,7 +494,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_notifyCmdDataDelegate != null
-							&& oSink.m_notifyCmdDataDelegate.Equals(a))
+							&& oSink.m_notifyCmdDataDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -515,7 +515,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes notifyBufferData; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_notifyBufferData(ISelriliaVideoSDKEvents_notifyBufferDataEventHandler a)
+		public void add_notifyBufferData(ISelriliaVideoSDKEvents_notifyBufferDataEventHandler handler)
 		{
 			lock (this)
 			{
@@ -526,7 +526,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_notifyBufferDataDelegate = a;
+				oSink.m_notifyBufferDataDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -535,7 +535,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one notifyBufferData subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_notifyBufferData(ISelriliaVideoSDKEvents_notifyBufferDataEventHandler a)
+		public void remove_notifyBufferData(ISelriliaVideoSDKEvents_notifyBufferDataEventHandler handler)
 		{
 			lock (this)
 			{
@@ -547,7 +547,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_notifyBufferDataDelegate != null
-							&& oSink.m_notifyBufferDataDelegate.Equals(a))
+							&& oSink.m_notifyBufferDataDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -568,7 +568,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes notifyFileData; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_notifyFileData(ISelriliaVideoSDKEvents_notifyFileDataEventHandler a)
+		public void add_notifyFileData(ISelriliaVideoSDKEvents_notifyFileDataEventHandler handler)
 		{
 			lock (this)
 			{
@@ -579,7 +579,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_notifyFileDataDelegate = a;
+				oSink.m_notifyFileDataDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -588,7 +588,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one notifyFileData subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_notifyFileData(ISelriliaVideoSDKEvents_notifyFileDataEventHandler a)
+		public void remove_notifyFileData(ISelriliaVideoSDKEvents_notifyFileDataEventHandler handler)
 		{
 			lock (this)
 			{
@@ -600,7 +600,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_notifyFileDataDelegate != null
-							&& oSink.m_notifyFileDataDelegate.Equals(a))
+							&& oSink.m_notifyFileDataDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -621,7 +621,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes notifyCancelSend; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_notifyCancelSend(ISelriliaVideoSDKEvents_notifyCancelSendEventHandler a)
+		public void add_notifyCancelSend(ISelriliaVideoSDKEvents_notifyCancelSendEventHandler handler)
 		{
 			lock (this)
 			{
@@ -632,7 +632,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_notifyCancelSendDelegate = a;
+				oSink.m_notifyCancelSendDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -641,7 +641,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one notifyCancelSend subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_notifyCancelSend(ISelriliaVideoSDKEvents_notifyCancelSendEventHandler a)
+		public void remove_notifyCancelSend(ISelriliaVideoSDKEvents_notifyCancelSendEventHandler handler)
 		{
 			lock (this)
 			{
@@ -653,7 +653,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_notifyCancelSendDelegate != null
-							&& oSink.m_notifyCancelSendDelegate.Equals(a))
+							&& oSink.m_notifyCancelSendDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -674,7 +674,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes notifyTokenWillExpire; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_notifyTokenWillExpire(ISelriliaVideoSDKEvents_notifyTokenWillExpireEventHandler a)
+		public void add_notifyTokenWillExpire(ISelriliaVideoSDKEvents_notifyTokenWillExpireEventHandler handler)
 		{
 			lock (this)
 			{
@@ -685,7 +685,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_notifyTokenWillExpireDelegate = a;
+				oSink.m_notifyTokenWillExpireDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -695,7 +695,7 @@ namespace npselriliavideosdkLib
 		/// Removes one notifyTokenWillExpire subscription; same pattern as
 		/// remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_notifyTokenWillExpire(ISelriliaVideoSDKEvents_notifyTokenWillExpireEventHandler a)
+		public void remove_notifyTokenWillExpire(ISelriliaVideoSDKEvents_notifyTokenWillExpireEventHandler handler)
 		{
 			lock (this)
 			{
@@ -707,7 +707,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_notifyTokenWillExpireDelegate != null
-							&& oSink.m_notifyTokenWillExpireDelegate.Equals(a))
+							&& oSink.m_notifyTokenWillExpireDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -728,7 +728,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes inviteSuccess; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_inviteSuccess(ISelriliaVideoSDKEvents_inviteSuccessEventHandler a)
+		public void add_inviteSuccess(ISelriliaVideoSDKEvents_inviteSuccessEventHandler handler)
 		{
 			lock (this)
 			{
@@ -739,7 +739,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_inviteSuccessDelegate = a;
+				oSink.m_inviteSuccessDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -748,7 +748,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one inviteSuccess subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_inviteSuccess(ISelriliaVideoSDKEvents_inviteSuccessEventHandler a)
+		public void remove_inviteSuccess(ISelriliaVideoSDKEvents_inviteSuccessEventHandler handler)
 		{
 			lock (this)
 			{
@@ -760,7 +760,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_inviteSuccessDelegate != null
-							&& oSink.m_inviteSuccessDelegate.Equals(a))
+							&& oSink.m_inviteSuccessDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -781,7 +781,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes inviteFail; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_inviteFail(ISelriliaVideoSDKEvents_inviteFailEventHandler a)
+		public void add_inviteFail(ISelriliaVideoSDKEvents_inviteFailEventHandler handler)
 		{
 			lock (this)
 			{
@@ -792,7 +792,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_inviteFailDelegate = a;
+				oSink.m_inviteFailDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -801,7 +801,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one inviteFail subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_inviteFail(ISelriliaVideoSDKEvents_inviteFailEventHandler a)
+		public void remove_inviteFail(ISelriliaVideoSDKEvents_inviteFailEventHandler handler)
 		{
 			lock (this)
 			{
@@ -813,7 +813,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_inviteFailDelegate != null
-							&& oSink.m_inviteFailDelegate.Equals(a))
+							&& oSink.m_inviteFailDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -834,7 +834,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Subscribes cancelInviteSuccess; same pattern as add_callMorePartyRslt.
 		/// </summary>
-		public void add_cancelInviteSuccess(ISelriliaVideoSDKEvents_cancelInviteSuccessEventHandler a)
+		public void add_cancelInviteSuccess(ISelriliaVideoSDKEvents_cancelInviteSuccessEventHandler handler)
 		{
 			lock (this)
 			{
@@ -845,7 +845,7 @@ namespace npselriliavideosdkLib
 				m_ConnectionPoint.Advise(oSink, out dwCookie);
 
 				oSink.m_dwCookie = dwCookie;
-				oSink.m_cancelInviteSuccessDelegate = a;
+				oSink.m_cancelInviteSuccessDelegate = handler;
 
 				m_aEventSinkHelpers.Add(oSink);
 			}
@@ -854,7 +854,7 @@ namespace npselriliavideosdkLib
 		/// <summary>
 		/// Removes one cancelInviteSuccess subscription; same pattern as remove_callMorePartyRslt.
 		/// </summary>
-		public void remove_cancelInviteSuccess(ISelriliaVideoSDKEvents_cancelInviteSuccessEventHandler a)
+		public void remove_cancelInviteSuccess(ISelriliaVideoSDKEvents_cancelInviteSuccessEventHandler handler)
 		{
 			lock (this)
 			{
@@ -866,7 +866,7 @@ namespace npselriliavideosdkLib
 					ISelriliaVideoSDKEvents_SinkHelper oSink =
 						(ISelriliaVideoSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (oSink.m_cancelInviteSuccessDelegate != null
-							&& oSink.m_cancelInviteSuccessDelegate.Equals(a))
+							&& oSink.m_cancelInviteSuccessDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);

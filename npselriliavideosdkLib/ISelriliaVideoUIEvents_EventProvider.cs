@@ -22,7 +22,7 @@ namespace npselriliavideosdkLib
         /// Each subscription gets its own sink helper and its own Advise call, so adding N handlers
         /// makes N separate connections to the component.
         /// </summary>
-        public void add_destroyed_1(ISelriliaVideoUIEvents_destroyed_1EventHandler d)
+        public void add_destroyed_1(ISelriliaVideoUIEvents_destroyed_1EventHandler handler)
         {
             // Add and remove both lock on this instance, so Init, Advise and list changes are
             // never interleaved across threads.
@@ -44,15 +44,15 @@ namespace npselriliavideosdkLib
                 helper.m_dwCookie = cookie;
                 // The delegate is set only after Advise returns, so the helper has no destroyed_1
                 // handler until this line runs.
-                helper.m_destroyed_1Delegate = d;
+                helper.m_destroyed_1Delegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
-        /// Removes only the first helper whose delegate equals d. A handler added twice needs two
+        /// Removes only the first helper whose delegate equals handler. A handler added twice needs two
         /// removes. An unknown delegate, or no subscriptions at all, does nothing.
         /// </summary>
-        public void remove_destroyed_1(ISelriliaVideoUIEvents_destroyed_1EventHandler d)
+        public void remove_destroyed_1(ISelriliaVideoUIEvents_destroyed_1EventHandler handler)
         {
             lock (this)
             {
@@ -68,7 +68,7 @@ namespace npselriliavideosdkLib
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
                         // Delegate Equals compares target and method, so an equivalent delegate
                         // instance matches, not just the same reference.
-                        if (helper.m_destroyed_1Delegate != null && helper.m_destroyed_1Delegate.Equals(d))
+                        if (helper.m_destroyed_1Delegate != null && helper.m_destroyed_1Delegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -94,7 +94,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for the object name event.
         /// </summary>
-        public void add_objectNameChanged(ISelriliaVideoUIEvents_objectNameChangedEventHandler d)
+        public void add_objectNameChanged(ISelriliaVideoUIEvents_objectNameChangedEventHandler handler)
         {
             lock (this)
             {
@@ -106,14 +106,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_objectNameChangedDelegate = d;
+                helper.m_objectNameChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_objectNameChanged(ISelriliaVideoUIEvents_objectNameChangedEventHandler d)
+        public void remove_objectNameChanged(ISelriliaVideoUIEvents_objectNameChangedEventHandler handler)
         {
             lock (this)
             {
@@ -124,7 +124,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_objectNameChangedDelegate != null && helper.m_objectNameChangedDelegate.Equals(d))
+                        if (helper.m_objectNameChangedDelegate != null && helper.m_objectNameChangedDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -146,7 +146,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for the window title event.
         /// </summary>
-        public void add_windowTitleChanged(ISelriliaVideoUIEvents_windowTitleChangedEventHandler d)
+        public void add_windowTitleChanged(ISelriliaVideoUIEvents_windowTitleChangedEventHandler handler)
         {
             lock (this)
             {
@@ -158,14 +158,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_windowTitleChangedDelegate = d;
+                helper.m_windowTitleChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_windowTitleChanged(ISelriliaVideoUIEvents_windowTitleChangedEventHandler d)
+        public void remove_windowTitleChanged(ISelriliaVideoUIEvents_windowTitleChangedEventHandler handler)
         {
             lock (this)
             {
@@ -176,7 +176,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_windowTitleChangedDelegate != null && helper.m_windowTitleChangedDelegate.Equals(d))
+                        if (helper.m_windowTitleChangedDelegate != null && helper.m_windowTitleChangedDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -196,7 +196,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for the window icon text event.
         /// </summary>
-        public void add_windowIconTextChanged(ISelriliaVideoUIEvents_windowIconTextChangedEventHandler d)
+        public void add_windowIconTextChanged(ISelriliaVideoUIEvents_windowIconTextChangedEventHandler handler)
         {
             lock (this)
             {
@@ -208,14 +208,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_windowIconTextChangedDelegate = d;
+                helper.m_windowIconTextChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_windowIconTextChanged(ISelriliaVideoUIEvents_windowIconTextChangedEventHandler d)
+        public void remove_windowIconTextChanged(ISelriliaVideoUIEvents_windowIconTextChangedEventHandler handler)
         {
             lock (this)
             {
@@ -226,7 +226,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_windowIconTextChangedDelegate != null && helper.m_windowIconTextChangedDelegate.Equals(d))
+                        if (helper.m_windowIconTextChangedDelegate != null && helper.m_windowIconTextChangedDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -246,7 +246,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for the context menu request event.
         /// </summary>
-        public void add_customContextMenuRequested(ISelriliaVideoUIEvents_customContextMenuRequestedEventHandler d)
+        public void add_customContextMenuRequested(ISelriliaVideoUIEvents_customContextMenuRequestedEventHandler handler)
         {
             lock (this)
             {
@@ -258,14 +258,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_customContextMenuRequestedDelegate = d;
+                helper.m_customContextMenuRequestedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_customContextMenuRequested(ISelriliaVideoUIEvents_customContextMenuRequestedEventHandler d)
+        public void remove_customContextMenuRequested(ISelriliaVideoUIEvents_customContextMenuRequestedEventHandler handler)
         {
             lock (this)
             {
@@ -276,7 +276,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_customContextMenuRequestedDelegate != null && helper.m_customContextMenuRequestedDelegate.Equals(d))
+                        if (helper.m_customContextMenuRequestedDelegate != null && helper.m_customContextMenuRequestedDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -296,7 +296,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for mouse presses.
         /// </summary>
-        public void add_mousePressed(ISelriliaVideoUIEvents_mousePressedEventHandler d)
+        public void add_mousePressed(ISelriliaVideoUIEvents_mousePressedEventHandler handler)
         {
             lock (this)
             {
@@ -308,14 +308,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_mousePressedDelegate = d;
+                helper.m_mousePressedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_mousePressed(ISelriliaVideoUIEvents_mousePressedEventHandler d)
+        public void remove_mousePressed(ISelriliaVideoUIEvents_mousePressedEventHandler handler)
         {
             lock (this)
             {
@@ -326,7 +326,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_mousePressedDelegate != null && helper.m_mousePressedDelegate.Equals(d))
+                        if (helper.m_mousePressedDelegate != null && helper.m_mousePressedDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -346,7 +346,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for mouse releases.
         /// </summary>
-        public void add_mouseReleased(ISelriliaVideoUIEvents_mouseReleasedEventHandler d)
+        public void add_mouseReleased(ISelriliaVideoUIEvents_mouseReleasedEventHandler handler)
         {
             lock (this)
             {
@@ -358,14 +358,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_mouseReleasedDelegate = d;
+                helper.m_mouseReleasedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_mouseReleased(ISelriliaVideoUIEvents_mouseReleasedEventHandler d)
+        public void remove_mouseReleased(ISelriliaVideoUIEvents_mouseReleasedEventHandler handler)
         {
             lock (this)
             {
@@ -376,7 +376,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_mouseReleasedDelegate != null && helper.m_mouseReleasedDelegate.Equals(d))
+                        if (helper.m_mouseReleasedDelegate != null && helper.m_mouseReleasedDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -396,7 +396,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for double clicks.
         /// </summary>
-        public void add_mouseDoubleClicked(ISelriliaVideoUIEvents_mouseDoubleClickedEventHandler d)
+        public void add_mouseDoubleClicked(ISelriliaVideoUIEvents_mouseDoubleClickedEventHandler handler)
         {
             lock (this)
             {
@@ -408,14 +408,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_mouseDoubleClickedDelegate = d;
+                helper.m_mouseDoubleClickedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_mouseDoubleClicked(ISelriliaVideoUIEvents_mouseDoubleClickedEventHandler d)
+        public void remove_mouseDoubleClicked(ISelriliaVideoUIEvents_mouseDoubleClickedEventHandler handler)
         {
             lock (this)
             {
@@ -426,7 +426,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_mouseDoubleClickedDelegate != null && helper.m_mouseDoubleClickedDelegate.Equals(d))
+                        if (helper.m_mouseDoubleClickedDelegate != null && helper.m_mouseDoubleClickedDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -446,7 +446,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for tool button clicks.
         /// </summary>
-        public void add_toolButtonClicked(ISelriliaVideoUIEvents_toolButtonClickedEventHandler d)
+        public void add_toolButtonClicked(ISelriliaVideoUIEvents_toolButtonClickedEventHandler handler)
         {
             lock (this)
             {
@@ -458,14 +458,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_toolButtonClickedDelegate = d;
+                helper.m_toolButtonClickedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_toolButtonClicked(ISelriliaVideoUIEvents_toolButtonClickedEventHandler d)
+        public void remove_toolButtonClicked(ISelriliaVideoUIEvents_toolButtonClickedEventHandler handler)
         {
             lock (this)
             {
@@ -476,7 +476,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_toolButtonClickedDelegate != null && helper.m_toolButtonClickedDelegate.Equals(d))
+                        if (helper.m_toolButtonClickedDelegate != null && helper.m_toolButtonClickedDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);
@@ -496,7 +496,7 @@ namespace npselriliavideosdkLib
         /// <summary>
         /// Same pattern as add_destroyed_1, for full-screen changes.
         /// </summary>
-        public void add_notifyFullScreenChange(ISelriliaVideoUIEvents_notifyFullScreenChangeEventHandler d)
+        public void add_notifyFullScreenChange(ISelriliaVideoUIEvents_notifyFullScreenChangeEventHandler handler)
         {
             lock (this)
             {
@@ -508,14 +508,14 @@ namespace npselriliavideosdkLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_notifyFullScreenChangeDelegate = d;
+                helper.m_notifyFullScreenChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
         /// <summary>
         /// Same matching and release rules as remove_destroyed_1.
         /// </summary>
-        public void remove_notifyFullScreenChange(ISelriliaVideoUIEvents_notifyFullScreenChangeEventHandler d)
+        public void remove_notifyFullScreenChange(ISelriliaVideoUIEvents_notifyFullScreenChangeEventHandler handler)
         {
             lock (this)
             {
@@ -526,7 +526,7 @@ namespace npselriliavideosdkLib
                     for (; pos < sinkCount; pos++)
                     {
                         ISelriliaVideoUIEvents_SinkHelper helper = (ISelriliaVideoUIEvents_SinkHelper)m_aEventSinkHelpers[pos];
-                        if (helper.m_notifyFullScreenChangeDelegate != null && helper.m_notifyFullScreenChangeDelegate.Equals(d))
+                        if (helper.m_notifyFullScreenChangeDelegate != null && helper.m_notifyFullScreenChangeDelegate.Equals(handler))
                         {
                             // Found matching delegate
                             m_aEventSinkHelpers.RemoveAt(pos);

@@ -12,7 +12,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_notifyRecordFileStateChanged(ISelriliaVideoSDKEvents_notifyRecordFileStateChangedEventHandler a) {
+    public void remove_notifyRecordFileStateChanged(ISelriliaVideoSDKEvents_notifyRecordFileStateChangedEventHandler handler) {
         // The lock is taken on the provider itself, so add and remove calls for every event on
         // this interface run one at a time. The list and the connection point are never seen
         // half-updated.
@@ -33,7 +33,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                         // and method, so a separately created delegate for the same method and
                         // target also matches.
                         if (((_EventSinkHelper.m_notifyRecordFileStateChangedDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyRecordFileStateChangedDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_notifyRecordFileStateChangedDelegate.Equals(handler)))) {
                             // Only the first matching helper is removed. A handler added twice
                             // needs two remove calls.
                             m_aEventSinkHelpers.RemoveAt(I);
@@ -78,7 +78,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_notifyRecordFileUploadProgress(ISelriliaVideoSDKEvents_notifyRecordFileUploadProgressEventHandler a) {
+    public void add_notifyRecordFileUploadProgress(ISelriliaVideoSDKEvents_notifyRecordFileUploadProgressEventHandler handler) {
         // This uses the same lock as the remove methods, so concurrent adds cannot both see a null
         // connection point and run Init twice.
         System.Threading.Monitor.Enter(this);
@@ -98,7 +98,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
             // The cookie is stored on the helper because Unadvise needs it to drop exactly this
             // connection and no other.
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_notifyRecordFileUploadProgressDelegate = a;
+            _EventSinkHelper.m_notifyRecordFileUploadProgressDelegate = handler;
             // A helper is listed only after Advise succeeded, so every listed helper holds a
             // cookie that remove can pass to Unadvise.
             m_aEventSinkHelpers.Add(_EventSinkHelper);
@@ -115,7 +115,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_notifyRecordFileUploadProgress(ISelriliaVideoSDKEvents_notifyRecordFileUploadProgressEventHandler a) {
+    public void remove_notifyRecordFileUploadProgress(ISelriliaVideoSDKEvents_notifyRecordFileUploadProgressEventHandler handler) {
         // Same rules as removing a notifyRecordFileStateChanged handler. Only the first matching
         // helper is removed, and the connection point is released when it was the last one.
         System.Threading.Monitor.Enter(this);
@@ -129,7 +129,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                         // Helpers added for other events leave this field null and are passed
                         // over.
                         if (((_EventSinkHelper.m_notifyRecordFileUploadProgressDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyRecordFileUploadProgressDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_notifyRecordFileUploadProgressDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             // The count was read before RemoveAt, so 1 here means the list is now
@@ -161,7 +161,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_startScreenShareRslt(ISelriliaVideoSDKEvents_startScreenShareRsltEventHandler a) {
+    public void add_startScreenShareRslt(ISelriliaVideoSDKEvents_startScreenShareRsltEventHandler handler) {
         // Connects one more sink per call, as for notifyRecordFileUploadProgress. Init runs only
         // when no connection point is held.
         System.Threading.Monitor.Enter(this);
@@ -173,7 +173,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_startScreenShareRsltDelegate = a;
+            _EventSinkHelper.m_startScreenShareRsltDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -188,7 +188,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_startScreenShareRslt(ISelriliaVideoSDKEvents_startScreenShareRsltEventHandler a) {
+    public void remove_startScreenShareRslt(ISelriliaVideoSDKEvents_startScreenShareRsltEventHandler handler) {
         // Removes at most one helper per call. An unknown delegate, or a call with nothing
         // connected, leaves everything unchanged.
         System.Threading.Monitor.Enter(this);
@@ -200,7 +200,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_startScreenShareRsltDelegate != null) 
-                                    && (_EventSinkHelper.m_startScreenShareRsltDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_startScreenShareRsltDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -230,7 +230,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_stopScreenShareRslt(ISelriliaVideoSDKEvents_stopScreenShareRsltEventHandler a) {
+    public void add_stopScreenShareRslt(ISelriliaVideoSDKEvents_stopScreenShareRsltEventHandler handler) {
         // Each call adds a separate connection, so adding the same delegate twice makes it run
         // twice per event until it is removed twice.
         System.Threading.Monitor.Enter(this);
@@ -242,7 +242,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_stopScreenShareRsltDelegate = a;
+            _EventSinkHelper.m_stopScreenShareRsltDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -257,7 +257,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_stopScreenShareRslt(ISelriliaVideoSDKEvents_stopScreenShareRsltEventHandler a) {
+    public void remove_stopScreenShareRslt(ISelriliaVideoSDKEvents_stopScreenShareRsltEventHandler handler) {
         // Matching uses delegate equality on the stopScreenShareRslt field only.
         System.Threading.Monitor.Enter(this);
         try {
@@ -268,7 +268,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_stopScreenShareRsltDelegate != null) 
-                                    && (_EventSinkHelper.m_stopScreenShareRsltDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_stopScreenShareRsltDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             // Releasing the connection point here is what lets a later add start
@@ -300,7 +300,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_notifyScreenShareStarted(ISelriliaVideoSDKEvents_notifyScreenShareStartedEventHandler a) {
+    public void add_notifyScreenShareStarted(ISelriliaVideoSDKEvents_notifyScreenShareStartedEventHandler handler) {
         // The lock covers Init, Advise and the list update as one step.
         System.Threading.Monitor.Enter(this);
         try {
@@ -311,7 +311,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_notifyScreenShareStartedDelegate = a;
+            _EventSinkHelper.m_notifyScreenShareStartedDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -326,7 +326,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_notifyScreenShareStarted(ISelriliaVideoSDKEvents_notifyScreenShareStartedEventHandler a) {
+    public void remove_notifyScreenShareStarted(ISelriliaVideoSDKEvents_notifyScreenShareStartedEventHandler handler) {
         // Only the first helper whose notifyScreenShareStarted delegate equals the argument is
         // disconnected.
         System.Threading.Monitor.Enter(this);
@@ -338,7 +338,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_notifyScreenShareStartedDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyScreenShareStartedDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_notifyScreenShareStartedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -368,7 +368,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_notifyScreenShareStopped(ISelriliaVideoSDKEvents_notifyScreenShareStoppedEventHandler a) {
+    public void add_notifyScreenShareStopped(ISelriliaVideoSDKEvents_notifyScreenShareStoppedEventHandler handler) {
         // If Init throws, the exception passes out after the lock is released, and nothing is
         // added.
         System.Threading.Monitor.Enter(this);
@@ -380,7 +380,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_notifyScreenShareStoppedDelegate = a;
+            _EventSinkHelper.m_notifyScreenShareStoppedDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -395,7 +395,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_notifyScreenShareStopped(ISelriliaVideoSDKEvents_notifyScreenShareStoppedEventHandler a) {
+    public void remove_notifyScreenShareStopped(ISelriliaVideoSDKEvents_notifyScreenShareStoppedEventHandler handler) {
         // When the removed helper was the only one, the connection point and the list both become
         // null.
         System.Threading.Monitor.Enter(this);
@@ -407,7 +407,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_notifyScreenShareStoppedDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyScreenShareStoppedDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_notifyScreenShareStoppedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -437,7 +437,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_notifyScreenShareData(ISelriliaVideoSDKEvents_notifyScreenShareDataEventHandler a) {
+    public void add_notifyScreenShareData(ISelriliaVideoSDKEvents_notifyScreenShareDataEventHandler handler) {
         // One Advise per handler, so every handler holds its own cookie.
         System.Threading.Monitor.Enter(this);
         try {
@@ -448,7 +448,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_notifyScreenShareDataDelegate = a;
+            _EventSinkHelper.m_notifyScreenShareDataDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -463,7 +463,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_notifyScreenShareData(ISelriliaVideoSDKEvents_notifyScreenShareDataEventHandler a) {
+    public void remove_notifyScreenShareData(ISelriliaVideoSDKEvents_notifyScreenShareDataEventHandler handler) {
         // The loop bound is the count read before removal; the break right after RemoveAt keeps
         // the index inside the shrunken list.
         System.Threading.Monitor.Enter(this);
@@ -475,7 +475,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_notifyScreenShareDataDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyScreenShareDataDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_notifyScreenShareDataDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -505,7 +505,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_notifyGiveCtrlRight(ISelriliaVideoSDKEvents_notifyGiveCtrlRightEventHandler a) {
+    public void add_notifyGiveCtrlRight(ISelriliaVideoSDKEvents_notifyGiveCtrlRightEventHandler handler) {
         // As with the other add methods, the helper is listed only once Advise has returned a
         // cookie.
         System.Threading.Monitor.Enter(this);
@@ -517,7 +517,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_notifyGiveCtrlRightDelegate = a;
+            _EventSinkHelper.m_notifyGiveCtrlRightDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -532,7 +532,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_notifyGiveCtrlRight(ISelriliaVideoSDKEvents_notifyGiveCtrlRightEventHandler a) {
+    public void remove_notifyGiveCtrlRight(ISelriliaVideoSDKEvents_notifyGiveCtrlRightEventHandler handler) {
         // A remove with a delegate that was never added walks the whole list and changes nothing.
         System.Threading.Monitor.Enter(this);
         try {
@@ -543,7 +543,7 @@ internal sealed partial class ISelriliaVideoSDKEvents_EventProvider : ISelriliaV
                     do {
                         ISelriliaVideoSDKEvents_SinkHelper _EventSinkHelper = ((ISelriliaVideoSDKEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_notifyGiveCtrlRightDelegate != null) 
-                                    && (_EventSinkHelper.m_notifyGiveCtrlRightDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_notifyGiveCtrlRightDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -613,7 +613,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_destroyed_1(ISelriliaMediaUIEvents_destroyed_1EventHandler a) {
+    public void add_destroyed_1(ISelriliaMediaUIEvents_destroyed_1EventHandler handler) {
         // The lock is taken on this provider, which is a separate lock from the one used by the
         // SDK event provider.
         System.Threading.Monitor.Enter(this);
@@ -629,7 +629,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
             // remove has for this connection.
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_destroyed_1Delegate = a;
+            _EventSinkHelper.m_destroyed_1Delegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -644,7 +644,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_destroyed_1(ISelriliaMediaUIEvents_destroyed_1EventHandler a) {
+    public void remove_destroyed_1(ISelriliaMediaUIEvents_destroyed_1EventHandler handler) {
         // The same removal rules as in the SDK event provider apply. The first equal delegate
         // wins, and the last removal releases the connection point.
         System.Threading.Monitor.Enter(this);
@@ -658,7 +658,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_destroyed_1Delegate != null) 
-                                    && (_EventSinkHelper.m_destroyed_1Delegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_destroyed_1Delegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             // The helper is taken out of the list before Unadvise runs, so it is
                             // no longer listed even if Unadvise throws.
@@ -692,7 +692,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_objectNameChanged(ISelriliaMediaUIEvents_objectNameChangedEventHandler a) {
+    public void add_objectNameChanged(ISelriliaMediaUIEvents_objectNameChangedEventHandler handler) {
         // Each call connects a further sink, independent of any handlers already added for other
         // events.
         System.Threading.Monitor.Enter(this);
@@ -704,7 +704,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_objectNameChangedDelegate = a;
+            _EventSinkHelper.m_objectNameChangedDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -719,7 +719,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_objectNameChanged(ISelriliaMediaUIEvents_objectNameChangedEventHandler a) {
+    public void remove_objectNameChanged(ISelriliaMediaUIEvents_objectNameChangedEventHandler handler) {
         // Helpers for other events have a null objectNameChanged field and never match.
         System.Threading.Monitor.Enter(this);
         try {
@@ -730,7 +730,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_objectNameChangedDelegate != null) 
-                                    && (_EventSinkHelper.m_objectNameChangedDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_objectNameChangedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -760,7 +760,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_windowTitleChanged(ISelriliaMediaUIEvents_windowTitleChangedEventHandler a) {
+    public void add_windowTitleChanged(ISelriliaMediaUIEvents_windowTitleChangedEventHandler handler) {
         // Init runs inside the lock, so only one connection point is looked up per connect cycle.
         System.Threading.Monitor.Enter(this);
         try {
@@ -771,7 +771,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_windowTitleChangedDelegate = a;
+            _EventSinkHelper.m_windowTitleChangedDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -786,7 +786,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_windowTitleChanged(ISelriliaMediaUIEvents_windowTitleChangedEventHandler a) {
+    public void remove_windowTitleChanged(ISelriliaMediaUIEvents_windowTitleChangedEventHandler handler) {
         // Removes at most one windowTitleChanged handler per call.
         System.Threading.Monitor.Enter(this);
         try {
@@ -797,7 +797,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_windowTitleChangedDelegate != null) 
-                                    && (_EventSinkHelper.m_windowTitleChangedDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_windowTitleChangedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -827,7 +827,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_windowIconTextChanged(ISelriliaMediaUIEvents_windowIconTextChangedEventHandler a) {
+    public void add_windowIconTextChanged(ISelriliaMediaUIEvents_windowIconTextChangedEventHandler handler) {
         // Storing the delegate only after Advise succeeds means a failed Advise leaves no
         // half-registered helper behind.
         System.Threading.Monitor.Enter(this);
@@ -839,7 +839,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_windowIconTextChangedDelegate = a;
+            _EventSinkHelper.m_windowIconTextChangedDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -854,7 +854,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_windowIconTextChanged(ISelriliaMediaUIEvents_windowIconTextChangedEventHandler a) {
+    public void remove_windowIconTextChanged(ISelriliaMediaUIEvents_windowIconTextChangedEventHandler handler) {
         // If no helper matches, the loop ends with the list and connection point untouched.
         System.Threading.Monitor.Enter(this);
         try {
@@ -865,7 +865,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_windowIconTextChangedDelegate != null) 
-                                    && (_EventSinkHelper.m_windowIconTextChangedDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_windowIconTextChangedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
@@ -895,7 +895,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to be added to the event handler's invocation
     /// list.
     /// </param>
-    public void add_customContextMenuRequested(ISelriliaMediaUIEvents_customContextMenuRequestedEventHandler a) {
+    public void add_customContextMenuRequested(ISelriliaMediaUIEvents_customContextMenuRequestedEventHandler handler) {
         // As with the other add methods, any exception from Init or Advise passes out after the
         // lock is released.
         System.Threading.Monitor.Enter(this);
@@ -907,7 +907,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
             int _Cookie = 0;
             m_ConnectionPoint.Advise(_EventSinkHelper, out _Cookie);
             _EventSinkHelper.m_dwCookie = _Cookie;
-            _EventSinkHelper.m_customContextMenuRequestedDelegate = a;
+            _EventSinkHelper.m_customContextMenuRequestedDelegate = handler;
             m_aEventSinkHelpers.Add(_EventSinkHelper);
         }
         finally {
@@ -922,7 +922,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
     /// The System.Delegate to remove from the event handler's invocation
     /// list.
     /// </param>
-    public void remove_customContextMenuRequested(ISelriliaMediaUIEvents_customContextMenuRequestedEventHandler a) {
+    public void remove_customContextMenuRequested(ISelriliaMediaUIEvents_customContextMenuRequestedEventHandler handler) {
         // Clearing both fields on the last removal lets a later add start a fresh connection
         // through Init.
         System.Threading.Monitor.Enter(this);
@@ -934,7 +934,7 @@ internal sealed partial class ISelriliaMediaUIEvents_EventProvider : ISelriliaMe
                     do {
                         ISelriliaMediaUIEvents_SinkHelper _EventSinkHelper = ((ISelriliaMediaUIEvents_SinkHelper)(m_aEventSinkHelpers[I]));
                         if (((_EventSinkHelper.m_customContextMenuRequestedDelegate != null) 
-                                    && (_EventSinkHelper.m_customContextMenuRequestedDelegate.Equals(a)))) {
+                                    && (_EventSinkHelper.m_customContextMenuRequestedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(I);
                             m_ConnectionPoint.Unadvise(_EventSinkHelper.m_dwCookie);
                             if ((_NumEventSinkHelpers > 1)) {
