@@ -33,7 +33,7 @@ namespace NorteVo
         /// Empties srcPath but keeps the directory itself; subdirectories are removed recursively.
         /// Throws if srcPath does not exist.
         /// </summary>
-        private static void DelectDir(string srcPath)
+        private static void DeleteDir(string srcPath)
         {
             DirectoryInfo dir = new DirectoryInfo(srcPath);
             FileSystemInfo[] fileinfo = dir.GetFileSystemInfos();    //返回目录中所有文件和子目录

@@ -18,7 +18,7 @@ namespace NorteVo
         /// Bubbling routed event, so containers above the tab can handle a mouse-down on any page
         /// in one place.
         /// </summary>
-        public static readonly RoutedEvent Tab_MouseDown_RoutedEvent = EventManager.RegisterRoutedEvent("Tab_MouseDown_RoutedEvent", RoutingStrategy.Bubble, typeof(EventHandler<MouseUp_RoutedEventArgs>), typeof(BoardTab));
+        public static readonly RoutedEvent Tab_MouseDown_RoutedEvent = EventManager.RegisterRoutedEvent("Tab_MouseDown_RoutedEvent", RoutingStrategy.Bubble, typeof(EventHandler<MouseDown_RoutedEventArgs>), typeof(BoardTab));
 
         private TabItem mTabItem;
         public TabItem TabItemObj
@@ -35,8 +35,8 @@ namespace NorteVo
 
         private int mDefaultWidth = 1120;
         private int mDefaultHeight = 630;
-        private int cavansWidth = 0;
-        private int cavansHeigth = 0;
+        private int canvasWidth = 0;
+        private int canvasHeight = 0;
         private List<int> listShowing = new List<int>();
 
         public WBoardUI mCurrentWBoard = null;
@@ -149,7 +149,6 @@ namespace NorteVo
             // exact JSON, and deletion finds strokes by this ID.
             page.CurrentStroke.AddPropertyData(App.GUID_Element, key);
             page.CurrentStroke.AddPropertyData(App.GUID_ElementID, elementPen.elementID);
-            Guid[] propertys = page.CurrentStroke.GetPropertyDataIds();
             mStrokeAdded.Push(page.CurrentStroke);
             // A new stroke invalidates anything that was undone, as in any undo history.
             mStrokeRemoved.Clear();
@@ -216,8 +215,8 @@ namespace NorteVo
                 // without it would throw here.
                 int pageNo = (int)lastStroke.GetPropertyData(App.GUID_PageNo);
                 mWbPageList[pageNo].inkCanvas.Strokes.Remove(lastStroke);
-                string elemnetID = (string)lastStroke.GetPropertyData(App.GUID_ElementID);
-                App.CRVideo.VideoSDK.delBoardElement(mCurrentWBoard.boardID, pageNo, elemnetID);
+                string elementID = (string)lastStroke.GetPropertyData(App.GUID_ElementID);
+                App.CRVideo.VideoSDK.delBoardElement(mCurrentWBoard.boardID, pageNo, elementID);
                 mStrokeRemoved.Push(lastStroke);
             }
         }
@@ -229,13 +228,12 @@ namespace NorteVo
         {
             if (mStrokeRemoved.Count > 0)
             {
-                int index = mStrokeRemoved.Count - 1;
                 Stroke lastStroke = mStrokeRemoved.Pop();
                 int pageNo = (int)lastStroke.GetPropertyData(App.GUID_PageNo);
                 mWbPageList[pageNo].inkCanvas.Strokes.Add(lastStroke);
-                string ele_str = (string)lastStroke.GetPropertyData(App.GUID_Element);
+                string elementJson = (string)lastStroke.GetPropertyData(App.GUID_Element);
                                        
-                App.CRVideo.VideoSDK.addBoardElement(mCurrentWBoard.boardID, pageNo, ele_str);
+                App.CRVideo.VideoSDK.addBoardElement(mCurrentWBoard.boardID, pageNo, elementJson);
                 mStrokeAdded.Push(lastStroke);
             }
         }
@@ -385,9 +383,8 @@ namespace NorteVo
                 }
                 foreach (Stroke stroke in mWbPageList[pageNo].inkCanvas.Strokes)
                 {
-                    Guid[] guids=stroke.GetPropertyDataIds();
-                    string storkeID = (string)stroke.GetPropertyData(App.GUID_ElementID);
-                    if (storkeID == id)
+                    string strokeID = (string)stroke.GetPropertyData(App.GUID_ElementID);
+                    if (strokeID == id)
                     {
                         if(!strokeCol.Contains(stroke))
                             strokeCol.Add(stroke); 
@@ -437,15 +434,12 @@ namespace NorteVo
                 offbit = fs.Length - 14;
                 stream = new MemoryStream(srcBuffer, 14, Convert.ToInt32(offbit));
                 srcBuffer = null;
-
-                fs.Dispose();
-                fs.Close();
             }
-            System.Windows.Media.Imaging.BitmapImage a = new System.Windows.Media.Imaging.BitmapImage();
-            a.BeginInit();
-            a.StreamSource=stream;
-            a.EndInit();
-            mWbPageList[pageNo].ImgSource = a;
+            System.Windows.Media.Imaging.BitmapImage image = new System.Windows.Media.Imaging.BitmapImage();
+            image.BeginInit();
+            image.StreamSource=stream;
+            image.EndInit();
+            mWbPageList[pageNo].ImgSource = image;
         }
 
         /// <summary>
@@ -478,31 +472,31 @@ namespace NorteVo
         {
             if (ele.type == (int)ELEMENT_TYPE.EPT_PEN)
             {
-                drawPenElementII(pageNo, (ElementPen)ele);
+                drawPenElement(pageNo, (ElementPen)ele);
             }            
         }
         /// <summary>
         /// Dots are stored relative to left/top, so they are shifted back before being mapped to
         /// screen coordinates.
         /// </summary>
-        private void drawPenElementII(int pageNo, ElementPen pen)
+        private void drawPenElement(int pageNo, ElementPen pen)
         {
             if (pen == null || pen.dot == null)
                 return;
 
             if (pen.dot.Count == 0)
                 return;
-            System.Windows.Point[] apts = new System.Windows.Point[pen.dot.Count];
+            System.Windows.Point[] points = new System.Windows.Point[pen.dot.Count];
             for (int k = 0; k < pen.dot.Count; k++)
             {
                 // Page 0 does the mapping for every page, since all pages of a board share one
                 // scaled size.
-                apts[k] = mWbPageList[0].getShowPos(new System.Windows.Point(pen.dot[k].x + pen.left, pen.dot[k].y + pen.top));
+                points[k] = mWbPageList[0].getShowPos(new System.Windows.Point(pen.dot[k].x + pen.left, pen.dot[k].y + pen.top));
             }
             
-            StylusPointCollection mtp = new StylusPointCollection(apts);
+            StylusPointCollection stylusPoints = new StylusPointCollection(points);
 
-            Stroke stroke = new Stroke(mtp);
+            Stroke stroke = new Stroke(stylusPoints);
             stroke.DrawingAttributes.Color = App.ARGB(pen.color);
             stroke.DrawingAttributes.FitToCurve = true;
             stroke.DrawingAttributes.Width = pen.pixel;
@@ -652,7 +646,7 @@ namespace NorteVo
         /// Used when a page becomes available. The page is refreshed only if it is the page being
         /// shown.
         /// </summary>
-        public void isImediatelyShow(int pageNo)
+        public void isImmediatelyShow(int pageNo)
         {
             if (pageNo == GetCurPosition())
             {

@@ -245,7 +245,7 @@ namespace NorteVo
         /// The window has no system frame, so the custom title bar has to handle dragging. DragMove
         /// needs the left button held down, which this event guarantees.
         /// </summary>
-        private void OnMouseLeftButtonDownAtTitlee(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        private void OnMouseLeftButtonDownAtTitle(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             this.DragMove();
         }

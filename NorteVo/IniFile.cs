@@ -19,13 +19,13 @@ namespace NorteVo
             WritePrivateProfileString(section, key, value, sPath);
         }
 
-        public string ReadValue(string section, string key, string defalueValue)
+        public string ReadValue(string section, string key, string defaultValue)
         {
             // Values longer than 254 characters are truncated, since the buffer holds 255
             // including the terminator.
             StringBuilder sb = new StringBuilder(255);
-            // If the key or section is missing, defalueValue is returned.
-            GetPrivateProfileString(section, key, defalueValue, sb, 255, sPath);
+            // If the key or section is missing, defaultValue is returned.
+            GetPrivateProfileString(section, key, defaultValue, sb, 255, sPath);
             return sb.ToString();
         }
 

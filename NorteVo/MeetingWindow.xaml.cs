@@ -321,7 +321,7 @@ namespace NorteVo
                 {
                     tab.mTransforFileIDList.Remove(e.p_fileID);
                     tab.dicShowPage[pageNo] = tab.mDownloadFileDict[e.p_fileID];
-                    tab.isImediatelyShow(pageNo);
+                    tab.isImmediatelyShow(pageNo);
                 }
             }
         }

@@ -63,7 +63,7 @@ namespace NorteVo
 		/// <summary>
 		/// Bubbles, so a parent list can handle clicks from every item with one handler.
 		/// </summary>
-		public static readonly System.Windows.RoutedEvent NetdiskFileItemClickedEvent = System.Windows.EventManager.RegisterRoutedEvent("ReportTime", System.Windows.RoutingStrategy.Bubble, typeof(System.EventHandler<NetdiskFileItemClickedEventArgs>), typeof(NetdiskFileItem));
+		public static readonly System.Windows.RoutedEvent NetdiskFileItemClickedEvent = System.Windows.EventManager.RegisterRoutedEvent("NetdiskFileItemClicked", System.Windows.RoutingStrategy.Bubble, typeof(System.EventHandler<NetdiskFileItemClickedEventArgs>), typeof(NetdiskFileItem));
 
 		private string mFileID;
 	}
